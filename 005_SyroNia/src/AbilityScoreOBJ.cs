@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Security;
+using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using TMPro;
+using Febucci.UI;
+using Febucci.UI.Core;
+using Il2CppInterop.Common;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Object = UnityEngine.Object;
+using Ink.Runtime;
+
+// AbilityScoreOBJ
+public class AbilityScoreOBJ : MonoBehaviour
+{
+    // Fields
+    public AbilityScore abilityScore;
+    public int amount;
+    public bool proficient;
+    public int modifier;
+    /// <summary>
+    /// The sheet this score belongs to.
+    /// </summary>
+    public Sheet sheet;
+    public int EquipDelta;
+    /// <summary>
+    /// Held as an Il2CppSystem list, not a managed System list, so the game runtime can share it
+    /// with this component.
+    /// </summary>
+    public Il2CppSystem.Collections.Generic.List<StatModifier> statModifiers;
+    public int totalAmount;
+
+    // Methods
+
+    public AbilityScoreOBJ() { }
+}

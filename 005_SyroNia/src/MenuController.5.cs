@@ -1,0 +1,600 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class MenuController : MonoBehaviour
+{
+	/// <summary>
+	/// Every accessor in this class follows one pattern. It finds the native field from the
+	/// instance pointer plus the field offset, treats a zero pointer as null, and wraps non-null
+	/// pointers through Il2CppObjectPool.
+	/// </summary>
+	public unsafe Slider LoadingBar
+	{
+		get
+		{
+			// The field address is the native object's base pointer plus the offset the runtime
+			// reports for this field. The offset is looked up on every access, so it always
+			// follows the native class layout.
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar));
+			// This reads the raw native reference stored in the field. A zero value means the
+			// field is unset, so it must not be wrapped.
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			Slider slider;
+			if (flag)
+			{
+				slider = null;
+			}
+			else
+			{
+				// The pool returns a managed wrapper for the native pointer. Callers should
+				// compare the wrapped objects themselves and not rely on getting the same wrapper
+				// instance each time.
+				slider = Il2CppObjectPool.Get<Slider>(intPtr);
+			}
+			return slider;
+		}
+		set
+		{
+			// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it.
+			// Every accessor here fails the same way, before any memory is touched.
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// Reference fields must be stored through the GC write barrier rather than by a raw
+			// pointer write, or the native collector may miss the new reference and free or move
+			// the object while this field still points at it. Passing null stores a zero pointer,
+			// which clears the field.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe List<bool> Proficiencies
+	{
+		get
+		{
+			// The list is the game's own native list, not a copy. Adding or removing items here
+			// changes what the game sees.
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<bool> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				// A null return means the field is unset, not that the list is empty. Callers must
+				// check for both.
+				list = Il2CppObjectPool.Get<List<bool>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			// Assigning replaces the whole list reference. Whatever list the game held before is
+			// simply no longer referenced by this field.
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe List<int> ProficiencyMods
+	{
+		get
+		{
+			// This list is read the same way as Proficiencies. Any pairing of the two lists by
+			// index is not enforced here.
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<int> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<int>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe List<GameObject> ProficiencyButtons
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<GameObject> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<GameObject>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe List<global::Background> Backgrounds
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<global::Background> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<global::Background>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// This holds a GameObject, while Backgrounds holds Background items. The setter does not check
+	/// that this object belongs to that list.
+	/// </summary>
+	public unsafe GameObject selectedBackground
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			GameObject gameObject;
+			if (flag)
+			{
+				gameObject = null;
+			}
+			else
+			{
+				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+			}
+			return gameObject;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe DropdownSelection dropdownSelectionThatneedstobeChosen
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			DropdownSelection dropdownSelection;
+			if (flag)
+			{
+				dropdownSelection = null;
+			}
+			else
+			{
+				dropdownSelection = Il2CppObjectPool.Get<DropdownSelection>(intPtr);
+			}
+			return dropdownSelection;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject MenuBG
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			GameObject gameObject;
+			if (flag)
+			{
+				gameObject = null;
+			}
+			else
+			{
+				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+			}
+			return gameObject;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// The getter returns a wrapper for the label component. Setting the text on that wrapper
+	/// changes the native label directly.
+	/// </summary>
+	public unsafe TextMeshProUGUI VersionNumber
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			TextMeshProUGUI textMeshProUGUI;
+			if (flag)
+			{
+				textMeshProUGUI = null;
+			}
+			else
+			{
+				textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
+			}
+			return textMeshProUGUI;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject FinishCircle
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			GameObject gameObject;
+			if (flag)
+			{
+				gameObject = null;
+			}
+			else
+			{
+				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+			}
+			return gameObject;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe string PressedMenuButton
+	{
+		get
+		{
+			// Strings are native objects, so both directions convert. Each read creates a new
+			// managed string, and each write allocates a new native string, so changing the
+			// returned text does not change the field.
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The converted native string is stored through the write barrier like any other
+			// reference. A null value clears the field.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe Animator MainMenuAnimator
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			Animator animator;
+			if (flag)
+			{
+				animator = null;
+			}
+			else
+			{
+				animator = Il2CppObjectPool.Get<Animator>(intPtr);
+			}
+			return animator;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject fakeButtonsHolder
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			GameObject gameObject;
+			if (flag)
+			{
+				gameObject = null;
+			}
+			else
+			{
+				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+			}
+			return gameObject;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// This stores the Coroutine handle only. Setting it to null clears the field but does not stop
+	/// a routine that is already running.
+	/// </summary>
+	public unsafe Coroutine enterRoutine
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			Coroutine coroutine;
+			if (flag)
+			{
+				coroutine = null;
+			}
+			else
+			{
+				coroutine = Il2CppObjectPool.Get<Coroutine>(intPtr);
+			}
+			return coroutine;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject PreBuildsBox
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			GameObject gameObject;
+			if (flag)
+			{
+				gameObject = null;
+			}
+			else
+			{
+				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+			}
+			return gameObject;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// This flag lives beside PreBuildsBox, but writing it does not show or hide that object.
+	/// </summary>
+	public unsafe bool PrebuiltOpen
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PrebuiltOpen));
+			// Value fields such as this bool are read and written in place. They hold no
+			// reference, so no write barrier or wrapping is needed.
+			return *(bool*)intPtr;
+		}
+		// The store goes directly to native memory, so the game sees the new value at once, with
+		// no notification.
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PrebuiltOpen)) = value;
+		}
+	}
+
+	public unsafe List<GameObject> AbilityScoreImages
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<GameObject> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<GameObject>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe List<Image> LeftBackgroundSPLs
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<Image> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<Image>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe List<Image> RightBackgroundSPLs
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<Image> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<Image>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// This flag is a plain field. Writing it does not open or close any interface by itself.
+	/// </summary>
+	public unsafe bool CharacterCreatorOpen
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CharacterCreatorOpen));
+			return *(bool*)intPtr;
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CharacterCreatorOpen)) = value;
+		}
+	}
+
+	/// <summary>
+	/// This holds CanvasGroup entries, so prompts can be faded or blocked through their groups. The
+	/// list may be null if the field was never assigned.
+	/// </summary>
+	public unsafe List<CanvasGroup> CONTROLLERPROMPTS
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			List<CanvasGroup> list;
+			if (flag)
+			{
+				list = null;
+			}
+			else
+			{
+				list = Il2CppObjectPool.Get<List<CanvasGroup>>(intPtr);
+			}
+			return list;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject SplashScreen
+	{
+		get
+		{
+			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen));
+			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			bool flag = intPtr == IntPtr.Zero;
+			GameObject gameObject;
+			if (flag)
+			{
+				gameObject = null;
+			}
+			else
+			{
+				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+			}
+			return gameObject;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Like the other flags, this is not kept in step with SplashScreen's active state by these
+	/// accessors.
+	/// </summary>
+	public unsafe bool SplashScreenShowing
+	{
+		get
+		{
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreenShowing));
+			return *(bool*)intPtr;
+		}
+		set
+		{
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreenShowing)) = value;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+/// <summary>
+/// Numbers must match the native enum values.
+/// </summary>
+public enum SpellClass {
+    Arcane = 0,
+    Divine = 1,
+    Primal = 2
+}

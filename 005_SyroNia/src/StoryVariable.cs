@@ -1,0 +1,22 @@
+using System;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+[Serializable]
+public class StoryVariable : System.Object
+{
+    public string name;
+
+    public string ID;
+
+    public int Index;
+
+    public string Date;
+
+    /// <summary>
+    /// TrackedIndex is an auto-property, so Unity does not serialize it and it starts at zero after
+    /// loading.
+    /// </summary>
+    public int TrackedIndex { get; set; }
+}

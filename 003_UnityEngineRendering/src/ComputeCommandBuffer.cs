@@ -10,6 +10,18 @@ namespace UnityEngine.Rendering;
 
 public partial class ComputeCommandBuffer : BaseCommandBuffer
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SetBufferData_Public_Virtual_Final_New_Void_GraphicsBuffer_List_1_T_Int32_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetBufferData_Public_Virtual_Final_New_Void_GraphicsBuffer_NativeArray_1_T_Int32_Int32_Int32_0;
+
+	static ComputeCommandBuffer()
+	{
+		Il2CppClassPointerStore<ComputeCommandBuffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Rendering", "ComputeCommandBuffer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComputeCommandBuffer>.NativeClassPtr);
+		NativeMethodInfoPtr_SetBufferData_Public_Virtual_Final_New_Void_GraphicsBuffer_List_1_T_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComputeCommandBuffer>.NativeClassPtr, true, "SetBufferData", "System.Void", "UnityEngine.GraphicsBuffer", "System.Collections.Generic.List<T>", "System.Int32", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_SetBufferData_Public_Virtual_Final_New_Void_GraphicsBuffer_NativeArray_1_T_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComputeCommandBuffer>.NativeClassPtr, true, "SetBufferData", "System.Void", "UnityEngine.GraphicsBuffer", "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32", "System.Int32");
+	}
+
 	/// <summary>
 	/// Caches, once per element type T, the native method handle for the generic SetBufferData
 	/// overload taking a list. Each closed T gets its own static field, so resolution runs on first

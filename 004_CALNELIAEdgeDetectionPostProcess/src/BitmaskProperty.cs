@@ -35,7 +35,7 @@ public sealed class BitmaskProperty<T> : global::Il2CppSystem.ValueType where T 
 			IntPtr* intPtr2 = (IntPtr*)default(void*);
 			// The getter runs on the unboxed struct data, not the boxed object, because the native
 			// type is a value type.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr2, out intPtr);
 			// A managed exception raised inside the native getter comes back through intPtr and is
 			// thrown again here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -54,7 +54,7 @@ public sealed class BitmaskProperty<T> : global::Il2CppSystem.ValueType where T 
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bitmaskProperty));
 		// The instance argument is zero because the native operator is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_BitmaskProperty_1_T_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_BitmaskProperty_1_T_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}

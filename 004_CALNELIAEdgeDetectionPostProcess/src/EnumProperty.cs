@@ -38,7 +38,7 @@ public sealed class EnumProperty<T> : global::Il2CppSystem.ValueType where T : g
 			// The getter takes no arguments, so a null argument array is passed to the runtime.
 			IntPtr* intPtr2 = (IntPtr*)default(void*);
 			// The getter runs on the unboxed struct data, because the native type is a value type.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr2, out intPtr);
 			// A managed exception raised inside the native getter comes back through intPtr and is
 			// thrown again here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -56,7 +56,7 @@ public sealed class EnumProperty<T> : global::Il2CppSystem.ValueType where T : g
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enumProperty));
 		// The instance argument is zero because the native operator is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_EnumProperty_1_T_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_EnumProperty_1_T_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}

@@ -85,7 +85,7 @@ namespace CALNELIA.EdgeDetection.PostProcessing.Generic {
             get {
                 nint exception = default;
                 void** arguments = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xrEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xrEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns the bool boxed, so the result is unboxed and read in
                 // place; a null result here would be dereferenced, since no zero check is made as
@@ -100,7 +100,7 @@ namespace CALNELIA.EdgeDetection.PostProcessing.Generic {
             get {
                 nint exception = default;
                 void** arguments = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePassStereoDoubleWideEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePassStereoDoubleWideEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -112,7 +112,7 @@ namespace CALNELIA.EdgeDetection.PostProcessing.Generic {
             get {
                 nint exception = default;
                 void** arguments = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePassStereoInstancedEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_singlePassStereoInstancedEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -124,7 +124,7 @@ namespace CALNELIA.EdgeDetection.PostProcessing.Generic {
             get {
                 nint exception = default;
                 void** arguments = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_screenMesh_Public_Static_get_Mesh_0, IntPtr.Zero, arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_screenMesh_Public_Static_get_Mesh_0, IntPtr.Zero, arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means the native side returned no mesh, and null is returned
                 // instead of a wrapper; any other pointer is resolved through the object pool,
@@ -198,7 +198,7 @@ namespace CALNELIA.EdgeDetection.PostProcessing.Generic {
             // Static method, so the instance pointer is zero; a null texture is passed on as a
             // zero argument and whatever the native side does with it surfaces as a managed
             // exception after the call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseTemporaryTexture_Public_Static_Void_RenderTexture_0, IntPtr.Zero, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseTemporaryTexture_Public_Static_Void_RenderTexture_0, IntPtr.Zero, (void**)arguments, out exception);
             // Converts a native exception reported by the invoke into a managed one, so callers
             // never continue past a failed release silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -44,7 +44,7 @@ public class Grease : UnityEngine.MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Passing null arguments fits only parameterless methods; every method routed through here
         // takes none.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         // A native exception comes back through the out pointer and is rethrown as a managed
         // exception, so a failed call never returns a result.
         Il2CppException.RaiseExceptionIfNecessary(exception);

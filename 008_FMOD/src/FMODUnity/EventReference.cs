@@ -69,8 +69,8 @@ namespace FMODUnity
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventReference>.NativeClassPtr);
             NativeFieldInfoPtr_Guid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventReference>.NativeClassPtr, "Guid");
             NativeFieldInfoPtr_Path = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventReference>.NativeClassPtr, "Path");
-            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventReference>.NativeClassPtr, 100664961u);
-            NativeMethodInfoPtr_get_IsNull_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventReference>.NativeClassPtr, 100664962u);
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventReference>.NativeClassPtr, 100664961);
+            NativeMethodInfoPtr_get_IsNull_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventReference>.NativeClassPtr, 100664962);
         }
 
         public unsafe FMOD.GUID Guid

@@ -6,14 +6,12 @@ using UnityEngine.EventSystems;
 using Ink.Runtime;
 using Febucci.UI.Core;
 using TMPro;
-using PuzzleHelpers;
-using AmbientHelpers;
 
 /// <summary>
 /// Interface manager exposing colours, tutorial boxes, notification prefabs with their target
 /// slots, and the main UI panels as inspector fields.
 /// </summary>
-public class CanvasManager : MonoBehaviour {
+public partial class CanvasManager : MonoBehaviour {
 
     /// <summary>
     /// One shared instance; nothing here assigns it, so it stays null until set.

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using IdeaBoxes = SyroNia.IdeasBoxes;
 
 public partial class CanvasManager : MonoBehaviour
 {

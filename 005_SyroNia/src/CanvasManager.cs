@@ -21,7 +21,6 @@ public partial class CanvasManager : MonoBehaviour
 		// Fields are resolved by name, and each string must match the native field name exactly,
 		// including case. Renaming a field on either side without the other leaves that handle
 		// unresolved.
-		CanvasManager.NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CanvasManager>.NativeClassPtr, "instance");
 		// The four colour fields for spells, inventory, ideas and journal are bound together, in
 		// the same order as the matching panels further down.
 		CanvasManager.NativeFieldInfoPtr_spellColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CanvasManager>.NativeClassPtr, "spellColor");
@@ -421,11 +420,27 @@ public partial class CanvasManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Makes a new native CanvasManager and runs its native constructor.
+	/// </summary>
+	public unsafe CanvasManager()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CanvasManager>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Wraps an existing native CanvasManager; Il2CppObjectPool.Get makes wrappers through this.
+	/// </summary>
+	public CanvasManager(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
 	/// Each handle is static and readonly, assigned once in the static constructor and shared by
 	/// all instances. A handle stays zero if its lookup found nothing.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_instance;
-
 	private static readonly IntPtr NativeFieldInfoPtr_spellColor;
 
 	private static readonly IntPtr NativeFieldInfoPtr_invColor;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
-using static SaveController;
 
 public partial class MenuController : MonoBehaviour
 {

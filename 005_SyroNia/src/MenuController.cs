@@ -394,6 +394,24 @@ public partial class MenuController : MonoBehaviour
         NativeMethodInfoPtr_Method_Internal_Static_Void_GameObject_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665992);
     }
 
+    /// <summary>
+    /// Makes a new native MenuController and runs its native constructor.
+    /// </summary>
+    public unsafe MenuController()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuController>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Wraps an existing native MenuController; Il2CppObjectPool.Get makes wrappers through this.
+    /// </summary>
+    public MenuController(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
     #region Fields
     // --- 静态字段 IntPtr (Class-Level) ---
     public static IntPtr NativeFieldInfoPtr_instance;

@@ -1,5 +1,3 @@
-using Assets.Scripts;
-using womens_volleyball.shotput;
 using Steamworks;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.AI;
-using Entity = UnityEngine.Transform;
 
 [Il2CppInterop.Runtime.Injection.RegisterTypeInIl2Cpp]
 public class Footsteps : MonoBehaviour
@@ -148,7 +147,7 @@ public class Footsteps : MonoBehaviour
                         {
                             // Uses the loop's gameObject parent; if neither component is present
                             // footstepName keeps its previous value.
-                            Entity parent = gameObject.transform.parent.Cast<Entity>();
+                            Transform parent = gameObject.transform.parent.Cast<Transform>();
                             Plugin.sLog.LogInfo($"Finding connections in: {parent.gameObject.name}");
                             NetworkedObject component = parent.GetComponent<NetworkedObject>();
                             if (component != null)

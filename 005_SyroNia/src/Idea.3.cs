@@ -30,7 +30,7 @@ public class Idea : MonoBehaviour
 
 	public List<Transform> children;
 
-	public IdeaBoxes IB;
+	public SyroNia.IdeasBoxes IB;
 
 	public List<Idea> LineTargets;
 

@@ -7,7 +7,6 @@ using Il2CppSystem.Collections.Generic;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Object = Il2CppSystem.Object;
 
 /// <summary>
 /// Managed binding for the native Journal component. No member here keeps state on the managed
@@ -719,11 +718,10 @@ public class Journal : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Object is aliased to Il2CppSystem.Object at the top of the file, so this and the other
-	/// nested types wrap native objects as well.
+	/// This and the other nested types derive Il2CppSystem.Object, so they wrap native objects as well.
 	/// </summary>
 	[Serializable]
-	public class CachedGlossaryButton : Object
+	public class CachedGlossaryButton : Il2CppSystem.Object
 	{
 		public CachedGlossaryButton(IntPtr pointer) : base(pointer)
 		{
@@ -794,7 +792,7 @@ public class Journal : MonoBehaviour
 	/// </summary>
 	[Serializable]
 	[ObfuscatedName("Journal+<>c")]
-	public sealed class __c : Object
+	public sealed class __c : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Allocates and constructs a new native instance. Reading __9 instead returns whatever
@@ -892,7 +890,7 @@ public class Journal : MonoBehaviour
 	/// CachedGlossaryButton and returns bool.
 	/// </summary>
 	[ObfuscatedName("Journal+<>c__DisplayClass38_0")]
-	public sealed class __c__DisplayClass38_0 : Object
+	public sealed class __c__DisplayClass38_0 : Il2CppSystem.Object
 	{
 		[CallerCount(2085)]
 		[CachedScanResults(RefRangeStart = 12860, RefRangeEnd = 14945, XrefRangeStart = 12860, XrefRangeEnd = 14945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -961,7 +959,7 @@ public class Journal : MonoBehaviour
 	/// Holds one GlossaryButton and exposes one native method that takes no arguments.
 	/// </summary>
 	[ObfuscatedName("Journal+<>c__DisplayClass38_1")]
-	public sealed class __c__DisplayClass38_1 : Object
+	public sealed class __c__DisplayClass38_1 : Il2CppSystem.Object
 	{
 		[CallerCount(2085)]
 		[CachedScanResults(RefRangeStart = 12860, RefRangeEnd = 14945, XrefRangeStart = 12860, XrefRangeEnd = 14945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

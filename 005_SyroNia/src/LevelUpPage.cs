@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppLibs;
 
 /// <summary>
 /// Managed wrapper for the native level-up page component. The managed object keeps only a pointer,

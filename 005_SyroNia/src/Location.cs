@@ -34,7 +34,7 @@ public class Location : MonoBehaviour
 
 	public VisionRangeBox visionRangeBox;
 
-	public LocationMarker locationMarker;
+	public Il2Cpp.LocationMarker locationMarker;
 
 	public List<Door> doors;
 

@@ -25,7 +25,6 @@ using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Path = global::System.IO.Path;
-using Object = Il2CppSystem.Object;
 using Exception = global::System.Exception;
 using Enum = global::System.Enum;
 using Math = global::System.Math;
@@ -352,7 +351,7 @@ public class SaveBox : MonoBehaviour
     }
 
     [ObfuscatedName("SaveBox+<ResetClickCount>d__12")]
-    public sealed class _ResetClickCount_d__12 : Object
+    public sealed class _ResetClickCount_d__12 : Il2CppSystem.Object
     {
         private static readonly nint NativeFieldInfoPtr___1__state;
 
@@ -416,7 +415,7 @@ public class SaveBox : MonoBehaviour
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        public unsafe Object System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0
+        public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0
         {
             [CallerCount(19)]
             [CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -428,11 +427,11 @@ public class SaveBox : MonoBehaviour
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr2 = intPtr;
-                Object result;
+                Il2CppSystem.Object result;
                 // A zero pointer from Current maps to null.
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 else
                 {
@@ -453,7 +452,7 @@ public class SaveBox : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
-        public unsafe Object System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0
+        public unsafe Il2CppSystem.Object System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0
         {
             [CallerCount(19)]
             [CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -465,11 +464,11 @@ public class SaveBox : MonoBehaviour
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr2 = intPtr;
-                Object result;
+                Il2CppSystem.Object result;
                 // Same null mapping as the other Current getter.
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 else
                 {
@@ -497,17 +496,17 @@ public class SaveBox : MonoBehaviour
             }
         }
 
-        public unsafe Object __2__current
+        public unsafe Il2CppSystem.Object __2__current
         {
             get
             {
                 IntPtr intPtr = (IntPtr)(void*)((byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveBox._ResetClickCount_d__12.NativeFieldInfoPtr___2__current));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                Object result;
+                Il2CppSystem.Object result;
                 // The current yielded object can be null. Zero maps to null.
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 else
                 {

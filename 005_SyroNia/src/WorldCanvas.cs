@@ -16,7 +16,7 @@ public class WorldCanvas : MonoBehaviour
 	public Sheet lastSheet;
 
 	[NonSerialized]
-	public IdeaBoxes ideaBoxes;
+	public SyroNia.IdeasBoxes ideaBoxes;
 
 	public static WorldCanvas instance;
 

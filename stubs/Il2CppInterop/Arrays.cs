@@ -79,7 +79,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStructArray(T[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{
@@ -109,7 +109,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppReferenceArray(T[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{
@@ -139,7 +139,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		}
 
 		public Il2CppStringArray(string[] arr)
-			: this(arr.Length)
+			: this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 			{

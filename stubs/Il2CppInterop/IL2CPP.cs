@@ -202,20 +202,27 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
+		/// <summary>As in IL2CPP: a reference-typed field takes the object pointer itself, a value-typed one a pointer to its data.</summary>
 		public static void il2cpp_field_static_set_value(IntPtr field, void* value)
 		{
 			FieldInfo info = StaticField(field);
-			Buffer.MemoryCopy(value, (void*)info.StaticData, FieldSlotSize, StaticFieldSize(info));
+			int size = StaticFieldSize(info, out bool isReference);
+			if (isReference)
+			{
+				*(IntPtr*)info.StaticData = (IntPtr)value;
+				return;
+			}
+			Buffer.MemoryCopy(value, (void*)info.StaticData, FieldSlotSize, size);
 		}
 
 		public static void il2cpp_field_static_get_value(IntPtr field, void* value)
 		{
 			FieldInfo info = StaticField(field);
-			Buffer.MemoryCopy((void*)info.StaticData, value, FieldSlotSize, StaticFieldSize(info));
+			Buffer.MemoryCopy((void*)info.StaticData, value, FieldSlotSize, StaticFieldSize(info, out _));
 		}
 
 		/// <summary>The size of a static field, told by the managed property (or field) of that name on its wrapper class.</summary>
-		private static int StaticFieldSize(FieldInfo info)
+		private static int StaticFieldSize(FieldInfo info, out bool isReference)
 		{
 			Type type = info.Owner.ManagedType;
 			Type valueType = null;
@@ -227,9 +234,14 @@ namespace Il2CppInterop.Runtime
 				valueType = property?.PropertyType ?? managedField?.FieldType;
 				type = type.BaseType;
 			}
-			if (valueType == null || !valueType.IsValueType)
+			isReference = valueType == null || !valueType.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(valueType);
+			if (isReference)
 			{
 				return IntPtr.Size;
+			}
+			if (!valueType.IsValueType)
+			{
+				return FieldSlotSize;
 			}
 			if (valueType.IsEnum)
 			{

@@ -1,5 +1,7 @@
 // Stand-in for UnityEngine.Object: the base of every engine object, with a name, destruction and Unity's null comparison.
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -16,7 +18,7 @@ namespace UnityEngine
 		{
 		}
 
-		public string name { get; set; }
+		public virtual string name { get; set; }
 
 		/// <summary>True until the object is destroyed; a destroyed object compares equal to null.</summary>
 		internal bool IsAlive => !destroyed;
@@ -24,6 +26,161 @@ namespace UnityEngine
 		internal void MarkDestroyed()
 		{
 			destroyed = true;
+		}
+
+		/// <summary>Destroys the object after the current frame (after `t` more seconds of scaled time).</summary>
+		public static void Destroy(Object obj, float t = 0f)
+		{
+			if ((object)obj != null)
+			{
+				PlayerLoop.ScheduleDestroy(obj, t);
+			}
+		}
+
+		public static void DestroyImmediate(Object obj) => PlayerLoop.DestroyNow(obj);
+
+		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) => PlayerLoop.DestroyNow(obj);
+
+		public static void DontDestroyOnLoad(Object target)
+		{
+		}
+
+		public static T FindObjectOfType<T>() where T : Object
+		{
+			List<Component> found = PlayerLoop.FindAll(typeof(T), false);
+			return found.Count > 0 ? (T)(Object)found[0] : null;
+		}
+
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			List<Component> found = PlayerLoop.FindAll(typeof(T), false);
+			T[] result = new T[found.Count];
+			for (int i = 0; i < result.Length; i++)
+			{
+				result[i] = (T)(Object)found[i];
+			}
+			return result;
+		}
+
+		public static Object Instantiate(Object original) => Clone(original, null, false, null);
+
+		public static T Instantiate<T>(T original) where T : Object => (T)Clone(original, null, false, null);
+
+		public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent, false, null);
+
+		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Clone(original, parent, worldPositionStays, null);
+
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Clone(original, null, true, (position, rotation));
+
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Clone(original, parent, true, (position, rotation));
+
+		/// <summary>A copy: for a GameObject (or a component) its whole hierarchy with components, their serialized fields copied and references into the hierarchy pointed at the copy; then Awake and OnEnable.</summary>
+		private static Object Clone(Object original, Transform parent, bool worldPositionStays, (Vector3 position, Quaternion rotation)? placement)
+		{
+			if (original == null)
+			{
+				throw new ArgumentException("The Object you want to instantiate is null.");
+			}
+			GameObject source = original as GameObject ?? (original as Component)?.gameObject;
+			if (source == null)
+			{
+				Object copy = (Object)Activator.CreateInstance(original.GetType());
+				CopyFields(original, copy, typeof(Object), null, false);
+				copy.name = original.name + "(Clone)";
+				return copy;
+			}
+			Dictionary<Object, Object> map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
+			GameObject clone = CloneHierarchy(source, map);
+			clone.name = source.name + "(Clone)";
+			if (placement.HasValue)
+			{
+				clone.transform.SetParent(parent, false);
+				clone.transform.position = placement.Value.position;
+				clone.transform.rotation = placement.Value.rotation;
+			}
+			else if (parent != null)
+			{
+				if (worldPositionStays)
+				{
+					clone.transform.position = source.transform.position;
+					clone.transform.rotation = source.transform.rotation;
+				}
+				clone.transform.SetParent(parent, worldPositionStays);
+			}
+			else
+			{
+				clone.transform.position = source.transform.position;
+				clone.transform.rotation = source.transform.rotation;
+			}
+			foreach (KeyValuePair<Object, Object> pair in map)
+			{
+				if (pair.Key is Component from && !(from is Transform))
+				{
+					CopyFields(from, pair.Value, from is MonoBehaviour ? typeof(MonoBehaviour) : typeof(Component), map, from is MonoBehaviour);
+					if (from is Behaviour behaviour)
+					{
+						((Behaviour)pair.Value).enabled = behaviour.enabled;
+					}
+				}
+			}
+			foreach (MonoBehaviour behaviour in clone.HierarchyBehaviours())
+			{
+				if (behaviour.gameObject.activeInHierarchy)
+				{
+					PlayerLoop.Wake(behaviour, true);
+				}
+			}
+			return original is Component component ? map[component] : clone;
+		}
+
+		private static GameObject CloneHierarchy(GameObject source, Dictionary<Object, Object> map)
+		{
+			GameObject clone = new GameObject(source.name);
+			map[source] = clone;
+			map[source.transform] = clone.transform;
+			clone.tag = source.tag;
+			clone.layer = source.layer;
+			if (!source.activeSelf)
+			{
+				clone.SetActive(false);
+			}
+			clone.transform.localPosition = source.transform.localPosition;
+			clone.transform.localRotation = source.transform.localRotation;
+			clone.transform.localScale = source.transform.localScale;
+			foreach (Component component in source.components)
+			{
+				if (!(component is Transform) && component.IsAlive)
+				{
+					map[component] = clone.Attach(GameObject.Create(component.GetType()));
+				}
+			}
+			foreach (Transform child in source.transform.children)
+			{
+				CloneHierarchy(child.gameObject, map).transform.SetParent(clone.transform, false);
+			}
+			return clone;
+		}
+
+		/// <summary>Copies instance fields declared below `stopAt`: for scripts only public and [SerializeField] ones (and auto-property values), as Unity serializes them.</summary>
+		private static void CopyFields(object from, object to, Type stopAt, Dictionary<Object, Object> map, bool serializedOnly)
+		{
+			for (Type type = from.GetType(); type != null && type != stopAt; type = type.BaseType)
+			{
+				foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+				{
+					bool serialized = field.IsPublic || field.Name.Contains("k__BackingField") || Array.Exists(field.GetCustomAttributes(true), a => a.GetType().Name == "SerializeField");
+					if (serializedOnly && !serialized)
+					{
+						continue;
+					}
+					object value = field.GetValue(from);
+					if (map != null && value is Object reference && map.TryGetValue(reference, out Object mapped))
+					{
+						value = mapped;
+					}
+					field.SetValue(to, value);
+				}
+			}
 		}
 
 		public static bool operator ==(Object x, Object y)

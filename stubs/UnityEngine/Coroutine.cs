@@ -123,7 +123,7 @@ namespace UnityEngine
 						Routines.Pop();
 						continue;
 					}
-					current = native.Current;
+					current = native.ManagedCurrent;
 				}
 				switch (current)
 				{

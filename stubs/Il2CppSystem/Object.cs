@@ -133,12 +133,20 @@ namespace Il2CppSystem
 			: base(pointer)
 		{
 		}
+
+		public Delegate()
+		{
+		}
 	}
 
 	public class MulticastDelegate : Delegate
 	{
 		public MulticastDelegate(IntPtr pointer)
 			: base(pointer)
+		{
+		}
+
+		public MulticastDelegate()
 		{
 		}
 	}

@@ -1,0 +1,39 @@
+// Stand-in for Easy Save 3 (ES3File, ES3Type, ES3ArrayType): the save objects the project keeps in native fields.
+// The project reads and writes them only through native methods, so no file members are called yet. Not abstract: the pool may wrap a native ES3Type.
+using System;
+
+public class ES3File : Il2CppSystem.Object
+{
+	public ES3File(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public ES3File()
+	{
+	}
+}
+
+public class ES3Type : Il2CppSystem.Object
+{
+	public ES3Type(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	protected ES3Type()
+	{
+	}
+}
+
+public class ES3ArrayType : ES3Type
+{
+	public ES3ArrayType(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	protected ES3ArrayType()
+	{
+	}
+}

@@ -12,15 +12,23 @@ using Task = System.Threading.Tasks.Task;
 
 public partial class DialogManager : MonoBehaviour
 {
-    public class ChoiceTag
+    public class ChoiceTag : Il2CppSystem.Object
     {
+        public ChoiceTag(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public string Text;
         public string ChainedTag;
         public ChoiceTagType Type;
     }
 
-    public partial class ParsedChoice
+    public partial class ParsedChoice : Il2CppSystem.Object
     {
+        public ParsedChoice(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public string VisibleText;
         public Choice Choice;
         public List<ChoiceTag> ChoiceTags;

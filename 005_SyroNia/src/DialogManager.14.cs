@@ -25,6 +25,7 @@ public partial class DialogManager : MonoBehaviour
 		Exit,
 		Quest,
 		NotCompanion,
-		OddsRoll
+		OddsRoll,
+		RollsDice
 	}
 }

@@ -3,17 +3,11 @@ using Febucci.UI;
 using Febucci.UI.Core;
 using HarmonyLib;
 using Il2CppSystem;
-using Microsoft.Win32.SafeHandles;
-using src;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Microsoft.VisualBasic;
 using TMPro;
-using Assets.Parchment___Pixel_UI_Themes.Parchment_Theme_Pack.TextMesh_Pro_Parchment_Theme.Scripts;
 using Steamworks;
-using Followers;
-using SimpleJSON;
 
 public partial class DialogManager : MonoBehaviour
 {

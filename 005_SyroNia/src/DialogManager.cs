@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System;
 using Steamworks;
 using UnityEngine.SceneManagement;
-using DialogueEditor;
 using Ink.Runtime;
 using TMPro;
 
@@ -18,6 +17,63 @@ using Febucci.UI;
 
 public partial class DialogManager : MonoBehaviour
 {
+    // Members the methods of this piece use and no other piece declares.
+    public LongRestManager longRestManager;
+    public Color statCheckButtonColor;
+    public bool trySound;
+    public float trySoundTimeStamp;
+    public int currentChoiceButtonXPartid;
+    public int currentChoiceButtonYPartid;
+    public GameObject DMText_BoxColorBall;
+    public Transform speechPartContainer;
+    public TextMeshProUGUI makeAChoiceText;
+    public GameObject makeAChoiceButton;
+
+    // The pending timer that hides the colour balls, one per kind of result; each call replaces it.
+    public ColorBallsTimer ColorBallsSPELLTask = new ColorBallsTimer();
+    public ColorBallsTimer ColorBallsWINTask = new ColorBallsTimer();
+    public ColorBallsTimer ColorBallsFAILTask = new ColorBallsTimer();
+
+    public class ColorBallsTimer
+    {
+        // Cancelling it keeps this timer from hiding the balls.
+        public System.Threading.CancellationTokenSource OnCancelled = new System.Threading.CancellationTokenSource();
+    }
+
+    void ClearBColor(System.Threading.CancellationTokenSource cancelled)
+    {
+        cancelled.Cancel();
+    }
+
+    ColorBallsTimer UpdateDestructionInSceneAfterMilliseconds(int milliseconds)
+    {
+        ColorBallsTimer timer = new ColorBallsTimer();
+        StartCoroutine(HideColorBallsAfter(milliseconds / 1000f, timer.OnCancelled.Token));
+        return timer;
+    }
+
+    IEnumerator HideColorBallsAfter(float seconds, System.Threading.CancellationToken cancelled)
+    {
+        yield return new WaitForSecondsRealtime(seconds);
+        if (!cancelled.IsCancellationRequested)
+        {
+            foreach (Transform ball in DMText_BoxColorBall.transform)
+            {
+                ball.gameObject.SetActive(false);
+            }
+        }
+    }
+
+    bool PlayerHasControllerEverAndIsCurrentController()
+    {
+        return Gamepad.current != null;
+    }
+
+    void UpdateFont()
+    {
+        TextBox.font = fonts[fontIndex];
+    }
+
     public void LongRestResetButton()
     {
         longRestManager.LongRestResetButton();
@@ -84,18 +140,18 @@ public partial class DialogManager : MonoBehaviour
 
     public void CycleFontForward()
     {
-        // Wraps to 0 past the last font asset, e.g. with 4 fonts index 3 goes to 0; fontAssets
+        // Wraps to 0 past the last font asset, e.g. with 4 fonts index 3 goes to 0; fonts
         // must not be empty or the modulo divides by zero.
-        currentIndexTMPFont = (currentIndexTMPFont + 1) % fontAssets.Length;
+        fontIndex = (fontIndex + 1) % fonts.Count;
         UpdateFont();
 
     }
 
     public void CycleFontBackward()
     {
-        // Adding fontAssets.Length before the modulo keeps the index non-negative, e.g. with 4
+        // Adding fonts.Count before the modulo keeps the index non-negative, e.g. with 4
         // fonts index 0 goes to (0 - 1 + 4) % 4 = 3.
-        currentIndexTMPFont = (currentIndexTMPFont - 1 + fontAssets.Length) % fontAssets.Length;
+        fontIndex = (fontIndex - 1 + fonts.Count) % fonts.Count;
         UpdateFont();
     }
 

@@ -59,13 +59,7 @@ namespace Il2CppSystem.Collections.Generic
 
 		public bool Remove(T item) => items.Remove(item);
 
-		public void RemoveAt(int index) => items.RemoveAt(index);
-
 		public bool Contains(T item) => items.Contains(item);
-
-		public int IndexOf(T item) => items.IndexOf(item);
-
-		public void Insert(int index, T item) => items.Insert(index, item);
 
 		public void Clear() => items.Clear();
 
@@ -101,8 +95,6 @@ namespace Il2CppSystem.Collections.Generic
 		public bool Remove(TKey key) => items.Remove(key);
 
 		public bool ContainsKey(TKey key) => items.ContainsKey(key);
-
-		public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
 
 		public void Clear() => items.Clear();
 

@@ -1,0 +1,29 @@
+// Stand-in for UnityEngine.AI's NavMeshAgent and NavMeshPath (only stored and passed by the game's wrappers).
+using System;
+
+namespace UnityEngine.AI
+{
+	public class NavMeshAgent : Behaviour
+	{
+		public NavMeshAgent(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public NavMeshAgent()
+		{
+		}
+	}
+
+	public class NavMeshPath : Il2CppSystem.Object
+	{
+		public NavMeshPath(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public NavMeshPath()
+		{
+		}
+	}
+}

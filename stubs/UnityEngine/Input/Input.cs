@@ -1,0 +1,42 @@
+// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: key state as the host sets it.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public enum KeyCode
+	{
+		None = 0,
+		A = 97, B = 98, C = 99, D = 100, E = 101, F = 102, G = 103, H = 104, I = 105, J = 106, K = 107, L = 108, M = 109,
+		N = 110, O = 111, P = 112, Q = 113, R = 114, S = 115, T = 116, U = 117, V = 118, W = 119, X = 120, Y = 121, Z = 122
+	}
+
+	public enum CursorMode
+	{
+		Auto = 0,
+		ForceSoftware = 1
+	}
+
+	public static class Input
+	{
+		private static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
+
+		/// <summary>True while the key is held down.</summary>
+		public static bool GetKey(KeyCode key)
+		{
+			return held.Contains(key);
+		}
+
+		/// <summary>The host presses (true) or releases (false) a key.</summary>
+		internal static void SetKey(KeyCode key, bool down)
+		{
+			if (down)
+			{
+				held.Add(key);
+			}
+			else
+			{
+				held.Remove(key);
+			}
+		}
+	}
+}

@@ -15,17 +15,15 @@ using UnityEngine.UI;
 using UnityEngine.Rendering.PostProcessing;
 using static UnityEngine.UI.Button;
 
-public class GameManager : MonoBehaviour
+public partial class GameManager : MonoBehaviour
 {
     public List<SVTracker> SVTrackerList;
-    public List<LevelUpContent> LvlUpContent;
     public List<string> allSceneNames;
-    public static GameManager instance;
 
     public LocalizationManager LM;
 
     [HideFromIl2Cpp]
-    public void OnChoose(InputValue value) { DialogueManager.instance.OnChoose(value); }
+    public void OnChoose(InputValue value) { DialogManager.instance.OnChoose(value); }
 
     [HideFromIl2Cpp]
     public void OnReject(InputValue value) { }
@@ -105,12 +103,12 @@ public class GameManager : MonoBehaviour
     public string GetTime() {
         // At night no hour is shown, only the localized night text.
         if(SaveManager.instance.state.timeState == "night") {
-            return LM.currentDictionary["time.night"];
+            return LM.CheckLanguage("time.night");
         } else {
             // Hours 0 and 12 both give "12" followed by the time.pm text; any other hour shows
             // hour % 12 with the time.am text, so hour 7 becomes "7" plus time.am.
-            if(SaveManager.instance.state.hour % 12 == 0) return "12" + LM.currentDictionary["time.pm"];
-            return SaveManager.instance.state.hour % 12 + LM.currentDictionary["time.am"];
+            if(SaveManager.instance.state.hour % 12 == 0) return "12" + LM.CheckLanguage("time.pm");
+            return SaveManager.instance.state.hour % 12 + LM.CheckLanguage("time.am");
         }
     }
 

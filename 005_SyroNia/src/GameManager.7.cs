@@ -14,33 +14,22 @@ public partial class GameManager : MonoBehaviour
     public List<WatchedVariables> watchedVariables { get; set; }
     public List<VariableModifier> equipModifiers { get; set; }
     public List<string> LootedItems { get; set; }
-    public List<DialogInfo> DialogInfos { get; set; }
     public List<Item> AllItems { get; set; }
     public List<Idea> AllIdeas { get; set; }
     public List<Spell> AllSpells { get; set; }
     public string TextLog { get; set; }
-    public int daysUntilElection { get; set; }
-    public int day { get; set; }
-    public int publicDay { get; set; }
-    public int hours { get; set; }
-    public int minutes { get; set; }
-    public int seconds { get; set; }
-    public TimeState currentTimeState { get; set; }
     /// <summary>
-    /// SlowMotionVelocity and SlowMotionSmoothTime are properties, not fields, so Unity's
-    /// serializer neither saves nor shows them; their values exist only at runtime.
+    /// SlowMotionVelocity is a property, not a field, so Unity's serializer neither saves nor
+    /// shows it; its value exists only at runtime.
     /// </summary>
     public float SlowMotionVelocity { get; set; }
-    public float SlowMotionSmoothTime { get; set; }
     /// <summary>
     /// A Coroutine handle is what StopCoroutine accepts, so this can be used to cancel the
     /// slow-motion routine.
     /// </summary>
     public Coroutine SlowMotionRoutine { get; set; }
-    public bool DiceRollActive { get; set; }
     public bool LockedState { get; set; }
     public bool UILockedState { get; set; }
     public bool CantSpamInMenuCheck { get; set; }
     public GameObject WalkMarker { get; set; }
-    public GameObject TestSaveManagerPrefab { get; set; }
 }

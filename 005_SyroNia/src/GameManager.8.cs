@@ -277,24 +277,6 @@ public partial class GameManager : UnityEngine.MonoBehaviour
             *(float*) ptr = value;
         }
     }
-
-    /// <summary>
-    /// Same null and write-barrier rules as DemoLimiterRoutine.
-    /// </summary>
-    public unsafe UnityEngine.Coroutine TimeStateEntityUpdateRoutine
-    {
-        get
-        {
-            var ptr = (IntPtr) ((byte*) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_TimeStateEntityUpdateRoutine));
-            return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Coroutine>(*(IntPtr*) ptr);
-        }
-        set
-        {            
-            var dummy = this.Pointer;
-            var ptr = (IntPtr) ((byte*) dummy + (int) IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_TimeStateEntityUpdateRoutine));
-            IL2CPP.il2cpp_gc_wbarrier_set_field(dummy, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
-        }
-    }
     
     /// <summary>
     /// Wrapper for the native closure class that captures svtToRemove for a predicate over

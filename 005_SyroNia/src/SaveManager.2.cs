@@ -45,4 +45,8 @@ public partial class SaveManager : MonoBehaviour
 	public bool LoadingWithoutLoadingScreen;
 	public bool SteamDeckRunning;
 	public Coroutine _screenshotRoutine;
+	/// <summary>
+	/// Time of day of the running game; GameManager.GetTime reads it.
+	/// </summary>
+	public SaveState state = new SaveState();
 }

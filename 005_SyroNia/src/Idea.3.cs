@@ -14,7 +14,7 @@ using String = System.String;
 /// Holds only serialized node data and scene references; this class defines no behaviour of its
 /// own.
 /// </summary>
-public class Idea : MonoBehaviour
+public partial class Idea : MonoBehaviour
 {
 	public string HookedVariableName;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using FMODUnity;
-using FMODUnityResonance;
 using FMOD.Studio;
 
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Core.Collector;
-using Cover;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.InputSystem;
@@ -10,9 +8,7 @@ using Random = UnityEngine.Random;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.Events;
 using Il2CppInterop.Runtime;
-using Quest_System;
 using Ink;
-using Core.Figure;
 using TMPro;
 
 public partial class PC : MonoBehaviour
@@ -31,10 +27,6 @@ public partial class PC : MonoBehaviour
     public float HeadWeightVelocity;
 
     public bool AnimationPlaying;
-
-    public Coroutine animRoutine;
-
-    public List<Transform> PopupTargets;
 
     /// <summary>
     /// Speed below which the walk animation is not played.
@@ -86,6 +78,4 @@ public partial class PC : MonoBehaviour
     public GameObject rangeIndicator;
 
     public Vector3 rangeIndicatorSize;
-
-    public int MaxFirstLevelSpellslots;
 }

@@ -8,9 +8,7 @@ using Steamworks;
 using UnityEngine;
 using UnityEngine.UI;
 using Debug = UnityEngine.Debug;
-using Ex = Utilities.Ex;
 using File = System.IO.File;
-using Line = Ink.Parsed.Line;
 using Object = UnityEngine.Object;
 using Path = Ink.Runtime.Path;
 using Random = UnityEngine.Random;
@@ -50,6 +48,6 @@ public partial class PC : MonoBehaviour
     
         // Snaps to the exact target, since _t usually stops short of 1.
         anim.speed = speed;
-        _speedLerperCo = null;
+        animSpeedRoutine = null;
     }
 }

@@ -8,10 +8,10 @@ using Il2CppInterop.Runtime.Runtime;
 using Ink.Runtime;
 using UnityEngine;
 
-public static class MiscExtensions
+public static partial class MiscExtensions
 {
 	[ObfuscatedName("MiscExtensions+<>c__DisplayClass1_0")]
-	public sealed class __c__DisplayClass1_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_loadedChoice;
 

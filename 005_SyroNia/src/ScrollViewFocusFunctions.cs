@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// member resolves a native method or field handle held in the static IntPtr fields and calls
 /// through the IL2CPP runtime.
 /// </summary>
-public static class ScrollViewFocusFunctions
+public static partial class ScrollViewFocusFunctions
 {
 	/// <summary>
 	/// Each handle names one native overload by its return and parameter types. Two overloads of
@@ -38,7 +38,7 @@ public static class ScrollViewFocusFunctions
 	/// fields are read and written straight in native memory at offsets looked up per access.
 	/// </summary>
 	[ObfuscatedName("ScrollViewFocusFunctions+<FocusAtPointCoroutine>d__5")]
-	public sealed class _FocusAtPointCoroutine_d__5 : Il2CppSystem.Object
+	public sealed partial class _FocusAtPointCoroutine_d__5 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
@@ -230,7 +230,7 @@ public static class ScrollViewFocusFunctions
 	/// a focus point.
 	/// </summary>
 	[ObfuscatedName("ScrollViewFocusFunctions+<FocusOnItemCoroutine>d__6")]
-	public sealed class _FocusOnItemCoroutine_d__6 : Il2CppSystem.Object
+	public sealed partial class _FocusOnItemCoroutine_d__6 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
@@ -403,7 +403,7 @@ public static class ScrollViewFocusFunctions
 	/// survive between MoveNext calls.
 	/// </summary>
 	[ObfuscatedName("ScrollViewFocusFunctions+<LerpToScrollPositionCoroutine>d__4")]
-	public sealed class _LerpToScrollPositionCoroutine_d__4 : Il2CppSystem.Object
+	public sealed partial class _LerpToScrollPositionCoroutine_d__4 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 

@@ -1,10 +1,8 @@
 using System;
-using AbilityScoreNameSpace;
 using DG.Tweening;
 using Febucci.UI;
 using Cysharp.Text;
 using FMODUnity;
-using Helpers;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using TMPro;

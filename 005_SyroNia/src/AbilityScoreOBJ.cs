@@ -34,7 +34,14 @@ public class AbilityScoreOBJ : MonoBehaviour
     public Il2CppSystem.Collections.Generic.List<StatModifier> statModifiers;
     public int totalAmount;
 
+    /// <summary>
+    /// The score's name; a glossary term with this ID explains this score.
+    /// </summary>
+    public string ID => abilityScore.ToString();
+
     // Methods
 
     public AbilityScoreOBJ() { }
+
+    public AbilityScoreOBJ(IntPtr pointer) : base(pointer) { }
 }

@@ -90,4 +90,16 @@ public class Entity : MonoBehaviour
 	private static Entity CurrentEntityFollowerHighlight;
 
 	public bool NormallyUnclickable;
+
+	public Entity()
+	{
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; Il2CppObjectPool.Get makes wrappers through this.
+	/// </summary>
+	public Entity(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

@@ -167,4 +167,23 @@ public partial class Glossary : MonoBehaviour
             }
         }
     }
+
+    /// <summary>
+    /// Strips the braces that mark a glossary word, so "{Wisdom}" reads "Wisdom".
+    /// </summary>
+    public string RemoveSpecialWordParts(string word)
+    {
+        return word.Replace("{", "").Replace("}", "");
+    }
+
+    /// <summary>
+    /// The key tried when a word matches no term: its singular, so "Wisdoms" and "Wisdom's" find
+    /// "Wisdom".
+    /// </summary>
+    public string GetBackupGlossaryKey(string word)
+    {
+        if (word.EndsWith("'s")) return word.Substring(0, word.Length - 2);
+        if (word.EndsWith("s")) return word.Substring(0, word.Length - 1);
+        return word;
+    }
 }

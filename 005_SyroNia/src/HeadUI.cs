@@ -113,7 +113,7 @@ public class HeadUI : MonoBehaviour
 					GameObject ideaButtonHighlight = Instantiate(ideaPrefab, transform.position, Quaternion.identity, IdeasHolder.transform);
             		// The prefab layout is assumed. Child 0 holds the name text at index 0, the
             		// picture at index 1 and the pointer target at index 2.
-            		ideaButtonHighlight.transform.GetChild(0).GetChild(1).GetComponent<Image>().sprite = newIdea.IdeaImage;
+            		ideaButtonHighlight.transform.GetChild(0).GetChild(1).GetComponent<Image>().sprite = newIdea.ideaImage;
             		ideaButtonHighlight.transform.GetChild(0).GetChild(0).GetComponent<TextMeshProUGUI>().text = newIdea.IdeaName;
 					EventTrigger trigger = ideaButtonHighlight.transform.GetChild(0).GetChild(2).gameObject.AddComponent<EventTrigger>();
 					EventTrigger.Entry entry = new EventTrigger.Entry
@@ -149,7 +149,7 @@ public class HeadUI : MonoBehaviour
 		if (i != highlightedIdea) deHoverIdea(highlightedIdea, highlight);
 		highlightUI.SetActive(true);
 		highlightedIdea = i;
-		highlightImage.sprite = i.IdeaImage;
+		highlightImage.sprite = i.ideaImage;
 		highlightName.text = i.IdeaName;
 		// The description is emptied and all three actions are disabled on every hover.
 		highlightDesc.text = "";
@@ -199,7 +199,7 @@ public class HeadUI : MonoBehaviour
         			// Requires an object named "Canvas". Every call creates a new button for each
         			// filled space and appends it to IdeasList.
         			GameObject ideaButton = Instantiate(ideaPrefab, GameObject.Find("Canvas").transform.position, Quaternion.identity, GameObject.Find("Canvas").transform);
-        			ideaButton.transform.GetChild(0).GetComponent<Image>().sprite = i.IdeaImage;
+        			ideaButton.transform.GetChild(0).GetComponent<Image>().sprite = i.ideaImage;
         			ideaButton.GetComponent<Button>().onClick.AddListener(() => { IdeaSelected(i); });
         			IdeasList.Add(ideaButton);
         			Debug.Log(ideaButton);

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 /// <summary>
@@ -11,4 +12,17 @@ public class IdeaSpace : MonoBehaviour
 	public Color ideaColor;
 	public AbilityScore ideaAS;
 	public Inventory inv;
+	public Idea containedIdea;
+
+	public IdeaSpace()
+	{
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; Il2CppObjectPool.Get makes wrappers through this.
+	/// </summary>
+	public IdeaSpace(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

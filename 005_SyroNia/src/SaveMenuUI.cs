@@ -303,4 +303,16 @@ public class SaveMenuUI : MonoBehaviour
             }
         }
     }
+
+    public SaveMenuUI()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; Il2CppObjectPool.Get makes wrappers through this.
+    /// </summary>
+    public SaveMenuUI(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

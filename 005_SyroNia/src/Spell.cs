@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -8,7 +9,7 @@ using UnityEngine;
 public class Spell : MonoBehaviour {
     public bool CanBeCast;
     public int level;
-    public SpellSchool spellClass;
+    public SpellClass spellClass;
     public SpellSchool school;
     public int cost;
     public int range;
@@ -41,4 +42,16 @@ public class Spell : MonoBehaviour {
     public AbilityScore SavingThrowAS;
     public AbilityScore VisualAS;
     public PC pc;
+
+    public Spell()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; Il2CppObjectPool.Get makes wrappers through this.
+    /// </summary>
+    public Spell(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

@@ -4,7 +4,7 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 
 [Serializable]
-public class StoryVariable : System.Object
+public class StoryVariable : Il2CppSystem.Object
 {
     public string name;
 
@@ -19,4 +19,16 @@ public class StoryVariable : System.Object
     /// loading.
     /// </summary>
     public int TrackedIndex { get; set; }
+
+    public StoryVariable()
+    {
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; Il2CppObjectPool.Get makes wrappers through this.
+    /// </summary>
+    public StoryVariable(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

@@ -5,7 +5,7 @@ using System;
 /// the PC hold these in native arrays and lists.
 /// </summary>
 [Serializable]
-public class VariableModifier : Il2CppSystem.Object
+public class VariableModifier : VariableModifierBase
 {
 	public VariableModifier()
 	{

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 public partial class DialogManager
 {
 	private static readonly IntPtr NativeFieldInfoPtr_AltPortraitActivated;
+	private static readonly IntPtr NativeMethodInfoPtr_OnChoose_Public_Void_InputValue_0;
 	private static readonly IntPtr NativeFieldInfoPtr_AnnoyingMessage;
 	private static readonly IntPtr NativeFieldInfoPtr_CheckTextColor;
 	private static readonly IntPtr NativeFieldInfoPtr_ChoiceSelectScrollDelay;
@@ -135,10 +136,20 @@ public partial class DialogManager
 	private static readonly IntPtr NativeMethodInfoPtr_delayCloseXLinkHover_Private_IEnumerator_0;
 	private static readonly IntPtr NativeMethodInfoPtr_PlayStatLines_Public_IEnumerator_Int32_Color_ArrayOf_ValueTuple_2_String_Single_0;
 
+	/// <summary>The choose input that GameManager forwards; the game's native method handles it.</summary>
+	public unsafe void OnChoose(UnityEngine.InputSystem.InputValue value)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChoose_Public_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static DialogManager()
 	{
 		Il2CppClassPointerStore<DialogManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DialogManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DialogManager>.NativeClassPtr);
+		NativeMethodInfoPtr_OnChoose_Public_Void_InputValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DialogManager>.NativeClassPtr, false, "OnChoose", "System.Void", "UnityEngine.InputSystem.InputValue");
 		NativeFieldInfoPtr_AltPortraitActivated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogManager>.NativeClassPtr, "AltPortraitActivated");
 		NativeFieldInfoPtr_AnnoyingMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogManager>.NativeClassPtr, "AnnoyingMessage");
 		NativeFieldInfoPtr_CheckTextColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogManager>.NativeClassPtr, "CheckTextColor");

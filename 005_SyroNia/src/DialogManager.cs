@@ -18,7 +18,6 @@ using Febucci.UI;
 public partial class DialogManager : MonoBehaviour
 {
     // Members the methods of this piece use and no other piece declares.
-    public LongRestManager longRestManager;
     public Color statCheckButtonColor;
     public bool trySound;
     public float trySoundTimeStamp;
@@ -76,7 +75,7 @@ public partial class DialogManager : MonoBehaviour
 
     public void LongRestResetButton()
     {
-        longRestManager.LongRestResetButton();
+        LongRestReset();
     }
 
     private void FixedUpdate()

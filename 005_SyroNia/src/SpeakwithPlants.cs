@@ -29,8 +29,8 @@ public class SpeakwithPlants : MonoBehaviour
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr);
       // Methods are resolved by metadata token rather than by name, so these tokens must match the
       // loaded game assembly exactly; a mismatch yields a wrong or null method pointer.
-      SpeakwithPlants.NativeMethodInfoPtr_Cast_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr, 100666640U);
-      SpeakwithPlants.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr, 100666641U);
+      SpeakwithPlants.NativeMethodInfoPtr_Cast_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr, 100666640);
+      SpeakwithPlants.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr, 100666641);
     }
 
     [CallerCount(1)]
@@ -109,12 +109,12 @@ public class SpeakwithPlants : MonoBehaviour
         SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, "<>1__state");
         SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, "<>2__current");
         SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, "<>4__this");
-        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666642U);
-        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666643U);
-        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666644U);
-        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666645U);
-        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666646U);
-        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666647U);
+        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666642);
+        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666643);
+        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666644);
+        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666645);
+        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666646);
+        SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeakwithPlants._Cast_d__0>.NativeClassPtr, 100666647);
       }
 
       [CallerCount(10980)]

@@ -31,10 +31,10 @@ public class Thaumaturgy : MonoBehaviour
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr);
       Thaumaturgy.NativeFieldInfoPtr_ThaumaturgyVFX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, "ThaumaturgyVFX");
       // Token-based lookups must match the loaded assembly; the field is resolved by name instead.
-      Thaumaturgy.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666648U);
-      Thaumaturgy.NativeMethodInfoPtr_ActivateCantrip_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666649U);
-      Thaumaturgy.NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666650U);
-      Thaumaturgy.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666651U);
+      Thaumaturgy.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666648);
+      Thaumaturgy.NativeMethodInfoPtr_ActivateCantrip_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666649);
+      Thaumaturgy.NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666650);
+      Thaumaturgy.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr, 100666651);
     }
 
     [CallerCount(1)]

@@ -182,7 +182,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		LevelUpContent.NativeFieldInfoPtr_SpellSlotThird = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelUpContent>.NativeClassPtr, "SpellSlotThird");
 		// The constructor is found by metadata token rather than by name, so the token is only
 		// valid for the exact native assembly it was taken from.
-		LevelUpContent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LevelUpContent>.NativeClassPtr, 100664872u);
+		LevelUpContent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LevelUpContent>.NativeClassPtr, 100664872);
 	}
 
 	/// <summary>

@@ -349,8 +349,10 @@ namespace StylizedWater3
             }
         }
 
-        public class AsyncRequest : IDisposable
+        public class AsyncRequest : Il2CppSystem.Object, IDisposable
         {
+            public AsyncRequest(IntPtr pointer) : base(pointer) { }
+
             public delegate void OnRequestCompleted();
             public event OnRequestCompleted onCompleted;
 
@@ -404,8 +406,11 @@ namespace StylizedWater3
         public static bool RequiresHeightPrepass => QueryCount > 0;
 
         [Serializable]
-        public class Interface
+        public class Interface : Il2CppSystem.Object
         {
+            public Interface(IntPtr pointer) : base(pointer) { }
+            public Interface() { }
+
             public enum Method
             {
                 GPU, CPU

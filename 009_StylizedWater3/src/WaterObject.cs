@@ -12,7 +12,7 @@ namespace StylizedWater3
     /// forwards to it through the handles cached in the static constructor, so this type holds only
     /// the pointer.
     /// </summary>
-    public class WaterObject : MonoBehaviour
+    public partial class WaterObject : MonoBehaviour
     {
         public static unsafe UnityEngine.Vector3 PositionOffset
         {

@@ -24,6 +24,13 @@ public class ES3Type : Il2CppSystem.Object
 	protected ES3Type()
 	{
 	}
+
+	/// <summary>Writes obj (ES3Type_ES3Prefab overrides this with its native method).</summary>
+	public virtual void Write(Il2CppSystem.Object obj, ES3Writer writer)
+	{
+	}
+
+	public virtual Il2CppSystem.Object Read<T>(ES3Reader reader) => null;
 }
 
 public class ES3ArrayType : ES3Type

@@ -1,6 +1,5 @@
 // Stand-in for Unity.Collections (NativeArray<T>, Allocator, CollectionHelper, UnsafeUtility.SizeOf): arrays held in managed memory.
 using System;
-using System.Runtime.CompilerServices;
 
 namespace Unity.Collections
 {
@@ -51,6 +50,6 @@ namespace Unity.Collections.LowLevel.Unsafe
 {
 	public static class UnsafeUtility
 	{
-		public static int SizeOf<T>() where T : struct => Unsafe.SizeOf<T>();
+		public static int SizeOf<T>() where T : struct => System.Runtime.CompilerServices.Unsafe.SizeOf<T>();
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's part of UnityEngine.Mesh: the injected native entry points it declares, and mesh data held in managed arrays.
+// Stand-in for the engine's part of UnityEngine.Mesh: the injected native entry points it declares, and mesh data (vertices, triangles, tangents, UVs) held in managed arrays.
 using System;
 
 namespace UnityEngine
@@ -82,5 +82,51 @@ namespace UnityEngine
 		public Mesh()
 		{
 		}
+
+		private Vector3[] vertexData = new Vector3[0];
+		private int[] triangleData = new int[0];
+		private Vector4[] tangentData = new Vector4[0];
+		private readonly System.Collections.Generic.Dictionary<int, Vector2[]> uvChannels = new System.Collections.Generic.Dictionary<int, Vector2[]>();
+
+		/// <summary>Copies in and out, as Unity's mesh arrays do.</summary>
+		public Vector3[] vertices
+		{
+			get => (Vector3[])vertexData.Clone();
+			set => vertexData = value == null ? new Vector3[0] : (Vector3[])value.Clone();
+		}
+
+		public int vertexCount => vertexData.Length;
+
+		public int[] triangles
+		{
+			get => (int[])triangleData.Clone();
+			set
+			{
+				foreach (int index in value)
+				{
+					if (index < 0 || index >= vertexData.Length)
+					{
+						Debug.LogError("Failed setting triangles. Some indices are referencing out of bounds vertices.");
+						return;
+					}
+				}
+				triangleData = (int[])value.Clone();
+			}
+		}
+
+		public Vector4[] tangents
+		{
+			get => (Vector4[])tangentData.Clone();
+			set => tangentData = value == null ? new Vector4[0] : (Vector4[])value.Clone();
+		}
+
+		public void SetUVs(int channel, Vector2[] uvs)
+		{
+			uvChannels[channel] = (Vector2[])uvs.Clone();
+		}
+
+		public Vector2[] uv => uvChannels.TryGetValue(0, out Vector2[] uvs) ? (Vector2[])uvs.Clone() : new Vector2[0];
+
+		public Vector2[] uv2 => uvChannels.TryGetValue(1, out Vector2[] uvs) ? (Vector2[])uvs.Clone() : new Vector2[0];
 	}
 }

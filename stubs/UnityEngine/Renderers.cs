@@ -108,9 +108,16 @@ namespace UnityEngine
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
-	public abstract class PropertyAttribute : Attribute
+	public class PropertyAttribute : Il2CppSystem.Attribute
 	{
+		public PropertyAttribute(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public PropertyAttribute()
+		{
+		}
 	}
 
 	public enum KeyCode

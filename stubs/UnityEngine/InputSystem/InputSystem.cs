@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.InputSystem's InputValue (the argument of PlayerInput messages) and the InputSystem.UI / LowLevel namespaces.
+// Stand-in for UnityEngine.InputSystem's InputValue (the argument of PlayerInput messages), Gamepad, and the InputSystem.UI / LowLevel namespaces.
 using System;
 
 namespace UnityEngine.InputSystem
@@ -13,6 +13,21 @@ namespace UnityEngine.InputSystem
 		public InputValue()
 		{
 		}
+	}
+
+	/// <summary>A game controller; current is the one last used, null while none is connected.</summary>
+	public class Gamepad : Il2CppSystem.Object
+	{
+		public Gamepad(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		public Gamepad()
+		{
+		}
+
+		public static Gamepad current { get; internal set; }
 	}
 }
 

@@ -66,7 +66,17 @@ namespace UnityEngine
 			Register();
 		}
 
-		internal int Id { get; private set; }
+		/// <summary>The place in the registry (1-based, 0 for none); looked up rather than stored, so a clone made by Instantiate keeps its own.</summary>
+		internal int Id
+		{
+			get
+			{
+				lock (all)
+				{
+					return all.FindIndex(c => ReferenceEquals(c, this)) + 1;
+				}
+			}
+		}
 
 		public bool enabled { get; set; } = true;
 
@@ -77,7 +87,6 @@ namespace UnityEngine
 			lock (all)
 			{
 				all.Add(this);
-				Id = all.Count;
 			}
 		}
 

@@ -13,6 +13,9 @@ namespace UnityEngine.AI
 		public NavMeshAgent()
 		{
 		}
+
+		/// <summary>The agent's current velocity as last set; nothing here steers it.</summary>
+		public Vector3 velocity { get; set; }
 	}
 
 	public class NavMeshPath : Il2CppSystem.Object

@@ -205,6 +205,13 @@ namespace Il2CppInterop.Runtime
 		public static void il2cpp_field_static_set_value(IntPtr field, void* value)
 		{
 			FieldInfo info = StaticField(field);
+			Type valueType = StaticFieldType(info);
+			if (valueType == null || !valueType.IsValueType)
+			{
+				// As in IL2CPP, a reference field is given the object pointer itself, not the address of one.
+				*(IntPtr*)info.StaticData = (IntPtr)value;
+				return;
+			}
 			Buffer.MemoryCopy(value, (void*)info.StaticData, FieldSlotSize, StaticFieldSize(info));
 		}
 
@@ -214,8 +221,8 @@ namespace Il2CppInterop.Runtime
 			Buffer.MemoryCopy((void*)info.StaticData, value, FieldSlotSize, StaticFieldSize(info));
 		}
 
-		/// <summary>The size of a static field, told by the managed property (or field) of that name on its wrapper class.</summary>
-		private static int StaticFieldSize(FieldInfo info)
+		/// <summary>The type of a static field, told by the managed property (or field) of that name on its wrapper class.</summary>
+		private static Type StaticFieldType(FieldInfo info)
 		{
 			Type type = info.Owner.ManagedType;
 			Type valueType = null;
@@ -227,6 +234,13 @@ namespace Il2CppInterop.Runtime
 				valueType = property?.PropertyType ?? managedField?.FieldType;
 				type = type.BaseType;
 			}
+			return valueType;
+		}
+
+		/// <summary>The size of a static field's value.</summary>
+		private static int StaticFieldSize(FieldInfo info)
+		{
+			Type valueType = StaticFieldType(info);
 			if (valueType == null || !valueType.IsValueType)
 			{
 				return IntPtr.Size;

@@ -18,7 +18,7 @@ namespace Il2CppInterop.Runtime
 		public const int ObjectHeaderSize = 16;
 		/// <summary>Every field has a slot of its own, big enough for any struct the stand-ins define.</summary>
 		public const int FieldSlotSize = 128;
-		private const int MaxFieldSlots = 32768;
+		private const int MaxFieldSlots = 8192;
 		private const int ObjectSize = ObjectHeaderSize + MaxFieldSlots * FieldSlotSize;
 
 		private sealed class ClassInfo
@@ -150,9 +150,32 @@ namespace Il2CppInterop.Runtime
 			return IntPtr.Zero;
 		}
 
+		private const long ArenaSize = 64L << 30;
+		private static IntPtr arena;
+		private static long arenaUsed = ArenaSize;
+
+		[DllImport("libc", SetLastError = true)]
+		private static extern IntPtr mmap(IntPtr addr, UIntPtr length, int prot, int flags, int fd, IntPtr offset);
+
+		/// <summary>Objects are carved from large reserved arenas whose pages the kernel zeroes and commits on first touch.</summary>
 		public static IntPtr il2cpp_object_new(IntPtr klass)
 		{
-			IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)ObjectSize);
+			IntPtr obj;
+			lock (Sync)
+			{
+				if (arenaUsed + ObjectSize > ArenaSize)
+				{
+					const int ProtReadWrite = 3, MapPrivateAnonymousNoReserve = 0x02 | 0x20 | 0x4000;
+					arena = mmap(IntPtr.Zero, (UIntPtr)(ulong)ArenaSize, ProtReadWrite, MapPrivateAnonymousNoReserve, -1, IntPtr.Zero);
+					if (arena == (IntPtr)(-1))
+					{
+						throw new OutOfMemoryException("IL2CPP stand-in: no address space for objects");
+					}
+					arenaUsed = 0;
+				}
+				obj = arena + (nint)arenaUsed;
+				arenaUsed += ObjectSize;
+			}
 			*(IntPtr*)obj = klass;
 			return obj;
 		}

@@ -37,6 +37,8 @@ namespace TMPro
 
 		public float fontSize { get; set; } = 36f;
 
+		public TMP_FontAsset font { get; set; }
+
 		/// <summary>What the text lays out; its textComponent is this text.</summary>
 		public TMP_TextInfo textInfo => info ?? (info = new TMP_TextInfo(this));
 

@@ -38,7 +38,7 @@ public class AssetsWrapperTests
 		IL2CPP.Invoked += observer;
 		try
 		{
-			LocalizationManager.Localize("key", (Il2CppReferenceArray<Il2CppSystem.Object>)null);
+			Assets.SimpleLocalization.LocalizationManager.Localize("key", (Il2CppReferenceArray<Il2CppSystem.Object>)null);
 		}
 		finally
 		{

@@ -45,5 +45,18 @@ public static class Program
 		}
 		request.Withdraw();
 		Console.WriteLine("Withdrawn: " + HeightQuerySystem.queries[0].availableIndices.Count + " of " + HeightQuerySystem.Query.MAX_SIZE + " indices free");
+
+		// The game's managers, as its scene holds them: the plain scripts run their messages, the wrappers reach the runtime.
+		GameObject managers = new GameObject("Managers");
+		managers.AddComponent<CantripsInfoInterface>().panel = new GameObject("Cantrips panel");
+		GameManager gameManager = managers.AddComponent<GameManager>();
+		// The game's native Awake methods set these singletons; no native code runs here, so the host does.
+		SaveManager.instance = managers.AddComponent<SaveManager>();
+		gameManager.LM = managers.AddComponent<LocalizationManager>();
+		DialogManager dialogManager = managers.AddComponent<DialogManager>();
+		managers.AddComponent<CanvasManager>();
+		managers.AddComponent<CameraManager>();
+		PlayerLoop.RunFrames(2);
+		Console.WriteLine("Managers after frame " + Time.frameCount + ": " + managers.GetComponents<MonoBehaviour>().Length + " components, clock '" + gameManager.GetTime() + "', cantrips panel shown: " + CantripsInfoInterface.instance.panel.activeSelf);
 	}
 }

@@ -4,7 +4,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using cutscene;
 using dialogue;
 public class WalkMarker : MonoBehaviour
 {

@@ -8,7 +8,7 @@ using UnityEngine;
 /// <summary>
 /// As a MonoBehaviour, this component must sit on a GameObject and cannot be created with new.
 /// </summary>
-public class Entity : MonoBehaviour
+public partial class Entity : MonoBehaviour
 {
 	public string Description;
 

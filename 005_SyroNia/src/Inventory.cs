@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The inventory a bag space or idea space belongs to; BagSpace holds it natively.
 /// </summary>
-public class Inventory : MonoBehaviour
+public partial class Inventory : MonoBehaviour
 {
 	public Inventory()
 	{

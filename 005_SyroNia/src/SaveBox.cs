@@ -29,7 +29,7 @@ using Exception = global::System.Exception;
 using Enum = global::System.Enum;
 using Math = global::System.Math;
 
-public class SaveBox : MonoBehaviour
+public partial class SaveBox : MonoBehaviour
 {
     private static readonly nint NativeFieldInfoPtr_SMU;
 

@@ -12,7 +12,7 @@ using UnityEngine;
 /// memory at an offset looked up at runtime, and each method forwards to the native implementation,
 /// so the game's rules live in native code and not here.
 /// </summary>
-public class Sheet : MonoBehaviour
+public partial class Sheet : MonoBehaviour
 {
 	/// <summary>
 	/// Field handles filled in by the static constructor. The offset behind each one is fetched

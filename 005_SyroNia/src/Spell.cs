@@ -6,7 +6,7 @@ using UnityEngine;
 /// Public fields here are serialized by Unity, so values set in the Inspector override these
 /// defaults.
 /// </summary>
-public class Spell : MonoBehaviour {
+public partial class Spell : MonoBehaviour {
     public bool CanBeCast;
     public int level;
     public SpellClass spellClass;

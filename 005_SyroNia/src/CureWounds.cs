@@ -54,12 +54,11 @@ public class CureWounds : MonoBehaviour
         }
         DamageInfo target = list[UnityEngine.Random.Range(0, list.Count)];
         this.spell.pcSheet.GetComponent<Inventory>().spellsMade.spells.Remove(this.spell.GetComponent<ActiveSpell>());
-        this.spell.pcSheet.GetComponent<Inventory>().RemoveSpellFromCombo();
         // The coroutine runs up to its first yield right here, so healing and its texts happen
-        // before the lines below.
+        // before the lines below. It also takes the spell from the combo and counts it, once per
+        // cast.
         base.StartCoroutine(this.CastCureWounds());
         this.pcSheet.GetComponent<ActionQueue>().RemoveFromQueue(this.spell.turn);
-        this.spell.pcSheet.GetComponent<Inventory>().curSpells++;
         TurnOrderController.instance.SpellCanceled(this.spell.pcSheet.pcInfo);
         SpellEffectContainer.instance.CureWoundsEffect(target);
         if (this.spell.pcSheet.customNoTarget == null)
@@ -99,8 +98,9 @@ public class CureWounds : MonoBehaviour
         {
             if (pcinfo.type == "PC")
             {
-                // Each PC gains three times the multi-dice roll, so a roll of 4 gives 12 HP.
-                pcinfo.changeHP(num * 3);
+                // Each PC gains the sum of both rolls, the amount its text below shows: rolls of
+                // 4 and 5 give 9 HP.
+                pcinfo.changeHP(healingAmount / 3);
                 GameObject effectSet = SpellEffectContainer.instance.HealingEffect;
                 // The template is moved before cloning, so the clone spawns at this PC's x and z
                 // at a fixed height of 170.

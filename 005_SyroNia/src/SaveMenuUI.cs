@@ -219,9 +219,9 @@ public class SaveMenuUI : MonoBehaviour
 
     public void CreateNewSaveButton()
     {
-        // Hours use "hh", the 12-hour clock, so a morning and an evening save at the same clock
-        // time get the same name, e.g. 09:15:00 and 21:15:00 both give "09-15-00".
-        sceneManager.instance.saveName = "New-Save_" + DateTime.Now.ToString("dd-MM-yyyy_hh-mm-ss") + ".save";
+        // Hours use "HH", the 24-hour clock, so a morning and an evening save at the same clock
+        // time get different names, e.g. 09:15:00 gives "09-15-00" and 21:15:00 "21-15-00".
+        sceneManager.instance.saveName = "New-Save_" + DateTime.Now.ToString("dd-MM-yyyy_HH-mm-ss") + ".save";
         // A null fileName marks this as a new save rather than one loaded from disk.
         sceneManager.instance.fileName = null;
         sceneManager.instance.LoadedFileVersion = Application.version.ToString();

@@ -163,7 +163,7 @@ public partial class SheetUI : MonoBehaviour
         statsyncer.playerE.playerController.waitingForChoice = false;
         // Removes the first entry, so indexes shift down by one. The code below reads
         // sheetLocationList[currentSheet - 1].
-        sheetLocationList.Remove(0); //remove roll sheet, sheet (index 1) is constructed and sheetlocationList index should remain 1
+        sheetLocationList.RemoveAt(0); //remove roll sheet, sheet (index 1) is constructed and sheetlocationList index should remain 1
     
         StartCoroutine(FinishLevelUpDelay());
     }

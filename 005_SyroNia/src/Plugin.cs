@@ -1,21 +1,25 @@
 using UnityEngine;
 
-public class Encounter : MonoBehaviour
+/// <summary>
+/// The mod's entry point; sLog is its log.
+/// </summary>
+public class Plugin : MonoBehaviour
 {
-
 	/// <summary>
-	/// Il2Cpp list type so the field maps onto the game's native object.
+	/// Writes the plugin's lines to the engine log.
 	/// </summary>
-	public Il2CppSystem.Collections.Generic.List<Sheet> enemiesInEncounter;
-	public bool CompanionSkips;
+	public class Log
+	{
+		public void LogInfo(string message)
+		{
+			Debug.Log(message);
+		}
 
+		public void LogError(string message)
+		{
+			Debug.LogError(message);
+		}
+	}
+
+	public static Log sLog = new Log();
 }
-public class FilmCamera : MonoBehaviour
-
-{
-	  /// <summary>
-	  /// Inspector-set flags read by other code.
-	  /// </summary>
-	  public bool HideUIOnStart;
-     public string AnimationOnStart;
-    }

@@ -70,6 +70,10 @@ namespace UnityEngine
 				fixedAccumulator -= Time.fixedDeltaTime;
 				Time.fixedTime += Time.fixedDeltaTime;
 				SendAll(behaviours, "FixedUpdate");
+				foreach (Component body in FindAll(typeof(Rigidbody), false))
+				{
+					((Rigidbody)body).Integrate(Time.fixedDeltaTime);
+				}
 			}
 			SendAll(behaviours, "Update");
 			StepCoroutines(false);

@@ -223,6 +223,12 @@ namespace UnityEngine
 		}
 
 		public Vector3 velocity { get; set; }
+
+		/// <summary>The physics step: the body moves by its velocity.</summary>
+		internal void Integrate(float step)
+		{
+			transform.position = transform.position + velocity * step;
+		}
 	}
 
 	public static class Physics

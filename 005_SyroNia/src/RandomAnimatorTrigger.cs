@@ -35,6 +35,16 @@ public class RandomAnimatorTrigger : MonoBehaviour
         ScheduleNextTrigger();
     }
 
+    // The scheduled trigger fires once its time has come, then the next one is scheduled.
+    void Update()
+    {
+        if (!OnlyTriggerAtStart && Time.time >= nextTriggerTime)
+        {
+            TriggerRandomAnimation();
+            ScheduleNextTrigger();
+        }
+    }
+
     void ScheduleNextTrigger()
     {
         // Float Random.Range includes both ends, so the defaults give 3 to 10 seconds from now.

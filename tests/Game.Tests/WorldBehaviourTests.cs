@@ -194,6 +194,23 @@ public class WorldBehaviourTests
 	}
 
 	[Fact]
+	public void RandomAnimatorTriggerFiresWhenItsDelayHasPassed()
+	{
+		PlayerLoop.Reset();
+		GameObject actor = new GameObject("actor");
+		RandomAnimatorTrigger random = actor.AddComponent<RandomAnimatorTrigger>();
+		random.animator = actor.AddComponent<Animator>();
+		random.triggerNames.Add("Wave");
+		random.minDelay = 1f;
+		random.maxDelay = 1f;
+		PlayerLoop.RunFrames(40);
+		Assert.False(Triggered(random.animator, "Wave"));
+		PlayerLoop.RunFrames(20);
+		Assert.True(Triggered(random.animator, "Wave"));
+		Assert.True(Field<float>(random, "nextTriggerTime") > Time.time);
+	}
+
+	[Fact]
 	public void RandomizeMaterialPutsOneOfItsMaterialsOnTheRenderer()
 	{
 		PlayerLoop.Reset();

@@ -105,10 +105,10 @@ public partial class GameManager : MonoBehaviour
         if(SaveManager.instance.state.timeState == "night") {
             return LM.CheckLanguage("time.night");
         } else {
-            // Hours 0 and 12 both give "12" followed by the time.pm text; any other hour shows
-            // hour % 12 with the time.am text, so hour 7 becomes "7" plus time.am.
-            if(SaveManager.instance.state.hour % 12 == 0) return "12" + LM.CheckLanguage("time.pm");
-            return SaveManager.instance.state.hour % 12 + LM.CheckLanguage("time.am");
+            // Hours 0 and 12 both show "12"; hours before 12 take the time.am text and the rest
+            // time.pm, so hour 0 reads "12" plus time.am and hour 19 reads "7" plus time.pm.
+            if(SaveManager.instance.state.hour % 12 == 0) return "12" + LM.CheckLanguage(SaveManager.instance.state.hour < 12 ? "time.am" : "time.pm");
+            return SaveManager.instance.state.hour % 12 + LM.CheckLanguage(SaveManager.instance.state.hour < 12 ? "time.am" : "time.pm");
         }
     }
 

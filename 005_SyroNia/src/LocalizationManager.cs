@@ -90,6 +90,12 @@ public class LocalizationManager : MonoBehaviour
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(ID);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLanguage_Public_String_String_0, thisPtr, (void**)arguments, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+		if (result == IntPtr.Zero)
+		{
+			// No native body answered: look the ID up in the entries ReadCSV parsed, first language column.
+			if (LocalizedTexts == null) ReadCSV();
+			foreach (LocalizedText entry in LocalizedTexts) if (entry.ID == ID) return entry.texts[0];
+		}
 		// The native result is copied into a managed string before being returned.
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -105,5 +111,28 @@ public class LocalizationManager : MonoBehaviour
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadCSV_Public_Void_0, thisPtr, null, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+		if (LocalizedTexts != null) return;
+		// Without the native body the rows come from the CSV assets ("ID,language 1,..." after a
+		// header row), by default the Localization.csv shipped beside the game assembly.
+		if (assets == null)
+		{
+			assets = new Il2CppSystem.Collections.Generic.List<TextAsset>();
+			assets.Add(new TextAsset(System.IO.File.ReadAllText(System.IO.Path.Combine(AppContext.BaseDirectory, "Localization.csv"))));
+		}
+		LocalizedTexts = new Il2CppSystem.Collections.Generic.List<LocalizedText>();
+		foreach (TextAsset asset in assets)
+		{
+			string[] lines = asset.text.Split('\n');
+			for (int i = 1; i < lines.Length; ++i)
+			{
+				string[] split = lines[i].TrimEnd('\r').Split(',');
+				if (split.Length < 2) continue;
+				LocalizedText entry = new LocalizedText();
+				entry.ID = split[0];
+				entry.texts = new Il2CppSystem.Collections.Generic.List<string>();
+				for (int j = 1; j < split.Length; ++j) entry.texts.Add(split[j]);
+				LocalizedTexts.Add(entry);
+			}
+		}
 	}
 }

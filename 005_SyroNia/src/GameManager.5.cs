@@ -103,12 +103,12 @@ public partial class GameManager : MonoBehaviour
     public string GetTime() {
         // At night no hour is shown, only the localized night text.
         if(SaveManager.instance.state.timeState == "night") {
-            return LM.CheckLanguage("time.night");
+            return LM.currentDictionary["time.night"];
         } else {
             // Hours 0 and 12 both show "12"; hours before 12 take the time.am text and the rest
             // time.pm, so hour 0 reads "12" plus time.am and hour 19 reads "7" plus time.pm.
-            if(SaveManager.instance.state.hour % 12 == 0) return "12" + LM.CheckLanguage(SaveManager.instance.state.hour < 12 ? "time.am" : "time.pm");
-            return SaveManager.instance.state.hour % 12 + LM.CheckLanguage(SaveManager.instance.state.hour < 12 ? "time.am" : "time.pm");
+            if(SaveManager.instance.state.hour % 12 == 0) return "12" + LM.currentDictionary[SaveManager.instance.state.hour < 12 ? "time.am" : "time.pm"];
+            return SaveManager.instance.state.hour % 12 + LM.currentDictionary[SaveManager.instance.state.hour < 12 ? "time.am" : "time.pm"];
         }
     }
 

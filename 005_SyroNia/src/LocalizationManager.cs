@@ -90,14 +90,20 @@ public class LocalizationManager : MonoBehaviour
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(ID);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckLanguage_Public_String_String_0, thisPtr, (void**)arguments, out IntPtr exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		if (result == IntPtr.Zero)
-		{
-			// No native body answered: look the ID up in the entries ReadCSV parsed, first language column.
-			if (LocalizedTexts == null) ReadCSV();
-			foreach (LocalizedText entry in LocalizedTexts) if (entry.ID == ID) return entry.texts[0];
-		}
 		// The native result is copied into a managed string before being returned.
 		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
+	/// <summary>The texts of the current (first) language by ID, from the entries ReadCSV parsed.</summary>
+	public System.Collections.Generic.Dictionary<string, string> currentDictionary
+	{
+		get
+		{
+			if (LocalizedTexts == null) ReadCSV();
+			System.Collections.Generic.Dictionary<string, string> texts = new System.Collections.Generic.Dictionary<string, string>();
+			foreach (LocalizedText entry in LocalizedTexts) texts[entry.ID] = entry.texts[0];
+			return texts;
+		}
 	}
 
 	/// <summary>

@@ -15,7 +15,7 @@ using Object = UnityEngine.Object;
 using Ink.Runtime;
 
 // AbilityScoreOBJ
-public class AbilityScoreOBJ : MonoBehaviour
+public partial class AbilityScoreOBJ : MonoBehaviour
 {
     // Fields
     public AbilityScore abilityScore;

@@ -9,7 +9,7 @@ using UnityEngine;
 /// Managed proxy over a native BeholdPiece; state lives in the native object and is reached through
 /// field offsets and runtime invokes.
 /// </summary>
-public class BeholdPiece : MonoBehaviour
+public partial class BeholdPiece : MonoBehaviour
 {
     public unsafe bool Unlocked
     {

@@ -12,6 +12,21 @@ public class PlayerController : MonoBehaviour
 	/// </summary>
 	public LayerMask groundMask = Physics.AllLayers;
 
+	/// <summary>
+	/// Movement waits while the player picks a choice.
+	/// </summary>
+	public bool waitingForChoice;
+
+	/// <summary>
+	/// Whether natural attacks deal humanoid (unarmed) damage.
+	/// </summary>
+	public bool humanoidNaturalAttack;
+
+	public void NaturalAtkDmgReset(bool humanoid)
+	{
+		this.humanoidNaturalAttack = humanoid;
+	}
+
 	private void Awake()
 	{
 		if (PlayerController.defaultController == null)

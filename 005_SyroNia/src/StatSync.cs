@@ -16,7 +16,7 @@ using TMPro;
 /// Managed proxy over the native character-sheet panel component; methods forward to native code
 /// and fields map to native memory.
 /// </summary>
-public class StatSync : MonoBehaviour
+public partial class StatSync : MonoBehaviour
 {
     // RGCTX Types
 

@@ -85,9 +85,10 @@ public partial class Glossary : MonoBehaviour
         foreach (Match m in matches)
         {
             string word = m.Value;
-            // Trim strips only the ends, so "{Wisdom!}" gives "Wisdom" while inner spaces or
-            // punctuation stay part of the key.
-            string wordSimple = word.Trim(new Char[] { ' ', '\n', '{', '}', '!', '?', ',', '.' });
+            // The term between the braces (the match also holds the text before it); Trim strips
+            // only the ends, so "{Wisdom!}" gives "Wisdom" while inner spaces or punctuation stay
+            // part of the key.
+            string wordSimple = m.Groups[1].Value.Trim(new Char[] { ' ', '\n', '{', '}', '!', '?', ',', '.' });
 
             GlossaryTerm thisTerm = GetAllGlossaries().FirstOrDefault(x => x.RTID == wordSimple);
             string backup_glossary_key = GetBackupGlossaryKey(wordSimple);
@@ -102,27 +103,29 @@ public partial class Glossary : MonoBehaviour
             if (thisTerm != null)
             {
                 // A short match ending in "s}" allows at most two trimmed characters beyond the
-                // braces; this branch removes the braces and adds no link.
+                // braces; this branch removes the braces and adds no link. "\{{" in the pattern is
+                // an escaped brace, so it matches "{Wisdoms}" (a bare "\{wordSimple}" read "\W...").
                 if(word.EndsWith("s}") && word.Length <= wordSimple.Length + 4)
                 {
-                    word = Regex.Replace(word, $@"\{wordSimple}s}}", $"{wordSimple}s");
+                    word = Regex.Replace(word, $@"\{{{wordSimple}s}}", $"{wordSimple}s");
                 } else
                 {
                     // The postfix is whatever follows the term, minus the closing brace. For
                     // "{Wisdom!}" it is "!", which is put back after the link.
-                    string postfix = word.Substring(word.IndexOf(wordSimple)).Replace(wordSimple, "").Replace("}", "");
+                    string postfix = word.Substring(word.LastIndexOf(wordSimple)).Replace(wordSimple, "").Replace("}", "");
 
                     // Long postfixes are not re-appended; the term is linked inside the match and
                     // the remaining markers are stripped.
                     if (postfix.Length < AllowedPostfixLength)
                     {
-                        word = word.Substring(0, word.IndexOf(wordSimple)) + $"<link={thisTerm.RTID}>{wordSimple}</link>";
+                        // The text before the term is kept up to, not with, the term's "{".
+                        word = word.Substring(0, word.LastIndexOf('{')) + $"<link={thisTerm.RTID}>{wordSimple}</link>";
 
                         word += postfix;
                     }
                     else
                     {
-                        word = Regex.Replace(word, $@"\{wordSimple}", $"<link={thisTerm.RTID}>{wordSimple}</link>");
+                        word = Regex.Replace(word, $@"\{{{wordSimple}", $"<link={thisTerm.RTID}>{wordSimple}</link>");
 
                         word = RemoveSpecialWordParts(word);
                     }
@@ -132,11 +135,11 @@ public partial class Glossary : MonoBehaviour
 
                 termsFoundInThisDialog.Add(thisTerm);
 
-                // m.Value is used as a regex pattern, so every occurrence of that text in the
-                // dialog is replaced, not only this match.
+                // m.Value is escaped into a regex pattern (so "?" or "(" before a term matches
+                // itself), and every occurrence of that text in the dialog is replaced, not only this match.
                 txt.textInfo.textComponent.text = Regex.Replace(
                     txt.textInfo.textComponent.text,
-                    m.Value,
+                    Regex.Escape(m.Value),
                     word
                 );
             }

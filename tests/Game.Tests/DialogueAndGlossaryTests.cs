@@ -88,4 +88,33 @@ public class DialogueAndGlossaryTests
 		Assert.Equal("Your Wisdom! and Strength grow.", plain.text);
 		Assert.Equal(linked.GetParsedText(), plain.text);
 	}
+
+	[Fact]
+	public void IdeaBoardImprintsSelectedIdea()
+	{
+		PlayerLoop.Reset();
+		HeadUI head = new GameObject("Head").AddComponent<HeadUI>();
+		GameObject prefab = new GameObject("IdeaButton");
+		GameObject body = new GameObject("Body");
+		body.transform.SetParent(prefab.transform);
+		new GameObject("Name").AddComponent<TextMeshProUGUI>().transform.SetParent(body.transform);
+		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(body.transform);
+		new GameObject("Target").transform.SetParent(body.transform);
+		head.ideaPrefab = prefab;
+		head.IdeasHolder = new GameObject("Holder");
+		Idea idea = new GameObject("Idea").AddComponent<Idea>();
+		idea.IdeaName = "Courage";
+		idea.ideaImage = new Sprite();
+		IdeaSpace space = new GameObject("Space").AddComponent<IdeaSpace>();
+		space.containedIdea = idea;
+		head.EmptySpaceSelected(space);
+		head.ImprintIdea();
+		head.ImprintIdea();
+		Assert.Equal(new[] { idea }, head.ImprintedIdeas);
+		Assert.Equal(1, head.IdeasHolder.transform.childCount);
+		Transform made = head.IdeasHolder.transform.GetChild(0).GetChild(0);
+		Assert.Equal("Courage", made.GetChild(0).GetComponent<TextMeshProUGUI>().text);
+		Assert.Same(idea.ideaImage, made.GetChild(1).GetComponent<UnityEngine.UI.Image>().sprite);
+		Assert.Equal(3, made.GetChild(2).GetComponents<UnityEngine.EventSystems.EventTrigger>().Length);
+	}
 }

@@ -139,7 +139,7 @@ public class Footsteps : MonoBehaviour
                         // collider, and is null if none was found.
                         Plugin.sLog.LogInfo($"Hit on {gameObject.name}");
                         GameObject gameObject2 = sensor.collider.gameObject;
-                        if (gameObject2.IsNOC() && gameObject2.name.Contains("Fantasy Weapon"))
+                        if (gameObject2.IsNotNOC() && gameObject2.name.Contains("Fantasy Weapon"))
                         {
                             footstepName = "misc.plastic";
                         }

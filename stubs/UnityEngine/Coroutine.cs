@@ -30,6 +30,12 @@ namespace UnityEngine
 		{
 			this.seconds = seconds;
 		}
+
+		/// <summary>Whole seconds (PC.5's WaitForSeconds(1)); without it an int binds to the pointer constructor and waits no time.</summary>
+		public WaitForSeconds(int seconds)
+			: this((float)seconds)
+		{
+		}
 	}
 
 	/// <summary>Resumes the coroutine once this much unscaled time has passed.</summary>

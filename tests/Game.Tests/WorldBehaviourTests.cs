@@ -239,4 +239,294 @@ public class WorldBehaviourTests
 		Assert.False(link.hoverButtons[0].activeSelf);
 		Assert.False(link.hoverButtons[1].activeSelf);
 	}
+
+	private static Footsteps MakeWalker(Vector3 at, int toolLayer)
+	{
+		if (Player.local != null)
+		{
+			UnityEngine.Object.DestroyImmediate(Player.local.gameObject);
+		}
+		if (PlayerController.Default() != null)
+		{
+			UnityEngine.Object.DestroyImmediate(PlayerController.Default().gameObject);
+		}
+		GameObject body = new GameObject("player");
+		body.transform.position = at;
+		GameObject feet = new GameObject("feet");
+		feet.transform.position = at;
+		GameObject tool = new GameObject("tool");
+		tool.layer = toolLayer;
+		Player player = body.AddComponent<Player>();
+		player.ground = feet.transform;
+		player.tool = tool.transform;
+		body.AddComponent<PlayerController>();
+		return body.AddComponent<Footsteps>();
+	}
+
+	private static GameObject MakeFloor(string name, Vector3 top, string tag)
+	{
+		GameObject floor = new GameObject(name);
+		floor.tag = tag;
+		floor.transform.position = top + new Vector3(0f, -0.5f, 0f);
+		floor.AddComponent<BoxCollider>().size = new Vector3(4f, 1f, 4f);
+		return floor;
+	}
+
+	[Fact]
+	public void FootstepsNameTheGroundTagOnTheirFixedStep()
+	{
+		PlayerLoop.Reset();
+		Footsteps steps = MakeWalker(new Vector3(500f, 0f, 500f), 0);
+		MakeFloor("lawn", new Vector3(500f, 0f, 500f), "Grass");
+		PlayerLoop.RunFrames(15);
+		Assert.Null(steps.footstepName);
+		Assert.Equal(30, steps.delayCheckup);
+		PlayerLoop.RunFrame();
+		Assert.Equal("position.carpetgrass", steps.footstepName);
+		Assert.Equal(0, steps.delayCheckup);
+	}
+
+	[Fact]
+	public void WalkMarkerGivesMovementBackOnceNoMessageShows()
+	{
+		PlayerLoop.Reset();
+		GameObject token = new GameObject("token");
+		token.tag = "PC";
+		Multiplayer.PC_Controller controller = token.AddComponent<Multiplayer.PC_Controller>();
+		controller.canMove = false;
+		GameObject talk = new GameObject("talk");
+		talk.tag = "TextController";
+		dialogue.textController2 text = talk.AddComponent<dialogue.textController2>();
+		text.isShowingMessage = true;
+		WalkMarker marker = new GameObject("marker").AddComponent<WalkMarker>();
+		PlayerLoop.RunFrames(3);
+		Assert.Same(token.transform, marker.PCToken);
+		Assert.False(controller.canMove);
+		Assert.True(marker.gameObject.activeSelf);
+		text.isShowingMessage = false;
+		PlayerLoop.RunFrame();
+		Assert.True(controller.canMove);
+		Assert.False(marker.gameObject.activeSelf);
+	}
+
+	private static Button MakeHighlight(WorldCanvas canvas)
+	{
+		GameObject highlight = new GameObject("highlight");
+		canvas.activeHighlight = highlight.AddComponent<RectTransform>();
+		Button button = new GameObject("button").AddComponent<Button>();
+		button.transform.parent = highlight.transform;
+		canvas.lastSheet = new GameObject("sheet").AddComponent<Sheet>();
+		return button;
+	}
+
+	[Fact]
+	public void WorldCanvasLocksThenDestroysItsHighlightWhileANodeCanvasExists()
+	{
+		PlayerLoop.Reset();
+		new GameObject("node").AddComponent<NodeCanvas>();
+		WorldCanvas canvas = new GameObject("world").AddComponent<WorldCanvas>();
+		Button button = MakeHighlight(canvas);
+		GameObject highlight = canvas.activeHighlight.gameObject;
+		PlayerLoop.RunFrame();
+		canvas.UpdateWorldCanvas();
+		Assert.False(button.interactable);
+		Assert.Null(canvas.lastSheet);
+		Assert.Null(canvas.activeHighlight);
+		PlayerLoop.RunFrames(90);
+		Assert.False(highlight == null);
+		PlayerLoop.RunFrames(15);
+		Assert.True(highlight == null);
+	}
+
+	private static PC MakePC()
+	{
+		return new GameObject("pc").AddComponent<PC>();
+	}
+
+	private static System.Collections.IEnumerator PCRoutine(PC pc, string name, params object[] args)
+	{
+		MethodInfo method = typeof(PC).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+		return (System.Collections.IEnumerator)method.Invoke(pc, args);
+	}
+
+	[Fact]
+	public void PCDazeWearsOffAfterASecond()
+	{
+		PlayerLoop.Reset();
+		PC pc = MakePC();
+		pc.IsDazed = true;
+		pc.StartCoroutine(PCRoutine(pc, "ResetDazedTriggerAfterASecond"));
+		PlayerLoop.RunFrames(45);
+		Assert.True(pc.IsDazed);
+		PlayerLoop.RunFrames(10);
+		Assert.False(pc.IsDazed);
+	}
+
+	[Fact]
+	public void PCLerpsTheAnimatorSpeedOverThreeHundredTimesTheTarget()
+	{
+		PlayerLoop.Reset();
+		PC pc = MakePC();
+		Animator animator = pc.gameObject.AddComponent<Animator>();
+		System.Collections.IEnumerator routine = PCRoutine(pc, "LerpAnimatorSpeed", animator, 0.01f);
+		pc.animSpeedRoutine = routine;
+		pc.StartCoroutine(routine);
+		PlayerLoop.RunFrames(75);
+		Assert.InRange(animator.speed, 0.5f, 0.51f);
+		Assert.Same(routine, pc.animSpeedRoutine);
+		PlayerLoop.RunFrames(80);
+		Assert.Equal(0.01f, animator.speed);
+		Assert.Null(pc.animSpeedRoutine);
+	}
+
+	[Fact]
+	public void PCTurnsToItsTargetOnceItStopsMoving()
+	{
+		PlayerLoop.Reset();
+		PC pc = MakePC();
+		pc.navAgent = pc.gameObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
+		pc.navAgent.velocity = new Vector3(0f, 0f, 2f);
+		pc.MinimumWalkAnimationVelocityThreshold = 0.1f;
+		Entity target = new GameObject("target").AddComponent<Entity>();
+		target.transform.position = new Vector3(5f, 3f, 0f);
+		pc.StartCoroutine(PCRoutine(pc, "RotateOnceReachedTargetPos", target));
+		PlayerLoop.RunFrames(5);
+		Assert.Equal(Quaternion.identity, pc.transform.rotation);
+		pc.navAgent.velocity = new Vector3(0f, 0f, 0.05f);
+		PlayerLoop.RunFrame();
+		Assert.True(Vector3.Distance(new Vector3(1f, 0f, 0f), pc.transform.forward) < 1e-4f);
+		Assert.Equal(pc.transform.rotation, pc.lastKnownDesiredRotation);
+	}
+
+	private static int FootstepsAt(Footsteps steps, int toolLayer, string tag)
+	{
+		Player.local.tool.gameObject.layer = toolLayer;
+		Collider[] under = Physics.OverlapSphere(Player.local.ground.position, 0.2f, Physics.AllLayers, QueryTriggerInteraction.UseGlobal);
+		under[0].gameObject.tag = tag;
+		PlayerLoop.RunFrames(16);
+		return steps.delayCheckup;
+	}
+
+	[Fact]
+	public void FootstepsPrefixFollowsTheToolLayerAndMovement()
+	{
+		PlayerLoop.Reset();
+		Footsteps steps = MakeWalker(new Vector3(550f, 0f, 500f), 9);
+		MakeFloor("stones", new Vector3(550f, 0f, 500f), "Stone");
+		FootstepsAt(steps, 9, "Stone");
+		Assert.Equal("metal.misc.plasticstone", steps.footstepName);
+		FootstepsAt(steps, 15, "Wood");
+		Assert.Equal("misc.esotericwood", steps.footstepName);
+		FootstepsAt(steps, 2, "Snow");
+		Assert.Equal("position.carpetsnow", steps.footstepName);
+		Player.local.controls.movement = new Vector3(0.5f, 0f, 0f);
+		FootstepsAt(steps, 2, "Snow");
+		Assert.Equal("suit.position.carpetsnow", steps.footstepName);
+		Player.local.lstate.moveDisabled = true;
+		FootstepsAt(steps, 2, "Water");
+		Assert.Equal("position.carpetwater", steps.footstepName);
+		FootstepsAt(steps, 0, "Untagged");
+		Assert.Equal("position.carpet", steps.footstepName);
+	}
+
+	[Fact]
+	public void FootstepsHoldInTheVoidAndPlaceWithNoGroundBelow()
+	{
+		PlayerLoop.Reset();
+		Footsteps steps = MakeWalker(new Vector3(600f, 0f, 500f), 0);
+		Player.local.voidEntered = true;
+		PlayerLoop.RunFrames(40);
+		Assert.Equal(0, steps.delayCheckup);
+		Assert.Null(steps.footstepName);
+		Player.local.voidEntered = false;
+		PlayerLoop.RunFrames(16);
+		Assert.Equal("position.place", steps.footstepName);
+	}
+
+	[Fact]
+	public void FootstepsOnANetworkedObjectLightUpUnlessItIsAWeapon()
+	{
+		PlayerLoop.Reset();
+		Footsteps steps = MakeWalker(new Vector3(650f, 0f, 500f), 0);
+		GameObject crate = new GameObject("crate");
+		crate.AddComponent<NetworkedObject>();
+		GameObject lid = MakeFloor("lid", new Vector3(650f, 0f, 500f), "Wood");
+		lid.transform.parent = crate.transform;
+		Player.local.ground = lid.transform;
+		PlayerLoop.RunFrames(16);
+		Assert.Equal("misc.lightyellow", steps.footstepName);
+		lid.name = "Fantasy Weapon (sword)";
+		PlayerLoop.RunFrames(16);
+		Assert.Equal("misc.plastic", steps.footstepName);
+		UnityEngine.Object.DestroyImmediate(crate.GetComponent<NetworkedObject>());
+		PlayerLoop.RunFrames(16);
+		Assert.Equal("position.carpetwood", steps.footstepName);
+	}
+
+	[Fact]
+	public void WalkMarkerReleasesAnInactiveTokenEvenWhileAMessageShows()
+	{
+		PlayerLoop.Reset();
+		GameObject token = new GameObject("token");
+		token.tag = "PC";
+		Multiplayer.PC_Controller controller = token.AddComponent<Multiplayer.PC_Controller>();
+		controller.canMove = false;
+		GameObject talk = new GameObject("talk");
+		talk.tag = "TextController";
+		talk.AddComponent<dialogue.textController2>().isShowingMessage = true;
+		WalkMarker marker = new GameObject("marker").AddComponent<WalkMarker>();
+		PlayerLoop.RunFrame();
+		token.SetActive(false);
+		PlayerLoop.RunFrame();
+		Assert.True(controller.canMove);
+		Assert.False(marker.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void WalkMarkerWithoutAPCTokenStillHidesOnceNoMessageShows()
+	{
+		PlayerLoop.Reset();
+		GameObject talk = new GameObject("talk");
+		talk.tag = "TextController";
+		dialogue.textController2 text = talk.AddComponent<dialogue.textController2>();
+		text.isShowingMessage = true;
+		WalkMarker marker = new GameObject("marker").AddComponent<WalkMarker>();
+		PlayerLoop.RunFrames(3);
+		Assert.Null(marker.PCToken);
+		Assert.True(marker.gameObject.activeSelf);
+		text.isShowingMessage = false;
+		PlayerLoop.RunFrame();
+		Assert.False(marker.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void WorldCanvasWithoutANodeCanvasKeepsTheHighlightButForgetsIt()
+	{
+		PlayerLoop.Reset();
+		if (NodeCanvas.instance != null)
+		{
+			UnityEngine.Object.DestroyImmediate(NodeCanvas.instance.gameObject);
+		}
+		WorldCanvas canvas = new GameObject("world").AddComponent<WorldCanvas>();
+		Button button = MakeHighlight(canvas);
+		GameObject highlight = canvas.activeHighlight.gameObject;
+		canvas.UpdateWorldCanvas();
+		Assert.True(button.interactable);
+		Assert.Null(canvas.activeHighlight);
+		PlayerLoop.RunFrames(150);
+		Assert.False(highlight == null);
+	}
+
+	[Fact]
+	public void PCLerpToASpeedOfZeroSnapsAfterOneFrame()
+	{
+		PlayerLoop.Reset();
+		PC pc = MakePC();
+		Animator animator = pc.gameObject.AddComponent<Animator>();
+		animator.speed = 2f;
+		pc.StartCoroutine(PCRoutine(pc, "LerpAnimatorSpeed", animator, 0f));
+		Assert.Equal(2f, animator.speed);
+		PlayerLoop.RunFrame();
+		Assert.Equal(0f, animator.speed);
+	}
 }

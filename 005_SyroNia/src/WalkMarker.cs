@@ -9,8 +9,8 @@ public class WalkMarker : MonoBehaviour
 {
 	private void Start()
 	{
-		// Runs once; without a PC tagged object the token stays null.
-		PCToken = GameObject.FindGameObjectWithTag("PC")?.transform;
+		// Runs once; a PC tagged object must exist at start.
+		PCToken = GameObject.FindGameObjectWithTag("PC").transform;
 	}
 
 	private void Update()
@@ -19,7 +19,7 @@ public class WalkMarker : MonoBehaviour
 		// object is inactive in the hierarchy.
 		if (PCToken?.gameObject.activeInHierarchy == false || !GameObject.FindGameObjectWithTag("TextController").GetComponent<textController2>().isShowingMessage)
 		{
-			if (PCToken != null) PCToken.GetComponent<PC_Controller>().canMove = true;
+			PCToken.GetComponent<PC_Controller>().canMove = true;
 			base.gameObject.SetActive(false);
 		}
 	}

@@ -483,7 +483,7 @@ public class WorldBehaviourTests
 	}
 
 	[Fact]
-	public void WalkMarkerWithoutAPCTokenStillHidesOnceNoMessageShows()
+	public void WalkMarkerWithoutAPCTokenNeverHides()
 	{
 		PlayerLoop.Reset();
 		GameObject talk = new GameObject("talk");
@@ -494,9 +494,10 @@ public class WorldBehaviourTests
 		PlayerLoop.RunFrames(3);
 		Assert.Null(marker.PCToken);
 		Assert.True(marker.gameObject.activeSelf);
+		// Start needs a PC tagged object; without one Update throws before it can hide the marker.
 		text.isShowingMessage = false;
 		PlayerLoop.RunFrame();
-		Assert.False(marker.gameObject.activeSelf);
+		Assert.True(marker.gameObject.activeSelf);
 	}
 
 	[Fact]

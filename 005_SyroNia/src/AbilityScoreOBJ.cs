@@ -35,9 +35,10 @@ public partial class AbilityScoreOBJ : MonoBehaviour
     public int totalAmount;
 
     /// <summary>
-    /// The score's name; a glossary term with this ID explains this score.
+    /// The score's three-letter key ("WIS" for Wisdom), the ID a glossary term that explains
+    /// this score carries.
     /// </summary>
-    public string ID => abilityScore.ToString();
+    public string ID => abilityScore.ToString().Substring(0, 3).ToUpperInvariant();
 
     // Methods
 

@@ -74,6 +74,26 @@ public unsafe class NativeBoundClassesTests
 		List<IntPtr[]> calls = Calls(save, 1, () => name = save.GetNameOfFile("Slot 1"));
 		Assert.Equal("Slot 1", IL2CPP.Il2CppStringToManaged(Assert.Single(calls)[0]));
 		Assert.Null(name);
+
+		// ES3Extension's generic loader reaches the runtime through its instantiation for int.
+		IntPtr method = IntPtr.Zero;
+		Il2CppInvokeObserver observer = (m, obj, args) =>
+		{
+			if (obj == IntPtr.Zero && IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) == "volume")
+			{
+				method = m;
+			}
+		};
+		IL2CPP.Invoked += observer;
+		try
+		{
+			Assert.Equal(0, ES3Extension.LoadDefaultFallback<int>("volume", "settings.es3"));
+		}
+		finally
+		{
+			IL2CPP.Invoked -= observer;
+		}
+		Assert.NotEqual(IntPtr.Zero, method);
 	}
 
 	[Fact]

@@ -75,8 +75,8 @@ public partial class SheetUI : MonoBehaviour
                 pageInformation += "(Your choice picked " + s.HitPoint.Value + " HP, " + s.HitDice.Value + " hit dice, and " + s.cDivinity.Value + " actions.)";
                 InfoPiece.SetNameText("Two Spirits, One Vessel - Level " + s.Level);
                 InfoPiece.SetContentText(pageInformation);
-                // The lists are cleared after the text is built, because the loop above reads
-                // statsyncer.levelupSheetList.
+                // SheetUI's own lists are cleared; the sheets offered stay in
+                // statsyncer.levelupSheetList, which FinishLevelUpDelay reads.
                 levelupSheetList.Clear();
                 sheetOrderingLevelUp.Clear();
                 RightButton.interactable = true;
@@ -179,9 +179,9 @@ public partial class SheetUI : MonoBehaviour
             system1.transform.position = new Vector3(statsyncer.playerE.transform.position.x - 0.1f, statsyncer.playerE.transform.position.y + 2f, statsyncer.playerE.transform.position.z + 1);
             system1.GetComponent<ParticleSystem>().Play();
 
-            // Reads levelupSheetList at levelupSheetChoice. If the list was cleared after
-            // choosing, this throws and the catch below logs it.
-            statsyncer.playerE.Sheets[statsyncer.playerE.currentSheet] = statsyncer.playerE.SetupSheet(statsyncer.playerE.UI.Range, levelupSheetList[statsyncer.levelupSheetChoice.Value]); //new sheet wll only be index 1
+            // Reads the sheets offered (statsyncer's list) at levelupSheetChoice; SheetUI's own
+            // list was cleared when the choice was shown.
+            statsyncer.playerE.Sheets[statsyncer.playerE.currentSheet] = statsyncer.playerE.SetupSheet(statsyncer.playerE.UI.Range, statsyncer.levelupSheetList[statsyncer.levelupSheetChoice.Value]); //new sheet wll only be index 1
             statsyncer.playerE.Sheets[statsyncer.playerE.currentSheet].Display.LevelUp = false;
             // Location and UI lists are indexed at currentSheet - 1 because they have no entry for
             // Sheets[0].
@@ -242,7 +242,8 @@ public partial class SheetUI : MonoBehaviour
         statsyncer.confirmButton.onClick.AddListener(playerE.UI.UpdateXP);
 
         statsyncer.leftPage.SetActive(true);
-        RightButton.transform.GetChild(4).GetChild(0).GetComponentInChildren<TextMeshProUGUI>().gameObject.SetActive(true);
+        // The label was hidden when the choice was shown, so inactive children are searched.
+        RightButton.transform.GetChild(4).GetChild(0).GetComponentInChildren<TextMeshProUGUI>(true).gameObject.SetActive(true);
         statsyncer.healthSection.SetActive(true);
 
         characterTitle.gameObject.SetActive(true);

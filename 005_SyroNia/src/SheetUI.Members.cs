@@ -2,20 +2,14 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The level-up state of the sheet list: the sheets offered (the same list the StatSync holds),
-/// their order, the places and UI slots of the player's sheets, the flags, and the log.
+/// The level-up state of the sheet list: the sheets gathered for a level-up (cleared once the
+/// choice is shown; the StatSync keeps the sheets offered), their order, the places and UI slots of the player's sheets, the flags, and the log.
 /// </summary>
 public partial class SheetUI
 {
 	public static BoneMod.Logger LoggerInstance = BoneMod.mls;
 
-	public List<Sheet> levelupSheetList
-	{
-		get
-		{
-			return this.statsyncer.levelupSheetList;
-		}
-	}
+	public List<Sheet> levelupSheetList = new List<Sheet>();
 
 	public List<int> sheetOrderingLevelUp = new List<int>();
 

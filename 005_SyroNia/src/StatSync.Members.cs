@@ -24,7 +24,17 @@ public partial class StatSync
 
 	public Button confirmButton;
 
-	public List<Sheet> levelupSheetList = new List<Sheet>();
+	/// <summary>
+	/// The sheets offered at a level-up: the copy the player entity shows (ShowSheets), which
+	/// outlives SheetUI's own list.
+	/// </summary>
+	public List<Sheet> levelupSheetList
+	{
+		get
+		{
+			return this.playerE.shownSheets;
+		}
+	}
 
 	public SyncedValue<int> levelupSheetChoice = new SyncedValue<int>();
 

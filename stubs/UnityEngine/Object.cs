@@ -136,6 +136,7 @@ namespace UnityEngine
 		private static GameObject CloneHierarchy(GameObject source, Dictionary<Object, Object> map)
 		{
 			GameObject clone = new GameObject(source.name);
+			clone.AddComponent(source.transform.GetType()); // a RectTransform stays a RectTransform
 			map[source] = clone;
 			map[source.transform] = clone.transform;
 			clone.tag = source.tag;

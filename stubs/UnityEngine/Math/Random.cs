@@ -7,11 +7,6 @@ namespace UnityEngine
 	{
 		private static System.Random s_Rng = new System.Random();
 
-		public static void InitState(int seed)
-		{
-			s_Rng = new System.Random(seed);
-		}
-
 		/// <summary>
 		/// In [0, 1], both ends included.
 		/// </summary>
@@ -43,52 +38,6 @@ namespace UnityEngine
 				return (int)(minInclusive - (long)(s_Rng.NextDouble() * ((long)minInclusive - maxExclusive)));
 			}
 			return minInclusive;
-		}
-
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				while (true)
-				{
-					Vector2 p = new Vector2(Range(-1f, 1f), Range(-1f, 1f));
-					if (p.sqrMagnitude <= 1f)
-					{
-						return p;
-					}
-				}
-			}
-		}
-
-		public static Vector3 insideUnitSphere
-		{
-			get
-			{
-				while (true)
-				{
-					Vector3 p = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f));
-					if (p.sqrMagnitude <= 1f)
-					{
-						return p;
-					}
-				}
-			}
-		}
-
-		public static Vector3 onUnitSphere
-		{
-			get
-			{
-				while (true)
-				{
-					Vector3 p = insideUnitSphere;
-					float sqr = p.sqrMagnitude;
-					if (sqr > 1E-06f)
-					{
-						return p / (float)Math.Sqrt(sqr);
-					}
-				}
-			}
 		}
 	}
 }

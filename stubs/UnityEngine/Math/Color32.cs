@@ -1,6 +1,4 @@
 // Stand-in for UnityEngine.Color32 (UnityEngine.CoreModule): blittable r, g, b, a bytes.
-using System;
-using System.Globalization;
 using System.Runtime.InteropServices;
 
 namespace UnityEngine
@@ -24,11 +22,6 @@ namespace UnityEngine
 		public static implicit operator Color(Color32 c)
 		{
 			return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
-		}
-
-		public override string ToString()
-		{
-			return string.Format(CultureInfo.InvariantCulture, "RGBA({0}, {1}, {2}, {3})", r, g, b, a);
 		}
 	}
 }

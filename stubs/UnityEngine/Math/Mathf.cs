@@ -15,7 +15,7 @@ namespace UnityEngine
 		public static int Min(int a, int b) { return a < b ? a : b; }
 		public static int Max(int a, int b) { return a > b ? a : b; }
 
-		// Round and RoundToInt round halves to even, as Unity's do (Math.Round).
+		// RoundToInt rounds halves to even, as Unity's does (Math.Round).
 		public static float Ceil(float f) { return (float)Math.Ceiling(f); }
 		public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
 		public static int RoundToInt(float f) { return (int)Math.Round(f); }

@@ -1,6 +1,4 @@
 // Stand-in for UnityEngine.Plane (UnityEngine.CoreModule): blittable unit normal and distance.
-using System;
-using System.Globalization;
 using System.Runtime.InteropServices;
 
 namespace UnityEngine
@@ -13,10 +11,5 @@ namespace UnityEngine
 	{
 		private Vector3 m_Normal;
 		private float m_Distance;
-
-		public override string ToString()
-		{
-			return string.Format(CultureInfo.InvariantCulture, "(normal:{0}, distance:{1:F2})", m_Normal, m_Distance);
-		}
 	}
 }

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine.Random (UnityEngine.CoreModule): the engine's random numbers, from System.Random.
-using System;
 
 namespace UnityEngine
 {

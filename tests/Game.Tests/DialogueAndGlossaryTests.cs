@@ -209,7 +209,7 @@ public class DialogueAndGlossaryTests
 		DialogTextButton button = dm.makeAChoiceButton.AddComponent<DialogTextButton>();
 		button.text = MakeText("Go");
 		replacer.changeImportantKeyDisplay = true;
-		button.text.color = Color.red;
+		button.text.color = new Color(1f, 0f, 0f, 1f);
 		dm.trySound = true;
 		dm.trySoundTimeStamp = Time.time + 0.05f;
 		PlayerLoop.RunFrames(1);

@@ -394,7 +394,7 @@ public class WorldBehaviourTests
 		Assert.Equal(Quaternion.identity, pc.transform.rotation);
 		pc.navAgent.velocity = new Vector3(0f, 0f, 0.05f);
 		PlayerLoop.RunFrame();
-		Assert.True(Vector3.Distance(new Vector3(1f, 0f, 0f), pc.transform.forward) < 1e-4f);
+		Assert.True((new Vector3(1f, 0f, 0f) - pc.transform.forward).magnitude < 1e-4f);
 		Assert.Equal(pc.transform.rotation, pc.lastKnownDesiredRotation);
 	}
 

@@ -1,25 +1,21 @@
 using UnityEngine;
 
-/// <summary>
-/// The mod's entry point; sLog is its log.
-/// </summary>
-public class Plugin : MonoBehaviour
+public class Encounter : MonoBehaviour
 {
+
 	/// <summary>
-	/// Writes the plugin's lines to the engine log.
+	/// Il2Cpp list type so the field maps onto the game's native object.
 	/// </summary>
-	public class Log
-	{
-		public void LogInfo(string message)
-		{
-			Debug.Log(message);
-		}
+	public Il2CppSystem.Collections.Generic.List<Sheet> enemiesInEncounter;
+	public bool CompanionSkips;
 
-		public void LogError(string message)
-		{
-			Debug.LogError(message);
-		}
-	}
-
-	public static Log sLog = new Log();
 }
+public class FilmCamera : MonoBehaviour
+
+{
+	  /// <summary>
+	  /// Inspector-set flags read by other code.
+	  /// </summary>
+	  public bool HideUIOnStart;
+     public string AnimationOnStart;
+    }

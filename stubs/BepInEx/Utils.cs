@@ -40,7 +40,5 @@ namespace BepInEx.Unity.IL2CPP.Utils
 
 	public static class MonoBehaviourExtensions
 	{
-		/// <summary>Starts a managed iterator as a coroutine in the player loop.</summary>
-		public static Coroutine StartCoroutine(this MonoBehaviour self, System.Collections.IEnumerator coroutine) => self.StartCoroutine(coroutine.WrapToIl2Cpp());
 	}
 }

@@ -30,8 +30,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
 		public int Length => (int)*(long*)(Pointer + LengthOffset);
 
-		public int Count => Length;
-
 		protected IntPtr ElementAddress(int index, int elementSize)
 		{
 			if (index < 0 || index >= Length)
@@ -122,8 +120,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 			get => Il2CppObjectPool.Get<T>(*(IntPtr*)ElementAddress(index, IntPtr.Size));
 			set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
-
-		public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
 	}
 
 	public unsafe class Il2CppStringArray : Il2CppArrayBase<string>
@@ -133,26 +129,10 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppStringArray(long size)
-			: base(AllocateArray(size, IntPtr.Size))
-		{
-		}
-
-		public Il2CppStringArray(string[] arr)
-			: this((long)arr.Length)
-		{
-			for (int i = 0; i < arr.Length; i++)
-			{
-				this[i] = arr[i];
-			}
-		}
-
 		public override string this[int index]
 		{
 			get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
 			set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
 		}
-
-		public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
 	}
 }

@@ -7,16 +7,6 @@ namespace Il2CppInterop.Runtime.Injection
 {
 	public static class ClassInjector
 	{
-		public static void RegisterTypeInIl2Cpp<T>() where T : class
-		{
-			_ = Il2CppClassPointerStore<T>.NativeClassPtr;
-		}
-
-		public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class
-		{
-			return Il2CppClassPointerStore<T>.NativeClassPtr != IntPtr.Zero;
-		}
-
 		/// <summary>A new native object of T's class, for T's constructor to hand its base.</summary>
 		public static IntPtr DerivedConstructorPointer<T>()
 		{

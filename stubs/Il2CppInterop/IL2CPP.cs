@@ -291,12 +291,6 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		/// <summary>The name of a class, as it was looked up (namespace.name, nested types after '/').</summary>
-		public static string il2cpp_class_get_name(IntPtr klass)
-		{
-			return klass == IntPtr.Zero ? null : ClassOf(klass).Name;
-		}
-
 		/// <summary>A class made from a generic class and its arguments, the same one for the same arguments.</summary>
 		internal static IntPtr MakeGenericClass(IntPtr genericClass, IntPtr[] argumentClasses)
 		{

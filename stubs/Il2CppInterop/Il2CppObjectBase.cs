@@ -20,8 +20,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 			}
 		}
 
-		public bool WasCollected => pointer == IntPtr.Zero;
-
 		public Il2CppObjectBase(IntPtr pointer)
 		{
 			if (pointer == IntPtr.Zero)

@@ -57,12 +57,6 @@ namespace Il2CppSystem.Collections.Generic
 
 		public void Add(T item) => items.Add(item);
 
-		public bool Remove(T item) => items.Remove(item);
-
-		public bool Contains(T item) => items.Contains(item);
-
-		public void Clear() => items.Clear();
-
 		public SCG.IEnumerator<T> GetEnumerator() => items.GetEnumerator();
 
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -81,22 +75,6 @@ namespace Il2CppSystem.Collections.Generic
 			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr))
 		{
 		}
-
-		public int Count => items.Count;
-
-		public TValue this[TKey key]
-		{
-			get => items[key];
-			set => items[key] = value;
-		}
-
-		public void Add(TKey key, TValue value) => items.Add(key, value);
-
-		public bool Remove(TKey key) => items.Remove(key);
-
-		public bool ContainsKey(TKey key) => items.ContainsKey(key);
-
-		public void Clear() => items.Clear();
 
 		public SCG.IEnumerator<SCG.KeyValuePair<TKey, TValue>> GetEnumerator() => items.GetEnumerator();
 

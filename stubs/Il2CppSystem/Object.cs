@@ -18,8 +18,6 @@ namespace Il2CppSystem
 			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
 		{
 		}
-
-		public virtual string ToString_Il2Cpp() => ToString();
 	}
 
 	public class ValueType : Object

@@ -7,17 +7,6 @@ namespace Unity.Mathematics
 		public float y;
 		public float z;
 
-		public float3(float x, float y, float z)
-		{
-			this.x = x;
-			this.y = y;
-			this.z = z;
-		}
-
-		public static implicit operator float3(UnityEngine.Vector3 v) => new float3(v.x, v.y, v.z);
-
-		public static implicit operator UnityEngine.Vector3(float3 v) => new UnityEngine.Vector3(v.x, v.y, v.z);
-
 		public override string ToString() => "float3(" + x + "f, " + y + "f, " + z + "f)";
 	}
 }

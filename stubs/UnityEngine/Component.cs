@@ -43,25 +43,13 @@ namespace UnityEngine
 			set => owner.tag = value;
 		}
 
-		public bool CompareTag(string tag) => owner.CompareTag(tag);
-
 		public T GetComponent<T>() => owner.GetComponent<T>();
-
-		public Component GetComponent(Type type) => owner.GetComponent(type);
 
 		public T[] GetComponents<T>() => owner.GetComponents<T>();
 
 		public T GetComponentInChildren<T>(bool includeInactive = false) => owner.GetComponentInChildren<T>(includeInactive);
 
-		public Component GetComponentInChildren(Type type, bool includeInactive = false) => owner.GetComponentInChildren(type, includeInactive);
-
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) => owner.GetComponentsInChildren<T>(includeInactive);
-
 		public T GetComponentInParent<T>(bool includeInactive = false) => owner.GetComponentInParent<T>(includeInactive);
-
-		public Component GetComponentInParent(Type type, bool includeInactive = false) => owner.GetComponentInParent(type, includeInactive);
-
-		public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
 	}
 
 	public class Behaviour : Component
@@ -115,20 +103,6 @@ namespace UnityEngine
 		public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => PlayerLoop.Start(this, routine);
 
 		public Coroutine StartCoroutine(Il2CppSystem.Collections.IEnumerator routine) => PlayerLoop.Start(this, routine);
-
-		public void StopCoroutine(Coroutine routine)
-		{
-			if (routine != null)
-			{
-				routine.Done = true;
-			}
-		}
-
-		public void StopCoroutine(System.Collections.IEnumerator routine) => PlayerLoop.Stop(this, routine);
-
-		public void StopCoroutine(Il2CppSystem.Collections.IEnumerator routine) => PlayerLoop.Stop(this, routine);
-
-		public void StopAllCoroutines() => PlayerLoop.Stop(this, null);
 
 		public static void print(object message) => Debug.Log(message);
 	}

@@ -218,25 +218,11 @@ namespace UnityEngine
 
 		public T GetComponent<T>() => First<T>(Collect(typeof(T), false, false, true, true));
 
-		public Component GetComponent(Type type) => First<Component>(Collect(type, false, false, true, true));
-
-		public bool TryGetComponent<T>(out T component)
-		{
-			component = GetComponent<T>();
-			return component != null;
-		}
-
 		public T[] GetComponents<T>() => All<T>(Collect(typeof(T), false, false, true, false));
 
 		public T GetComponentInChildren<T>(bool includeInactive = false) => First<T>(Collect(typeof(T), true, false, includeInactive, true));
 
-		public Component GetComponentInChildren(Type type, bool includeInactive = false) => First<Component>(Collect(type, true, false, includeInactive, true));
-
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) => All<T>(Collect(typeof(T), true, false, includeInactive, false));
-
 		public T GetComponentInParent<T>(bool includeInactive = false) => First<T>(Collect(typeof(T), false, true, includeInactive, true));
-
-		public Component GetComponentInParent(Type type, bool includeInactive = false) => First<Component>(Collect(type, false, true, includeInactive, true));
 
 		/// <summary>The first active GameObject of that name in the scene, or null.</summary>
 		public static GameObject Find(string name)
@@ -256,8 +242,6 @@ namespace UnityEngine
 			GameObject[] found = FindGameObjectsWithTag(tag);
 			return found.Length > 0 ? found[0] : null;
 		}
-
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 
 		public static GameObject[] FindGameObjectsWithTag(string tag)
 		{

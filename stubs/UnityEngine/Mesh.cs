@@ -124,9 +124,5 @@ namespace UnityEngine
 		{
 			uvChannels[channel] = (Vector2[])uvs.Clone();
 		}
-
-		public Vector2[] uv => uvChannels.TryGetValue(0, out Vector2[] uvs) ? (Vector2[])uvs.Clone() : new Vector2[0];
-
-		public Vector2[] uv2 => uvChannels.TryGetValue(1, out Vector2[] uvs) ? (Vector2[])uvs.Clone() : new Vector2[0];
 	}
 }

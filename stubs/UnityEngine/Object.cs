@@ -39,18 +39,6 @@ namespace UnityEngine
 
 		public static void DestroyImmediate(Object obj) => PlayerLoop.DestroyNow(obj);
 
-		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) => PlayerLoop.DestroyNow(obj);
-
-		public static void DontDestroyOnLoad(Object target)
-		{
-		}
-
-		public static T FindObjectOfType<T>() where T : Object
-		{
-			List<Component> found = PlayerLoop.FindAll(typeof(T), false);
-			return found.Count > 0 ? (T)(Object)found[0] : null;
-		}
-
 		public static T[] FindObjectsOfType<T>() where T : Object
 		{
 			List<Component> found = PlayerLoop.FindAll(typeof(T), false);
@@ -62,15 +50,9 @@ namespace UnityEngine
 			return result;
 		}
 
-		public static Object Instantiate(Object original) => Clone(original, null, false, null);
-
 		public static T Instantiate<T>(T original) where T : Object => (T)Clone(original, null, false, null);
 
 		public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent, false, null);
-
-		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Clone(original, parent, worldPositionStays, null);
-
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Clone(original, null, true, (position, rotation));
 
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Clone(original, parent, true, (position, rotation));
 

@@ -28,12 +28,6 @@ namespace UnityEngine
 		}
 
 		public Mesh sharedMesh { get; set; }
-
-		public Mesh mesh
-		{
-			get => sharedMesh;
-			set => sharedMesh = value;
-		}
 	}
 
 	public class GUIContent : Il2CppSystem.Object
@@ -71,7 +65,6 @@ namespace UnityEngine
 		{
 		}
 	}
-
 }
 
 namespace UnityEngine.UI

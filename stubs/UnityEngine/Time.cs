@@ -9,7 +9,6 @@ namespace UnityEngine
 		public static float deltaTime => unscaledDeltaTime * timeScale;
 		public static float time { get; internal set; }
 		public static float unscaledTime { get; internal set; }
-		public static float realtimeSinceStartup => unscaledTime;
 		public static float fixedTime { get; internal set; }
 		public static int frameCount { get; internal set; }
 

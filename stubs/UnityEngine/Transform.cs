@@ -70,26 +70,10 @@ namespace UnityEngine
 			set => localRotationValue = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
 		}
 
-		public Vector3 eulerAngles
-		{
-			get => rotation.eulerAngles;
-			set => rotation = Quaternion.Euler(value);
-		}
-
-		public Vector3 localEulerAngles
-		{
-			get => localRotationValue.eulerAngles;
-			set => localRotationValue = Quaternion.Euler(value);
-		}
-
 		/// <summary>The product of the scales up the hierarchy (as Unity's, exact while rotations keep axes aligned).</summary>
 		public Vector3 lossyScale => parentTransform == null ? localScaleValue : Multiply(parentTransform.lossyScale, localScaleValue);
 
 		public Vector3 forward => rotation * new Vector3(0f, 0f, 1f);
-
-		public Vector3 right => rotation * new Vector3(1f, 0f, 0f);
-
-		public Vector3 up => rotation * new Vector3(0f, 1f, 0f);
 
 		public Vector3 TransformPoint(Vector3 point)
 		{
@@ -103,10 +87,6 @@ namespace UnityEngine
 			return Divide(Quaternion.Inverse(localRotationValue) * (inParent - localPositionValue), localScaleValue);
 		}
 
-		public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
-
-		public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
-
 		private static Vector3 Multiply(Vector3 a, Vector3 b) => new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
 
 		private static Vector3 Divide(Vector3 a, Vector3 b) => new Vector3(b.x == 0f ? 0f : a.x / b.x, b.y == 0f ? 0f : a.y / b.y, b.z == 0f ? 0f : a.z / b.z);
@@ -116,8 +96,6 @@ namespace UnityEngine
 			get => parentTransform;
 			set => SetParent(value, true);
 		}
-
-		public Transform root => parentTransform == null ? this : parentTransform.root;
 
 		public void SetParent(Transform newParent) => SetParent(newParent, true);
 
@@ -193,21 +171,6 @@ namespace UnityEngine
 			}
 			return current;
 		}
-
-		public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-
-		public void SetSiblingIndex(int index)
-		{
-			if (parentTransform != null)
-			{
-				parentTransform.children.Remove(this);
-				parentTransform.children.Insert(Math.Clamp(index, 0, parentTransform.children.Count), this);
-			}
-		}
-
-		public void SetAsFirstSibling() => SetSiblingIndex(0);
-
-		public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
 
 		public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();
 	}

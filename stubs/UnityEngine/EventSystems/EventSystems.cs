@@ -39,13 +39,6 @@ namespace UnityEngine.EventSystems
 		public BaseEventData()
 		{
 		}
-
-		public bool used { get; private set; }
-
-		public void Use()
-		{
-			used = true;
-		}
 	}
 
 	/// <summary>A pointer event as the host's input fills it in: where the pointer is, how far it moved, how far the wheel turned.</summary>
@@ -62,11 +55,7 @@ namespace UnityEngine.EventSystems
 
 		public Vector2 position { get; set; }
 
-		public Vector2 delta { get; set; }
-
 		public Vector2 scrollDelta { get; set; }
-
-		public bool dragging { get; set; }
 	}
 
 	/// <summary>Base of the UI components; Awake is virtual so that UI classes can override it, and the player loop finds it by name.</summary>
@@ -141,16 +130,6 @@ namespace UnityEngine.EventSystems
 					entry.callback.Invoke(eventData);
 				}
 			}
-		}
-
-		public virtual void OnPointerEnter(PointerEventData eventData)
-		{
-			Execute(EventTriggerType.PointerEnter, eventData);
-		}
-
-		public virtual void OnPointerExit(PointerEventData eventData)
-		{
-			Execute(EventTriggerType.PointerExit, eventData);
 		}
 
 		public virtual void OnPointerDown(PointerEventData eventData)

@@ -25,18 +25,5 @@ namespace UnityEngine
 		{
 			return held.Contains(key);
 		}
-
-		/// <summary>The host presses (true) or releases (false) a key.</summary>
-		internal static void SetKey(KeyCode key, bool down)
-		{
-			if (down)
-			{
-				held.Add(key);
-			}
-			else
-			{
-				held.Remove(key);
-			}
-		}
 	}
 }

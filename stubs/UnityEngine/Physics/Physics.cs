@@ -15,12 +15,6 @@ namespace UnityEngine
 	{
 		private int m_Mask;
 
-		public int value
-		{
-			get => m_Mask;
-			set => m_Mask = value;
-		}
-
 		public static implicit operator int(LayerMask mask) => mask.m_Mask;
 
 		public static implicit operator LayerMask(int mask) => new LayerMask { m_Mask = mask };
@@ -41,10 +35,6 @@ namespace UnityEngine
 			m_Distance = distance;
 			m_Collider = collider.Id;
 		}
-
-		public Vector3 point => m_Point;
-
-		public Vector3 normal => m_Normal;
 
 		public float distance => m_Distance;
 

@@ -45,12 +45,6 @@ namespace UnityEngine.Rendering
 
 	public class ProfilingSampler
 	{
-		public ProfilingSampler(string name)
-		{
-			this.name = name;
-		}
-
-		public string name { get; }
 	}
 
 	public class ContextContainer

@@ -36,8 +36,6 @@ namespace UnityEngine
 
 		public int stride { get; }
 
-		public bool IsValid() => data != null;
-
 		/// <summary>Uploads the array's bytes from the start of the buffer (as much as fits).</summary>
 		public void SetData<T>(NativeArray<T> values) where T : struct
 		{
@@ -95,8 +93,6 @@ namespace UnityEngine.Rendering
 		}
 
 		public bool hasError { get; }
-
-		public bool done => true;
 
 		public NativeArray<T> GetData<T>(int layer = 0) where T : struct
 		{

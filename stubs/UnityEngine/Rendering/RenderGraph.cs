@@ -77,18 +77,6 @@ namespace UnityEngine.Rendering.RenderGraphModule
 			return pass;
 		}
 
-		/// <summary>The names of the recorded passes, in order.</summary>
-		public IEnumerable<string> PassNames
-		{
-			get
-			{
-				foreach (Pass pass in passes)
-				{
-					yield return pass.Name;
-				}
-			}
-		}
-
 		/// <summary>Runs the recorded passes that survive culling, in order, and clears the graph for the next frame.</summary>
 		public void Execute()
 		{

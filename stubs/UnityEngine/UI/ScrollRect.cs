@@ -48,38 +48,6 @@ namespace UnityEngine.UI
 			}
 		}
 
-		public Vector2 normalizedPosition
-		{
-			get
-			{
-				Vector2 hidden = HiddenSize;
-				Vector2 at = content != null ? content.anchoredPosition : new Vector2(0f, 0f);
-				float x = hidden.x > 0f ? -at.x / hidden.x : 0f;
-				float y = hidden.y > 0f ? 1f - at.y / hidden.y : 1f;
-				return new Vector2(x, y);
-			}
-			set
-			{
-				if (content != null)
-				{
-					Vector2 hidden = HiddenSize;
-					content.anchoredPosition = new Vector2(-value.x * hidden.x, (1f - value.y) * hidden.y);
-				}
-			}
-		}
-
-		public float horizontalNormalizedPosition
-		{
-			get => normalizedPosition.x;
-			set => normalizedPosition = new Vector2(value, normalizedPosition.y);
-		}
-
-		public float verticalNormalizedPosition
-		{
-			get => normalizedPosition.y;
-			set => normalizedPosition = new Vector2(normalizedPosition.x, value);
-		}
-
 		private void MoveContentTo(Vector2 position)
 		{
 			Vector2 hidden = HiddenSize;

@@ -53,15 +53,6 @@ namespace UnityEngine.UI
 		}
 
 		public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
-
-		/// <summary>A click from the event system: runs onClick when the button is active and interactable.</summary>
-		public virtual void OnPointerClick(PointerEventData eventData)
-		{
-			if (interactable && enabled && gameObject != null && gameObject.activeInHierarchy)
-			{
-				onClick.Invoke();
-			}
-		}
 	}
 
 	public class Toggle : Selectable

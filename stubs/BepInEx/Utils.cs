@@ -1,4 +1,4 @@
-// Stand-in for BepInEx.Unity.IL2CPP.Utils(.Collections): managed iterators wrapped as IL2CPP enumerators, and StartCoroutine for them.
+// Stand-in for BepInEx.Unity.IL2CPP.Utils(.Collections): managed iterators wrapped as IL2CPP enumerators (WrapToIl2Cpp); the Utils namespace, which files import, holds nothing they call.
 using System;
 using UnityEngine;
 
@@ -36,9 +36,4 @@ namespace BepInEx.Unity.IL2CPP.Utils.Collections
 
 namespace BepInEx.Unity.IL2CPP.Utils
 {
-	using BepInEx.Unity.IL2CPP.Utils.Collections;
-
-	public static class MonoBehaviourExtensions
-	{
-	}
 }

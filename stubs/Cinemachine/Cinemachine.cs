@@ -1,30 +1,4 @@
-// Stand-in for Cinemachine: the free-look camera that GameManager holds.
-using System;
-using UnityEngine;
-
+// Stand-in for Cinemachine: files import the namespace and use none of its types.
 namespace Cinemachine
 {
-	public class CinemachineVirtualCameraBase : MonoBehaviour
-	{
-		public CinemachineVirtualCameraBase(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-
-		public CinemachineVirtualCameraBase()
-		{
-		}
-	}
-
-	public class CinemachineFreeLook : CinemachineVirtualCameraBase
-	{
-		public CinemachineFreeLook(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-
-		public CinemachineFreeLook()
-		{
-		}
-	}
 }

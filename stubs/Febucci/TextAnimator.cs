@@ -62,8 +62,4 @@ namespace Febucci.UI
 
 namespace Febucci.UI.Effects
 {
-	/// <summary>Base of Text Animator's effects; a file imports this namespace and uses none of its members.</summary>
-	public abstract class AnimationScriptableBase
-	{
-	}
 }

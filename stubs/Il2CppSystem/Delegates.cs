@@ -1,4 +1,4 @@
-// Stand-in for the Il2CppSystem delegate types (Action, Func, Predicate, Comparison): IL2CPP delegates that invoke a managed delegate.
+// Stand-in for the Il2CppSystem delegate types (Action, Func, Predicate, Comparison): IL2CPP delegate objects the project stores and passes.
 using System;
 
 namespace Il2CppSystem

@@ -30,16 +30,8 @@ namespace Il2CppSystem
 
 namespace Il2CppSystem.IO
 {
-	/// <summary>Idea.cs imports this namespace and uses none of its types; the class only gives the namespace a member.</summary>
-	public static class Path
-	{
-	}
 }
 
 namespace Il2CppSystem.Runtime.CompilerServices
 {
-	/// <summary>SpeakwithDead.cs imports this namespace and uses none of its types; the class only gives the namespace a member.</summary>
-	public static class RuntimeHelpers
-	{
-	}
 }

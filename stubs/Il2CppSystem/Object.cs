@@ -44,14 +44,6 @@ namespace Il2CppSystem
 		}
 	}
 
-	public class Exception : Object
-	{
-		public Exception(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-	}
-
 	public class String : Object
 	{
 		public String(IntPtr pointer)

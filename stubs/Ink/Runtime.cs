@@ -44,8 +44,5 @@ namespace Ink.Runtime
 
 namespace Ink.Parsed
 {
-	/// <summary>The ink compiler's parsed story; Idea.cs imports this namespace and uses none of its members.</summary>
-	public class Story
-	{
-	}
+	// Idea.cs imports this namespace and uses none of its types.
 }

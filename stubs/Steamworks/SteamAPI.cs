@@ -1,8 +1,4 @@
-// Stand-in for Steamworks.NET (Steamworks): the game runs offline, Steam is never initialised.
+// Stand-in for Steamworks.NET (Steamworks): files import the namespace and call none of its members; the game runs offline.
 namespace Steamworks
 {
-	/// <summary>Nine files import Steamworks and call none of its members; Steam is absent here.</summary>
-	public static class SteamAPI
-	{
-	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity.Mathematics.float3: three floats, convertible to and from UnityEngine.Vector3.
+// Stand-in for Unity.Mathematics.float3: three floats.
 namespace Unity.Mathematics
 {
 	public struct float3

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AI's NavMeshAgent and NavMeshPath (only stored and passed by the game's wrappers).
+// Stand-in for UnityEngine.AI's NavMeshAgent (only stored and passed by the game's wrappers).
 using System;
 
 namespace UnityEngine.AI
@@ -16,17 +16,5 @@ namespace UnityEngine.AI
 
 		/// <summary>The agent's current velocity as last set; nothing here steers it.</summary>
 		public Vector3 velocity { get; set; }
-	}
-
-	public class NavMeshPath : Il2CppSystem.Object
-	{
-		public NavMeshPath(IntPtr pointer)
-			: base(pointer)
-		{
-		}
-
-		public NavMeshPath()
-		{
-		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: key state as the host sets it.
+// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: GetKey answers from the held keys, and nothing here presses one.
 using System.Collections.Generic;
 
 namespace UnityEngine

@@ -6,12 +6,6 @@ namespace UnityEngine.SceneManagement
 		public string name { get; internal set; }
 	}
 
-	public enum LoadSceneMode
-	{
-		Single = 0,
-		Additive = 1
-	}
-
 	public static class SceneManager
 	{
 		private static Scene active = new Scene { name = string.Empty };

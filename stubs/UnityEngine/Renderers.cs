@@ -88,16 +88,10 @@ namespace UnityEngine.Networking
 
 namespace UnityEngine.SceneManagement
 {
-	/// <summary>DemoController imports this namespace and uses none of its types; the class only gives the namespace a member.</summary>
-	internal static class NamespaceMarker
-	{
-	}
+	// DemoController imports this namespace and uses none of its types.
 }
 
 namespace UnityEngine.Profiling
 {
-	/// <summary>Gerstner imports this namespace and uses none of its types; the class only gives the namespace a member.</summary>
-	internal static class NamespaceMarker
-	{
-	}
+	// Gerstner imports this namespace and uses none of its types.
 }

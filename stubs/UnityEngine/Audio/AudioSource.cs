@@ -25,7 +25,4 @@ namespace UnityEngine
 
 namespace UnityEngine.Audio
 {
-	internal static class AudioNamespaceMarker
-	{
-	}
 }

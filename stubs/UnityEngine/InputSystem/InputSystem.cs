@@ -33,14 +33,8 @@ namespace UnityEngine.InputSystem
 
 namespace UnityEngine.InputSystem.UI
 {
-	internal static class InputSystemUINamespaceMarker
-	{
-	}
 }
 
 namespace UnityEngine.InputSystem.LowLevel
 {
-	internal static class InputSystemLowLevelNamespaceMarker
-	{
-	}
 }

@@ -45,7 +45,4 @@ namespace UnityEngine.Rendering
 
 namespace UnityEngine.Events
 {
-	internal static class NamespaceMarker
-	{
-	}
 }

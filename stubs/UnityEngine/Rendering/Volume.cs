@@ -18,14 +18,8 @@ namespace UnityEngine.Rendering
 
 namespace UnityEngine.Rendering.Universal
 {
-	internal static class UniversalNamespaceMarker
-	{
-	}
 }
 
 namespace UnityEngine.Rendering.PostProcessing
 {
-	internal static class PostProcessingNamespaceMarker
-	{
-	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: key state as the host sets it.
+// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: GetKey answers from the held keys, and nothing here presses one.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -24,19 +24,6 @@ namespace UnityEngine
 		public static bool GetKey(KeyCode key)
 		{
 			return held.Contains(key);
-		}
-
-		/// <summary>The host presses (true) or releases (false) a key.</summary>
-		internal static void SetKey(KeyCode key, bool down)
-		{
-			if (down)
-			{
-				held.Add(key);
-			}
-			else
-			{
-				held.Remove(key);
-			}
 		}
 	}
 }

@@ -66,7 +66,7 @@ public partial class Glossary : MonoBehaviour
 
             txt.textInfo.textComponent.text = Regex.Replace(
                 txt.textInfo.textComponent.text,
-                word,
+                Regex.Escape(word),
                 dispWord
             );
         }
@@ -103,11 +103,11 @@ public partial class Glossary : MonoBehaviour
             if (thisTerm != null)
             {
                 // A short match ending in "s}" allows at most two trimmed characters beyond the
-                // braces; this branch removes the braces and adds no link. "\{{" in the pattern is
-                // an escaped brace, so it matches "{Wisdoms}" (a bare "\{wordSimple}" read "\W...").
+                // braces; this branch removes the braces and adds no link. wordSimple already ends
+                // in "s", so "\{{{wordSimple}}}" matches "{Wisdoms}" and leaves "Wisdoms".
                 if(word.EndsWith("s}") && word.Length <= wordSimple.Length + 4)
                 {
-                    word = Regex.Replace(word, $@"\{{{wordSimple}s}}", $"{wordSimple}s");
+                    word = Regex.Replace(word, $@"\{{{wordSimple}}}", wordSimple);
                 } else
                 {
                     // The postfix is whatever follows the term, minus the closing brace. For

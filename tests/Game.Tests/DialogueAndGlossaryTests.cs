@@ -87,6 +87,20 @@ public class DialogueAndGlossaryTests
 		Assert.Equal("Your <link=Wisdom>Wisdom</link>! and <link=Strength>Strength</link> grow.", linked.text);
 		Assert.Equal("Your Wisdom! and Strength grow.", plain.text);
 		Assert.Equal(linked.GetParsedText(), plain.text);
+
+		TextMeshProUGUI marked = MakeText("Roll {2} dice for {Wisdom?}");
+		glossary.RemoveLinks(marked);
+		Assert.Equal("Roll 2 dice for Wisdom?", marked.text);
+	}
+
+	[Fact]
+	public void PluralMarkerLosesItsBracesWithoutALink()
+	{
+		Glossary glossary = MakeGlossary();
+		TextMeshProUGUI txt = MakeText("{Wisdoms} rise.");
+		glossary.ParseText(txt);
+		Assert.Equal("Wisdoms rise.", txt.text);
+		Assert.Equal("WIS", glossary.termsFoundInThisDialog[0].ID);
 	}
 
 	[Fact]

@@ -21,6 +21,7 @@ public partial class CanvasManager : MonoBehaviour
 		// Fields are resolved by name, and each string must match the native field name exactly,
 		// including case. Renaming a field on either side without the other leaves that handle
 		// unresolved.
+		CanvasManager.NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CanvasManager>.NativeClassPtr, "instance");
 		// The four colour fields for spells, inventory, ideas and journal are bound together, in
 		// the same order as the matching panels further down.
 		CanvasManager.NativeFieldInfoPtr_spellColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CanvasManager>.NativeClassPtr, "spellColor");
@@ -441,6 +442,8 @@ public partial class CanvasManager : MonoBehaviour
 	/// Each handle is static and readonly, assigned once in the static constructor and shared by
 	/// all instances. A handle stays zero if its lookup found nothing.
 	/// </summary>
+	private static readonly IntPtr NativeFieldInfoPtr_instance;
+
 	private static readonly IntPtr NativeFieldInfoPtr_spellColor;
 
 	private static readonly IntPtr NativeFieldInfoPtr_invColor;

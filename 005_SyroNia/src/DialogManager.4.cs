@@ -67,15 +67,21 @@ public partial class DialogManager : MonoBehaviour
 
 	/// <summary>
 	/// Lets callers pass tuples inline. They are wrapped in a native reference array and handed to
-	/// the native method, so the native side always receives a native array.
+	/// the overload that takes one, so the native side always receives a native array.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.IEnumerator PlayStatLines(int score, Color color, params Il2CppSystem.ValueTuple<string, float>[] lines)
+	public Il2CppSystem.Collections.IEnumerator PlayStatLines(int score, Color color, params Il2CppSystem.ValueTuple<string, float>[] lines)
 	{
+		return this.PlayStatLines(score, color, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, float>>(lines));
+	}
+
+	public unsafe Il2CppSystem.Collections.IEnumerator PlayStatLines(int score, Color color, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, float>> lines)
+	{
+		IntPtr exception;
 		IntPtr* arguments = stackalloc IntPtr[3];
 		arguments[0] = (IntPtr)(&score);
 		arguments[1] = (IntPtr)(&color);
-		arguments[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.ValueTuple<string, float>>(lines));
-		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_PlayStatLines_Public_IEnumerator_Int32_Color_ArrayOf_ValueTuple_2_String_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+		arguments[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lines);
+		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_PlayStatLines_Public_IEnumerator_Int32_Color_ArrayOf_ValueTuple_2_String_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return returned == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returned);
 	}

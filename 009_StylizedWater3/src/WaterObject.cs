@@ -220,6 +220,7 @@ namespace StylizedWater3
             NativeFieldInfoPtr_Instances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "Instances");
             NativeFieldInfoPtr_material = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "material");
             NativeFieldInfoPtr_meshFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "meshFilter");
+            NativeFieldInfoPtr_isRiver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "isRiver");
             NativeFieldInfoPtr_meshRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "meshRenderer");
             NativeFieldInfoPtr_s_PositionOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "s_PositionOffset");
             NativeFieldInfoPtr__WaterPositionOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "_WaterPositionOffset");

@@ -32,7 +32,7 @@ namespace StylizedWater3
 
     public partial class WaterObject
     {
-        private static readonly IntPtr NativeFieldInfoPtr_isRiver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WaterObject>.NativeClassPtr, "isRiver");
+        private static readonly IntPtr NativeFieldInfoPtr_isRiver;
 
         /// <summary>Whether the water object's material flows as a river.</summary>
         public unsafe bool isRiver

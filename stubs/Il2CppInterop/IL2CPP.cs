@@ -250,10 +250,13 @@ namespace Il2CppInterop.Runtime
 			Type type = info.Owner.ManagedType;
 			Type valueType = null;
 			const BindingFlags flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
+			// The wrapper's name for a native name that is no C# identifier: "_" for each other character, "_" before a digit.
+			string name = new string(Array.ConvertAll(info.Name.ToCharArray(), c => char.IsLetterOrDigit(c) ? c : '_'));
+			name = char.IsDigit(name[0]) ? "_" + name : name;
 			while (type != null && valueType == null)
 			{
-				PropertyInfo property = type.GetProperty(info.Name, flags);
-				System.Reflection.FieldInfo managedField = property == null ? type.GetField(info.Name, flags) : null;
+				PropertyInfo property = type.GetProperty(name, flags);
+				System.Reflection.FieldInfo managedField = property == null ? type.GetField(name, flags) : null;
 				valueType = property?.PropertyType ?? managedField?.FieldType;
 				type = type.BaseType;
 			}

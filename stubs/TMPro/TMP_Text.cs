@@ -1,5 +1,5 @@
 // Stand-in for TextMesh Pro (TMPro): text components that hold their text and settings.
-// Base: UnityEngine.MonoBehaviour for now; the real TMP_Text derives from UnityEngine.UI.MaskableGraphic (written on branch uimods).
+// They derive from UnityEngine.MonoBehaviour, as no caller uses them as a UI Graphic.
 using System;
 using System.Text;
 using UnityEngine;

@@ -115,9 +115,9 @@ public partial class Sheet
 
 	public SyncedValue<int> cDivinity = new SyncedValue<int>();
 
-	public int Level = 1;
+	public int Level { get { return this.level; } set { this.level = value; } }
 
-	public int MaxHitPoints;
+	public int MaxHitPoints { get { return this.maxHP; } set { this.maxHP = value; } }
 
 	public string Name;
 

@@ -127,6 +127,7 @@ public class SaveAndLevelUpTests
 		Sheet knight = new GameObject("Knight").AddComponent<Sheet>();
 		knight.Display.LevelUp = true;
 		knight.HitPoint.Value = 12;
+		knight.level = 1;
 		playerE.Sheets.Add(knight);
 		playerE.currentSheet = 1;
 		new GameObject("Enemy").AddComponent<Entity>();
@@ -179,8 +180,8 @@ public class SaveAndLevelUpTests
 			System.Threading.Thread.Sleep(5);
 		}
 		Assert.False(playerE.inCombat);
-		Assert.Equal(2, knight.Level);
-		Assert.Equal(24, knight.MaxHitPoints);
+		Assert.Equal(2, knight.level);
+		Assert.Equal(24, knight.maxHP);
 		Assert.Equal(24, playerE.CurrentHP);
 		Assert.False(knight.Display.LevelUp);
 		Assert.Same(keep, knight.Location);

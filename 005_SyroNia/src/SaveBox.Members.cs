@@ -6,7 +6,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The save file a box in the save menu stands for: its place in the menu's newest-first list
-/// of ".save" files, the file, and the game version it was saved with.
+/// of save files, the file, and the game version it was saved with.
 /// </summary>
 public partial class SaveBox
 {
@@ -25,16 +25,15 @@ public partial class SaveBox
 	}
 
 	/// <summary>
-	/// Finds the file at this box's index (newest first), or the scene manager's new save name
-	/// when there is none, and reads its version.
+	/// Keeps the file this box was given, or takes the scene manager's new save name for the
+	/// new-save box or a box given none, and reads its version.
 	/// </summary>
 	public void UpdateFileInfo()
 	{
 		string folder = Path.Combine(Application.persistentDataPath, "SaveFiles");
-		string[] files = Directory.Exists(folder) ? Directory.GetFiles(folder).Where(f => Path.GetExtension(f) == ".save").OrderByDescending(f => File.GetLastWriteTime(f)).ToArray() : new string[0];
-		if (this.index >= 0 && this.index < files.Length)
+		if (!this.NewGameSaveBox && this.fileInfo != null)
 		{
-			this.UpdateFileInfo(files[this.index]);
+			this.UpdateFileInfo(this.fileInfo.FullName);
 		}
 		else if (sceneManager.instance != null && !string.IsNullOrEmpty(sceneManager.instance.saveName))
 		{

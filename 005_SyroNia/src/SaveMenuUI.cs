@@ -148,6 +148,7 @@ public class SaveMenuUI : MonoBehaviour
 
                     //set it's index to i
                     savebox.GetComponent<SaveBox>().index = i;
+                    savebox.GetComponent<SaveBox>().UpdateFileInfo(SaveFiles[i]);
 
 
 

@@ -41,10 +41,10 @@ public class SaveAndLevelUpTests
 		return menu;
 	}
 
-	private static void LoadUI(SaveMenuUI menu)
+	private static void LoadUI(SaveMenuUI menu, bool LM = true)
 	{
 		MethodInfo load = typeof(SaveMenuUI).GetMethod("LoadUIDelay", BindingFlags.Instance | BindingFlags.NonPublic);
-		menu.StartCoroutine((System.Collections.IEnumerator)load.Invoke(menu, new object[] { true }));
+		menu.StartCoroutine((System.Collections.IEnumerator)load.Invoke(menu, new object[] { LM }));
 		PlayerLoop.RunFrames(2);
 	}
 
@@ -97,6 +97,41 @@ public class SaveAndLevelUpTests
 		sceneManager.instance.InBonfire = true;
 		Confirm(menu, menu.SaveConfirmationBox, listed);
 		Assert.Single(Directory.GetFiles(folder));
+	}
+
+	[Fact]
+	public void TwoNewSavesMakeTwoFiles()
+	{
+		SaveMenuUI menu = MakeMenu();
+		SaveBox newBox = new GameObject("NewBox").AddComponent<SaveBox>();
+		newBox.NewGameSaveBox = true;
+		for (int i = 0; i < 2; i++)
+		{
+			System.Threading.Thread.Sleep(1000 * i); // names differ by the second
+			menu.CreateNewSaveButton();
+			newBox.UpdateFileInfo();
+			Confirm(menu, menu.SaveConfirmationBox, newBox);
+		}
+		Assert.Equal(2, Directory.GetFiles(Path.Combine(Application.persistentDataPath, "SaveFiles")).Length);
+	}
+
+	[Theory]
+	[InlineData(true, "Old.save")]
+	[InlineData(false, "Old.save4")]
+	public void ListedBoxLoadsItsOwnFile(bool LM, string older)
+	{
+		SaveMenuUI menu = MakeMenu();
+		string folder = Path.Combine(Application.persistentDataPath, "SaveFiles");
+		Directory.CreateDirectory(folder);
+		foreach (string name in new string[] { "Old.save", "Old.save4", "New.save", "New.save4" })
+		{
+			File.WriteAllLines(Path.Combine(folder, name), new string[] { Application.version });
+			File.SetLastWriteTime(Path.Combine(folder, name), DateTime.Now.AddMinutes(name.StartsWith("Old") ? -1 : 0));
+		}
+		LoadUI(menu, LM);
+		Assert.Equal(2, menu.saveBoxes.Count);
+		Confirm(menu, menu.LoadConfirmationBox, menu.saveBoxes[1].GetComponent<SaveBox>());
+		Assert.Equal(older, sceneManager.instance.saveName);
 	}
 
 	[Fact]

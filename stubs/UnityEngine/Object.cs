@@ -56,7 +56,7 @@ namespace UnityEngine
 
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Clone(original, parent, true, (position, rotation));
 
-		/// <summary>A copy: for a GameObject (or a component) its whole hierarchy with components, their serialized fields copied and references into the hierarchy pointed at the copy; then Awake and OnEnable.</summary>
+		/// <summary>A copy: for a GameObject (or a component) its whole hierarchy with components, their serialized fields copied (events fresh, lists and arrays their own) and references into the hierarchy pointed at the copy; then Awake and OnEnable.</summary>
 		private static Object Clone(Object original, Transform parent, bool worldPositionStays, (Vector3 position, Quaternion rotation)? placement)
 		{
 			if (original == null)
@@ -156,14 +156,41 @@ namespace UnityEngine
 					{
 						continue;
 					}
-					object value = field.GetValue(from);
-					if (map != null && value is Object reference && map.TryGetValue(reference, out Object mapped))
-					{
-						value = mapped;
-					}
-					field.SetValue(to, value);
+					field.SetValue(to, CopyValue(field.GetValue(from), map));
 				}
 			}
+		}
+
+		/// <summary>A field's value on the copy: a reference into the hierarchy points at the copy, an event is a fresh one (listeners added at run time are not copied), a list or array is the copy's own.</summary>
+		private static object CopyValue(object value, Dictionary<Object, Object> map)
+		{
+			if (map != null && value is Object reference && map.TryGetValue(reference, out Object mapped))
+			{
+				return mapped;
+			}
+			if (value is UnityEngine.Events.UnityEventBase)
+			{
+				return Activator.CreateInstance(value.GetType());
+			}
+			if (value is Array array && array.Rank == 1)
+			{
+				Array own = Array.CreateInstance(array.GetType().GetElementType(), array.Length);
+				for (int i = 0; i < array.Length; i++)
+				{
+					own.SetValue(CopyValue(array.GetValue(i), map), i);
+				}
+				return own;
+			}
+			if (value is System.Collections.IList list && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(List<>))
+			{
+				System.Collections.IList own = (System.Collections.IList)Activator.CreateInstance(value.GetType());
+				foreach (object item in list)
+				{
+					own.Add(CopyValue(item, map));
+				}
+				return own;
+			}
+			return value;
 		}
 
 		public static bool operator ==(Object x, Object y)

@@ -350,10 +350,7 @@ public class DialogueAndGlossaryTests
 		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
 		INKManager ink = new GameObject("Ink").AddComponent<INKManager>();
 		GameObject canvas = new GameObject("Canvas");
-		GameObject prefab = new GameObject("IdeaButton");
-		prefab.AddComponent<UnityEngine.UI.Button>();
-		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(prefab.transform);
-		head.ideaPrefab = prefab;
+		head.ideaPrefab = MakeIdeaButtonPrefab();
 		head.UpdateHeadUI();
 		Assert.Equal(1, canvas.transform.childCount);
 		GameObject made = canvas.transform.GetChild(0).gameObject;
@@ -367,5 +364,32 @@ public class DialogueAndGlossaryTests
 		Assert.Equal(new[] { made, head.highlightUI }, ink.ideasList);
 		made.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
 		Assert.Equal(new[] { made }, ink.ideasList);
+	}
+
+	private static GameObject MakeIdeaButtonPrefab()
+	{
+		GameObject prefab = new GameObject("IdeaButton");
+		prefab.AddComponent<UnityEngine.UI.Button>();
+		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(prefab.transform);
+		return prefab;
+	}
+
+	[Fact]
+	public void EachCopiedIdeaButtonPlacesItsOwnIdea()
+	{
+		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
+		new GameObject("Ink").AddComponent<INKManager>();
+		GameObject canvas = new GameObject("Canvas");
+		head.ideaPrefab = MakeIdeaButtonPrefab();
+		IdeaSpace second = new GameObject("Second").AddComponent<IdeaSpace>();
+		second.containedIdea = new GameObject("Other").AddComponent<Idea>();
+		head.CHAIdeaSpaces.Add(second);
+		head.UpdateHeadUI();
+		IdeaSpace empty = new GameObject("Empty").AddComponent<IdeaSpace>();
+		head.EmptySpaceSelected(empty);
+		canvas.transform.GetChild(0).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+		Assert.Same(idea, empty.containedIdea);
+		canvas.transform.GetChild(1).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+		Assert.Same(second.containedIdea, empty.containedIdea);
 	}
 }

@@ -199,25 +199,75 @@ public class DialogueAndGlossaryTests
 		Assert.Null(plainPlayer.ticpOn);
 	}
 
-	[Fact]
-	public void ArmedTrySoundResetsTheChoiceButtonOnceItsTimeHasCome()
+	// A dialog whose choice button is red and whose sound check is armed for 0.05 s ahead.
+	private static DialogManager MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer)
 	{
 		DialogManager dm = MakeDialog();
-		welvotro_green_string_replacer replacer = new GameObject("Green").AddComponent<welvotro_green_string_replacer>();
+		replacer = new GameObject("Green").AddComponent<welvotro_green_string_replacer>();
 		dm.makeAChoiceText = MakeText("Make a choice");
 		dm.makeAChoiceButton = new GameObject("Choice");
-		DialogTextButton button = dm.makeAChoiceButton.AddComponent<DialogTextButton>();
+		button = dm.makeAChoiceButton.AddComponent<DialogTextButton>();
 		button.text = MakeText("Go");
 		replacer.changeImportantKeyDisplay = true;
 		button.text.color = new Color(1f, 0f, 0f, 1f);
 		dm.trySound = true;
 		dm.trySoundTimeStamp = Time.time + 0.05f;
+		return dm;
+	}
+
+	[Fact]
+	public void ArmedTrySoundResetsTheChoiceButtonOnceItsTimeHasCome()
+	{
+		DialogManager dm = MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer);
 		PlayerLoop.RunFrames(1);
 		Assert.True(dm.trySound);
 		PlayerLoop.RunFrames(3);
 		Assert.False(dm.trySound);
 		Assert.False(replacer.changeImportantKeyDisplay);
 		Assert.Equal(Color.white, button.text.color);
+	}
+
+	[Fact]
+	public void WithAGamepadConnectedTheArmedCheckTakesTheControllerPath()
+	{
+		DialogManager dm = MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer);
+		new GameObject("Events").AddComponent<MyEventSystem>().currentSelectedGameObject = dm.makeAChoiceButton;
+		new GameObject("Colors").AddComponent<ControllerColorDiagManager>().keyCodeProvider.keys.AddRange(new[] { KeyCode.Z, KeyCode.X });
+		TextWriter console = Console.Error;
+		StringWriter log = new StringWriter();
+		Console.SetError(log);
+		UnityEngine.InputSystem.Gamepad.current = new UnityEngine.InputSystem.Gamepad();
+		try
+		{
+			PlayerLoop.RunFrames(4);
+		}
+		finally
+		{
+			UnityEngine.InputSystem.Gamepad.current = null;
+			Console.SetError(console);
+		}
+		Assert.False(dm.trySound);
+		Assert.Equal("", log.ToString());
+		Assert.True(replacer.changeImportantKeyDisplay);
+		Assert.Equal(new Color(1f, 0f, 0f, 1f), button.text.color);
+	}
+
+	[Fact]
+	public void WithZHeldTheKeyboardPathLeavesTheButtonColours()
+	{
+		DialogManager dm = MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer);
+		Input.HoldKey(KeyCode.Z);
+		try
+		{
+			PlayerLoop.RunFrames(4);
+		}
+		finally
+		{
+			Input.ReleaseKey(KeyCode.Z);
+		}
+		Assert.False(dm.trySound);
+		Assert.True(replacer.changeImportantKeyDisplay);
+		Assert.Equal(new Color(1f, 0f, 0f, 1f), button.text.color);
 	}
 
 	[Fact]

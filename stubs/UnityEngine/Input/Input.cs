@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: GetKey answers from the held keys, and nothing here presses one.
+// Stand-in for UnityEngine's legacy Input, KeyCode and CursorMode: GetKey answers from the keys the host holds.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -24,6 +24,17 @@ namespace UnityEngine
 		public static bool GetKey(KeyCode key)
 		{
 			return held.Contains(key);
+		}
+
+		/// <summary>The host presses the key and holds it down until ReleaseKey.</summary>
+		public static void HoldKey(KeyCode key)
+		{
+			held.Add(key);
+		}
+
+		public static void ReleaseKey(KeyCode key)
+		{
+			held.Remove(key);
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace UnityEngine.InputSystem
 		}
 	}
 
-	/// <summary>A game controller; current is the one last used, null while none is connected.</summary>
+	/// <summary>A game controller; current is the one last used, null while none is connected. The host connects one by setting current and disconnects it by setting null.</summary>
 	public class Gamepad : Il2CppSystem.Object
 	{
 		public Gamepad(IntPtr pointer)
@@ -27,7 +27,7 @@ namespace UnityEngine.InputSystem
 		{
 		}
 
-		public static Gamepad current { get; internal set; }
+		public static Gamepad current { get; set; }
 	}
 }
 

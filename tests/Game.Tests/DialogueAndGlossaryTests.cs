@@ -94,13 +94,7 @@ public class DialogueAndGlossaryTests
 	{
 		PlayerLoop.Reset();
 		HeadUI head = new GameObject("Head").AddComponent<HeadUI>();
-		GameObject prefab = new GameObject("IdeaButton");
-		GameObject body = new GameObject("Body");
-		body.transform.SetParent(prefab.transform);
-		new GameObject("Name").AddComponent<TextMeshProUGUI>().transform.SetParent(body.transform);
-		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(body.transform);
-		new GameObject("Target").transform.SetParent(body.transform);
-		head.ideaPrefab = prefab;
+		head.ideaPrefab = MakeImprintPrefab();
 		head.IdeasHolder = new GameObject("Holder");
 		Idea idea = new GameObject("Idea").AddComponent<Idea>();
 		idea.IdeaName = "Courage";
@@ -116,6 +110,18 @@ public class DialogueAndGlossaryTests
 		Assert.Equal("Courage", made.GetChild(0).GetComponent<TextMeshProUGUI>().text);
 		Assert.Same(idea.ideaImage, made.GetChild(1).GetComponent<UnityEngine.UI.Image>().sprite);
 		Assert.Equal(3, made.GetChild(2).GetComponents<UnityEngine.EventSystems.EventTrigger>().Length);
+	}
+
+	// The imprinted idea's button: a body holding its name, its picture and its pointer target.
+	private static GameObject MakeImprintPrefab()
+	{
+		GameObject prefab = new GameObject("IdeaButton");
+		GameObject body = new GameObject("Body");
+		body.transform.SetParent(prefab.transform);
+		new GameObject("Name").AddComponent<TextMeshProUGUI>().transform.SetParent(body.transform);
+		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(body.transform);
+		new GameObject("Target").transform.SetParent(body.transform);
+		return prefab;
 	}
 
 	// DialogManager's managed parts: a dialog whose physics-step refresh has a panel to refresh.
@@ -372,6 +378,23 @@ public class DialogueAndGlossaryTests
 		head.ImprintedIdeas.Add(other);
 		head.deHoverIdea(idea, null);
 		Assert.False(head.highlightInteract.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void PointerEnterOnAnImprintedIdeaShowsTheIdeaPanel()
+	{
+		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
+		head.ideaPrefab = MakeImprintPrefab();
+		head.IdeasHolder = new GameObject("Holder");
+		head.EmptySpaceSelected(space);
+		head.ImprintIdea();
+		foreach (UnityEngine.EventSystems.EventTrigger trigger in head.IdeasHolder.transform.GetChild(0).GetChild(0).GetChild(2).GetComponents<UnityEngine.EventSystems.EventTrigger>())
+		{
+			trigger.OnPointerEnter(null);
+		}
+		Assert.True(head.highlightUI.activeSelf);
+		Assert.Same(idea, head.highlightedIdea);
+		Assert.Equal("Courage", head.highlightName.text);
 	}
 
 	[Fact]

@@ -132,6 +132,16 @@ namespace UnityEngine.EventSystems
 			}
 		}
 
+		public virtual void OnPointerEnter(PointerEventData eventData)
+		{
+			Execute(EventTriggerType.PointerEnter, eventData);
+		}
+
+		public virtual void OnPointerExit(PointerEventData eventData)
+		{
+			Execute(EventTriggerType.PointerExit, eventData);
+		}
+
 		public virtual void OnPointerDown(PointerEventData eventData)
 		{
 			Execute(EventTriggerType.PointerDown, eventData);

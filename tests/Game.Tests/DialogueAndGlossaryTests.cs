@@ -108,13 +108,7 @@ public class DialogueAndGlossaryTests
 	{
 		PlayerLoop.Reset();
 		HeadUI head = new GameObject("Head").AddComponent<HeadUI>();
-		GameObject prefab = new GameObject("IdeaButton");
-		GameObject body = new GameObject("Body");
-		body.transform.SetParent(prefab.transform);
-		new GameObject("Name").AddComponent<TextMeshProUGUI>().transform.SetParent(body.transform);
-		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(body.transform);
-		new GameObject("Target").transform.SetParent(body.transform);
-		head.ideaPrefab = prefab;
+		head.ideaPrefab = MakeImprintPrefab();
 		head.IdeasHolder = new GameObject("Holder");
 		Idea idea = new GameObject("Idea").AddComponent<Idea>();
 		idea.IdeaName = "Courage";
@@ -130,6 +124,18 @@ public class DialogueAndGlossaryTests
 		Assert.Equal("Courage", made.GetChild(0).GetComponent<TextMeshProUGUI>().text);
 		Assert.Same(idea.ideaImage, made.GetChild(1).GetComponent<UnityEngine.UI.Image>().sprite);
 		Assert.Equal(3, made.GetChild(2).GetComponents<UnityEngine.EventSystems.EventTrigger>().Length);
+	}
+
+	// The imprinted idea's button: a body holding its name, its picture and its pointer target.
+	private static GameObject MakeImprintPrefab()
+	{
+		GameObject prefab = new GameObject("IdeaButton");
+		GameObject body = new GameObject("Body");
+		body.transform.SetParent(prefab.transform);
+		new GameObject("Name").AddComponent<TextMeshProUGUI>().transform.SetParent(body.transform);
+		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(body.transform);
+		new GameObject("Target").transform.SetParent(body.transform);
+		return prefab;
 	}
 
 	// DialogManager's managed parts: a dialog whose physics-step refresh has a panel to refresh.
@@ -213,25 +219,75 @@ public class DialogueAndGlossaryTests
 		Assert.Null(plainPlayer.ticpOn);
 	}
 
-	[Fact]
-	public void ArmedTrySoundResetsTheChoiceButtonOnceItsTimeHasCome()
+	// A dialog whose choice button is red and whose sound check is armed for 0.05 s ahead.
+	private static DialogManager MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer)
 	{
 		DialogManager dm = MakeDialog();
-		welvotro_green_string_replacer replacer = new GameObject("Green").AddComponent<welvotro_green_string_replacer>();
+		replacer = new GameObject("Green").AddComponent<welvotro_green_string_replacer>();
 		dm.makeAChoiceText = MakeText("Make a choice");
 		dm.makeAChoiceButton = new GameObject("Choice");
-		DialogTextButton button = dm.makeAChoiceButton.AddComponent<DialogTextButton>();
+		button = dm.makeAChoiceButton.AddComponent<DialogTextButton>();
 		button.text = MakeText("Go");
 		replacer.changeImportantKeyDisplay = true;
 		button.text.color = new Color(1f, 0f, 0f, 1f);
 		dm.trySound = true;
 		dm.trySoundTimeStamp = Time.time + 0.05f;
+		return dm;
+	}
+
+	[Fact]
+	public void ArmedTrySoundResetsTheChoiceButtonOnceItsTimeHasCome()
+	{
+		DialogManager dm = MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer);
 		PlayerLoop.RunFrames(1);
 		Assert.True(dm.trySound);
 		PlayerLoop.RunFrames(3);
 		Assert.False(dm.trySound);
 		Assert.False(replacer.changeImportantKeyDisplay);
 		Assert.Equal(Color.white, button.text.color);
+	}
+
+	[Fact]
+	public void WithAGamepadConnectedTheArmedCheckTakesTheControllerPath()
+	{
+		DialogManager dm = MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer);
+		new GameObject("Events").AddComponent<MyEventSystem>().currentSelectedGameObject = dm.makeAChoiceButton;
+		new GameObject("Colors").AddComponent<ControllerColorDiagManager>().keyCodeProvider.keys.AddRange(new[] { KeyCode.Z, KeyCode.X });
+		TextWriter console = Console.Error;
+		StringWriter log = new StringWriter();
+		Console.SetError(log);
+		UnityEngine.InputSystem.Gamepad.current = new UnityEngine.InputSystem.Gamepad();
+		try
+		{
+			PlayerLoop.RunFrames(4);
+		}
+		finally
+		{
+			UnityEngine.InputSystem.Gamepad.current = null;
+			Console.SetError(console);
+		}
+		Assert.False(dm.trySound);
+		Assert.Equal("", log.ToString());
+		Assert.True(replacer.changeImportantKeyDisplay);
+		Assert.Equal(new Color(1f, 0f, 0f, 1f), button.text.color);
+	}
+
+	[Fact]
+	public void WithZHeldTheKeyboardPathLeavesTheButtonColours()
+	{
+		DialogManager dm = MakeArmedDialog(out DialogTextButton button, out welvotro_green_string_replacer replacer);
+		Input.HoldKey(KeyCode.Z);
+		try
+		{
+			PlayerLoop.RunFrames(4);
+		}
+		finally
+		{
+			Input.ReleaseKey(KeyCode.Z);
+		}
+		Assert.False(dm.trySound);
+		Assert.True(replacer.changeImportantKeyDisplay);
+		Assert.Equal(new Color(1f, 0f, 0f, 1f), button.text.color);
 	}
 
 	[Fact]
@@ -339,6 +395,23 @@ public class DialogueAndGlossaryTests
 	}
 
 	[Fact]
+	public void PointerEnterOnAnImprintedIdeaShowsTheIdeaPanel()
+	{
+		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
+		head.ideaPrefab = MakeImprintPrefab();
+		head.IdeasHolder = new GameObject("Holder");
+		head.EmptySpaceSelected(space);
+		head.ImprintIdea();
+		foreach (UnityEngine.EventSystems.EventTrigger trigger in head.IdeasHolder.transform.GetChild(0).GetChild(0).GetChild(2).GetComponents<UnityEngine.EventSystems.EventTrigger>())
+		{
+			trigger.OnPointerEnter(null);
+		}
+		Assert.True(head.highlightUI.activeSelf);
+		Assert.Same(idea, head.highlightedIdea);
+		Assert.Equal("Courage", head.highlightName.text);
+	}
+
+	[Fact]
 	public void ClickingAFilledSpaceHoversItsIdeaThenClicksAway()
 	{
 		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
@@ -364,10 +437,7 @@ public class DialogueAndGlossaryTests
 		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
 		INKManager ink = new GameObject("Ink").AddComponent<INKManager>();
 		GameObject canvas = new GameObject("Canvas");
-		GameObject prefab = new GameObject("IdeaButton");
-		prefab.AddComponent<UnityEngine.UI.Button>();
-		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(prefab.transform);
-		head.ideaPrefab = prefab;
+		head.ideaPrefab = MakeIdeaButtonPrefab();
 		head.UpdateHeadUI();
 		Assert.Equal(1, canvas.transform.childCount);
 		GameObject made = canvas.transform.GetChild(0).gameObject;
@@ -381,5 +451,32 @@ public class DialogueAndGlossaryTests
 		Assert.Equal(new[] { made, head.highlightUI }, ink.ideasList);
 		made.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
 		Assert.Equal(new[] { made }, ink.ideasList);
+	}
+
+	private static GameObject MakeIdeaButtonPrefab()
+	{
+		GameObject prefab = new GameObject("IdeaButton");
+		prefab.AddComponent<UnityEngine.UI.Button>();
+		new GameObject("Picture").AddComponent<UnityEngine.UI.Image>().transform.SetParent(prefab.transform);
+		return prefab;
+	}
+
+	[Fact]
+	public void EachCopiedIdeaButtonPlacesItsOwnIdea()
+	{
+		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
+		new GameObject("Ink").AddComponent<INKManager>();
+		GameObject canvas = new GameObject("Canvas");
+		head.ideaPrefab = MakeIdeaButtonPrefab();
+		IdeaSpace second = new GameObject("Second").AddComponent<IdeaSpace>();
+		second.containedIdea = new GameObject("Other").AddComponent<Idea>();
+		head.CHAIdeaSpaces.Add(second);
+		head.UpdateHeadUI();
+		IdeaSpace empty = new GameObject("Empty").AddComponent<IdeaSpace>();
+		head.EmptySpaceSelected(empty);
+		canvas.transform.GetChild(0).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+		Assert.Same(idea, empty.containedIdea);
+		canvas.transform.GetChild(1).GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+		Assert.Same(second.containedIdea, empty.containedIdea);
 	}
 }

@@ -20,9 +20,9 @@ public class DetectThoughts : MonoBehaviour
 		// started in.
 		yield return null;
 		Entity closestEntity = MouseController.lookingAt;
-		// Casting at nothing or at the player counts as reading one's own thoughts; any other
-		// target only gets the focus warning.
-		if (closestEntity == null || closestEntity.isPlayer)
+		// Casting at another target reads its thoughts; casting at nothing or at the player
+		// only gets the focus warning.
+		if (closestEntity != null && !closestEntity.isPlayer)
 		{
 			Spell spell = SpellCaster.GetSpellByIdentifier("DetectThoughts");
 			DialogInfo bluePrint = Caster.player.bluePrint;

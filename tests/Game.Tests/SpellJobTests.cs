@@ -152,10 +152,9 @@ public class SpellJobTests
 	}
 
 	[Fact]
-	public void DetectThoughtsOnThePlayerOpensTheDialogThatReturnsTheFragments()
+	public void DetectThoughtsAtAnotherEntityOpensTheDialogThatReturnsTheFragments()
 	{
-		GameObject self = new GameObject("self") { tag = "Player" };
-		List<DialogAndAction> blips = Blips(self.AddComponent<Entity>(), out Inventory inventory);
+		List<DialogAndAction> blips = Blips(new GameObject("stranger").AddComponent<Entity>(), out Inventory inventory);
 		DialogAndAction blip = Assert.Single(blips);
 		Assert.Equal(new[] { "Who goes there?", "Only me." }, blip.dialog);
 		Assert.Same(Caster.player.bluePrint, blip.bluePrint);
@@ -167,9 +166,10 @@ public class SpellJobTests
 	}
 
 	[Fact]
-	public void DetectThoughtsAtAnotherEntityOnlyWarns()
+	public void DetectThoughtsOnThePlayerOnlyWarns()
 	{
-		List<DialogAndAction> blips = Blips(new GameObject("stranger").AddComponent<Entity>(), out Inventory inventory);
+		GameObject self = new GameObject("self") { tag = "Player" };
+		List<DialogAndAction> blips = Blips(self.AddComponent<Entity>(), out Inventory inventory);
 		Assert.Empty(blips);
 		Assert.StartsWith("FOCUS FIRST!!!!", Caster.player.speakerText);
 		Assert.True(Caster.player.speakerWarning);

@@ -69,7 +69,7 @@ public class HeadUI : MonoBehaviour
 				EventTrigger.Entry entry3 = new EventTrigger.Entry{
 					eventID = EventTriggerType.PointerClick
 				};
-				entry3.callback.AddListener((data) => {EmptySpaceSelected(i); ClickingAway();});
+				entry3.callback.AddListener((data) => {ClickingAway(); EmptySpaceSelected(i); if (i.containedIdea != null) HoverIdea(i.containedIdea, highlightUI);});
 				trigger3.triggers.Add(entry3);
 			}
 		}

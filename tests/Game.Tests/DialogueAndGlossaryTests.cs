@@ -412,7 +412,7 @@ public class DialogueAndGlossaryTests
 	}
 
 	[Fact]
-	public void ClickingAFilledSpaceHoversItsIdeaThenClicksAway()
+	public void ClickingAFilledSpaceSelectsItAndHoversItsIdea()
 	{
 		HeadUI head = MakeBoard(out IdeaSpace space, out Idea idea);
 		UnityEngine.EventSystems.EventTrigger[] triggers = space.GetComponents<UnityEngine.EventSystems.EventTrigger>();
@@ -427,8 +427,8 @@ public class DialogueAndGlossaryTests
 			trigger.OnPointerClick(null);
 		}
 		Assert.Same(idea, head.highlightedIdea);
-		Assert.False(head.highlightUI.activeSelf);
-		Assert.Null(head.selectedSpace);
+		Assert.True(head.highlightUI.activeSelf);
+		Assert.Same(space, head.selectedSpace);
 	}
 
 	[Fact]

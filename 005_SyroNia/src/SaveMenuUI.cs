@@ -106,7 +106,7 @@ public class SaveMenuUI : MonoBehaviour
             }
             
 
-            // LM true keeps ".save" files, false keeps ".save4" files; other files are removed
+            // Both modes keep ".save" files; other files are removed
             // from the list in place, with i stepped back so the next file is not skipped.
             for (int i = 0; i < SaveFiles.Count; i++)
             {
@@ -120,7 +120,7 @@ public class SaveMenuUI : MonoBehaviour
                 }
                 else
                 {
-                    if (Path.GetExtension(SaveFiles[i]) == ".save4")
+                    if (Path.GetExtension(SaveFiles[i]) == ".save")
                     {
                         InVersion = true;
                     }

@@ -117,7 +117,7 @@ public class SaveAndLevelUpTests
 
 	[Theory]
 	[InlineData(true, "Old.save")]
-	[InlineData(false, "Old.save4")]
+	[InlineData(false, "Old.save")]
 	public void ListedBoxLoadsItsOwnFile(bool LM, string older)
 	{
 		SaveMenuUI menu = MakeMenu();

@@ -219,7 +219,8 @@ namespace StylizedWater3
                     // values than reserved indices is never written past its end.
                     for (int i = 0; i < asyncRequest.indices.Count && i < sampler.heightValues.Length; i++)
                     {
-                        sampler.heightValues[i] = heights[asyncRequest.indices[i]];
+                        int index = asyncRequest.indices[i];
+                        if (index < heights.Length) sampler.heightValues[i] = heights[index];
                     }
 
                     // The callback fires for every request in the query, even one whose indices

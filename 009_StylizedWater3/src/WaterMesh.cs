@@ -167,7 +167,7 @@ namespace StylizedWater3
             // * scaleZ entries, one per loop iteration.
             Vector2[] uv = new Vector2[scaleX * scaleZ];
 
-            var center = new Vector3(halfScaleX, 0, halfScaleZ);
+            var center = new Vector3(halfScaleX, height, halfScaleZ);
 
             var lod = -1;
 

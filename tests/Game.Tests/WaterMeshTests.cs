@@ -11,8 +11,8 @@ public class WaterMeshTests
 		Assert.Equal("PlaneGenerated", plane.name);
 		Assert.Equal(16, plane.vertexCount);
 		Assert.Equal(9 * 6, plane.triangles.Length);
-		// gridSize 4, ix 0, iy 0: lod 0 gives (-0.5, 2, -0.5), minus centre (2, 0, 2).
-		Assert.Equal(new Vector3(-2.5f, 2f, -2.5f), plane.vertices[0]);
+		// gridSize 4, ix 0, iy 0: lod 0 gives (-0.5, 2, -0.5), minus centre (2, 2, 2).
+		Assert.Equal(new Vector3(-2.5f, 0f, -2.5f), plane.vertices[0]);
 		Assert.Equal(16, plane.tangents.Length);
 
 		Mesh circle = WaterMesh.Create(WaterMesh.Shape.Disk, 2f, 1f, 1f, 0f);

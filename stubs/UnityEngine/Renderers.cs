@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine types 006 and 009 name: MaterialPropertyBlock, MeshFilter, GUIContent, AsyncOperation, PropertyAttribute, UnityWebRequest, and the SceneManagement/Profiling namespaces.
+// Stand-in for the UnityEngine types the asset packages and StylizedWater3 name: MaterialPropertyBlock, MeshFilter, GUIContent, AsyncOperation, PropertyAttribute, UnityWebRequest, and the SceneManagement/Profiling namespaces.
 using System;
 
 namespace UnityEngine

@@ -52,7 +52,7 @@ public class DialogueAndGlossaryTests
 		GameObject go = new GameObject("Glossary");
 		go.SetActive(false);
 		Glossary glossary = go.AddComponent<Glossary>();
-		glossary.GlossaryTermsData = new TextAsset(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "005_SyroNia", "Glossary.csv")));
+		glossary.GlossaryTermsData = new TextAsset(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Glossary.csv")));
 		go.SetActive(true);
 		return glossary;
 	}

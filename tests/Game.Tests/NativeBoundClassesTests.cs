@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>One representative class of folder 005 per group of issue 12, against the IL2CPP runtime stand-in.</summary>
+/// <summary>One representative class of the game's wrappers per group, against the IL2CPP runtime stand-in.</summary>
 [Collection("engine")]
 public unsafe class NativeBoundClassesTests
 {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	/// <summary>The engine-side wrappers (folders 001, 004, 008) against the IL2CPP runtime stand-in.</summary>
+	/// <summary>The engine-side wrappers (Unity.Burst, CALNELIA edge detection, FMOD) against the IL2CPP runtime stand-in.</summary>
 	public unsafe class RuntimeWrapperTests
 	{
 		[Fact]

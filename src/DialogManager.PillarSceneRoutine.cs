@@ -132,7 +132,7 @@ public partial class DialogManager : MonoBehaviour
 			// This call only checks that the wrapper still points at a live object, so a disposed
 			// wrapper throws here before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
+			IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
 			// Any exception thrown on the native side is rethrown here as a managed exception.
 			// Without this check, a failed step would pass unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -163,10 +163,9 @@ public partial class DialogManager : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				IntPtr intPtr2 = intPtr;
 				// A null yield, which waits one frame, comes back as a zero pointer and is
 				// returned as null.
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
@@ -179,7 +178,7 @@ public partial class DialogManager : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
+			IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -195,8 +194,7 @@ public partial class DialogManager : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 

@@ -30,15 +30,14 @@ public partial class DialogManager : MonoBehaviour
 		// Re-raises a native exception as a managed one, so nothing after this line runs when the
 		// native call failed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
 		// A zero pointer means the native side returned null, so no wrapper is fetched and null is
 		// handed back instead of a wrapper around nothing.
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
 			// The pool returns a managed wrapper for this native object, so repeated calls with
 			// the same pointer need not each build a new one.
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -56,11 +55,10 @@ public partial class DialogManager : MonoBehaviour
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(e);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitiativeHoverRoll_Public_GameObject_Entity_0, ptr, (void**)ptr2, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		GameObject result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+			result = Il2CppObjectPool.Get<GameObject>(intPtr);
 			return result;
 		}
 		result = null;
@@ -77,11 +75,10 @@ public partial class DialogManager : MonoBehaviour
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(tags);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseChoiceTags_Public_List_1_ChoiceTag_List_1_String_0, ptr, (void**)ptr2, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.List<ChoiceTag> result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ChoiceTag>>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ChoiceTag>>(intPtr);
 			return result;
 		}
 		result = null;
@@ -99,11 +96,10 @@ public partial class DialogManager : MonoBehaviour
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(choice);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseChoice_Public_ParsedChoice_Choice_0, ptr, (void**)ptr2, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		ParsedChoice result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<ParsedChoice>(intPtr2);
+			result = Il2CppObjectPool.Get<ParsedChoice>(intPtr);
 			return result;
 		}
 		result = null;
@@ -130,7 +126,7 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(@var);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIdeas_Public_Void_StoryVariable_0, ptr, (void**)ptr2, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIdeas_Public_Void_StoryVariable_0, ptr, (void**)ptr2, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -139,14 +135,14 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Methods without parameters pass a null argument array, which the runtime accepts for
 		// zero arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongRestTimeAdvance_Public_Void_0, ptr, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongRestTimeAdvance_Public_Void_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe void LongRestReset()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongRestReset_Public_Void_0, ptr, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongRestReset_Public_Void_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -169,11 +165,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongRest_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -185,11 +180,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CorpseRest_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -201,11 +195,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PillarScene_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -217,11 +210,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToEpilogueScene_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -233,11 +225,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToEpilogueScene2_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -251,7 +242,7 @@ public partial class DialogManager : MonoBehaviour
 	public unsafe void CreditRoutineCheck()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreditRoutineCheck_Public_Void_0, ptr, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreditRoutineCheck_Public_Void_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -260,11 +251,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkippingCreditsCheck_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -276,11 +266,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndScene1_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -292,11 +281,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndScene2_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;
@@ -309,7 +297,7 @@ public partial class DialogManager : MonoBehaviour
 	public unsafe void EndScene3()
 	{
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndScene3_Public_Void_0, ptr, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndScene3_Public_Void_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -318,11 +306,10 @@ public partial class DialogManager : MonoBehaviour
 		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreditsRoll_Public_IEnumerator_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
-		if (!(intPtr2 == IntPtr.Zero))
+		if (!(intPtr == IntPtr.Zero))
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			return result;
 		}
 		result = null;

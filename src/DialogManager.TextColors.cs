@@ -17,8 +17,7 @@ public partial class DialogManager : MonoBehaviour
 		// is made again for the instance argument below.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
-		IntPtr* arguments = null;
-		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_ChoiceSelector_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_ChoiceSelector_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// The native call reports failure through the out pointer instead of throwing. This line
 		// turns that into a managed exception, and it must run before anything reads the result.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -34,8 +33,7 @@ public partial class DialogManager : MonoBehaviour
 	public unsafe DialogManager() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DialogManager>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IntPtr* arguments = null;
-		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -44,10 +42,9 @@ public partial class DialogManager : MonoBehaviour
 	public static unsafe int Method_Internal_Static_Int32_PDM_0()
 	{
 		IntPtr exception;
-		IntPtr* arguments = null;
 		// Static method, so the instance argument is a zero pointer. The null argument array
 		// matches the empty parameter list.
-		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_Method_Internal_Static_Int32_PDM_0, IntPtr.Zero, (void**)arguments, out exception);
+		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_Method_Internal_Static_Int32_PDM_0, IntPtr.Zero, null, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The int comes back boxed as a native object, so it is unboxed and then read. The
 		// exception check above has to come first, because a failed call leaves nothing to unbox.
@@ -59,8 +56,7 @@ public partial class DialogManager : MonoBehaviour
 	public static unsafe int Method_Internal_Static_Int32_PDM_1()
 	{
 		IntPtr exception;
-		IntPtr* arguments = null;
-		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_Method_Internal_Static_Int32_PDM_1, IntPtr.Zero, (void**)arguments, out exception);
+		IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DialogManager.NativeMethodInfoPtr_Method_Internal_Static_Int32_PDM_1, IntPtr.Zero, null, out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
 	}
@@ -103,15 +99,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DialogManager.NativeFieldInfoPtr_instance, (void*)(&fieldValue));
-			IntPtr objectPtr = fieldValue;
 			DialogManager result;
-			if (objectPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DialogManager>(objectPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DialogManager>(fieldValue);
 			}
 			return result;
 		}
@@ -131,15 +126,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			IntPtr fieldValue;
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DialogManager.NativeFieldInfoPtr_companionNames, (void*)(&fieldValue));
-			IntPtr objectPtr = fieldValue;
 			Il2CppSystem.Collections.Generic.List<string> result;
-			if (objectPtr == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(objectPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(fieldValue);
 			}
 			return result;
 		}
@@ -213,8 +207,7 @@ public partial class DialogManager : MonoBehaviour
 			// Value fields are read and written in place at the field offset. They hold no
 			// references, so they need no write barrier.
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_fontIndex);
-			int result = *(int*)fieldAddress;
-			return result;
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -230,8 +223,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_SecondsPerLine);
-			int result = *(int*)fieldAddress;
-			return result;
+			return *(int*)fieldAddress;
 		}
 		set
 		{
@@ -249,8 +241,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_DefaultTextColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -263,8 +254,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_ChoiceTextColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -277,8 +267,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_OtherTextColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -291,8 +280,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_CheckTextColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -305,8 +293,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_FailureTextColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -319,8 +306,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_SpellChoiceColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -333,8 +319,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_SpellChoiceColorLocked);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -347,8 +332,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_PermRollColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -361,8 +345,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_RollColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -375,8 +358,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_RollLockedColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -389,8 +371,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_QuestColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -403,8 +384,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_PlayerColor);
-			Color result = *(Color*)fieldAddress;
-			return result;
+			return *(Color*)fieldAddress;
 		}
 		set
 		{
@@ -467,8 +447,7 @@ public partial class DialogManager : MonoBehaviour
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_NonActiveText);
 			// Each read converts the native string into a new managed string. Each write builds a
 			// new native string from the managed one and stores it through the write barrier.
-			string result = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
-			return result;
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -483,8 +462,7 @@ public partial class DialogManager : MonoBehaviour
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_ScrollingDown);
 			// Read and written in place as a single byte at the field offset.
-			bool result = *(bool*)fieldAddress;
-			return result;
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -521,8 +499,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_currentSpeaker);
-			string result = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
-			return result;
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -536,8 +513,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_lastSpeaker);
-			string result = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
-			return result;
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
@@ -551,8 +527,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DialogManager.NativeFieldInfoPtr_lastlastSpeaker);
-			string result = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
-			return result;
+			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{

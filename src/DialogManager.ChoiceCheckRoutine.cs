@@ -212,11 +212,11 @@ public partial class DialogManager : MonoBehaviour
             {
                 // The int is read in place at the field's offset, so there is no boxing and no
                 // copy of the object. The offset is looked up on every access.
-                return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___1__state));
+                return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___1__state)) = value;
             }
         }
         
@@ -226,7 +226,7 @@ public partial class DialogManager : MonoBehaviour
             {
                 // The reference is read as a raw pointer first, so that a zero pointer can be told
                 // apart before any wrapping happens.
-                IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___2__current));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___2__current));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
             set
@@ -235,7 +235,7 @@ public partial class DialogManager : MonoBehaviour
                 // Reference fields are written through the GC write barrier so the collector sees
                 // the new reference. A plain pointer store could let the referenced object be
                 // collected or moved unnoticed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -246,7 +246,7 @@ public partial class DialogManager : MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___4__this));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___4__this));
                 // A zero pointer maps to null, and a non-zero pointer gets a pooled DialogManager
                 // wrapper.
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DialogManager>(intPtr);
@@ -254,7 +254,7 @@ public partial class DialogManager : MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -264,14 +264,14 @@ public partial class DialogManager : MonoBehaviour
             {
                 // The native string is converted into a new managed string. Changing the returned
                 // value does not change the field; only the setter writes back.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_sceneName)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_sceneName)));
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed value is turned into a newly allocated native string before it is
                 // stored through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_sceneName))), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_sceneName), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -283,14 +283,14 @@ public partial class DialogManager : MonoBehaviour
         {
             get
             {
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_targetDoorCodeName)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_targetDoorCodeName)));
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Every set allocates a fresh native string, so repeated sets create a new native
                 // object each time.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_targetDoorCodeName))), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr_targetDoorCodeName), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         
@@ -302,7 +302,7 @@ public partial class DialogManager : MonoBehaviour
         {
             get
             {
-                IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___8__1));
+                IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___8__1));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DialogManager.__c__DisplayClass305_0>(intPtr);
             }
             set
@@ -310,7 +310,7 @@ public partial class DialogManager : MonoBehaviour
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The setter uses the object-to-pointer conversion that accepts null, so assigning
                 // null clears the reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((IntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___8__1))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._ChangeScene_d__305.NativeFieldInfoPtr___8__1), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

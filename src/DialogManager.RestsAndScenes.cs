@@ -115,7 +115,7 @@ public partial class DialogManager : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns its int boxed, so the result pointer is unboxed and read as 32
 		// bits; a null pointer here is not checked before the read.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -153,7 +153,7 @@ public partial class DialogManager : MonoBehaviour
 		// checks.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LongRestDisplayMessage_Private_Int32_0, ptr, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -325,6 +325,6 @@ public partial class DialogManager : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The float comes back boxed as well; unboxing yields a pointer to the 4-byte value, which
 		// is copied out before any later native call can reuse the object.
-		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 }

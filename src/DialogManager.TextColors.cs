@@ -98,7 +98,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldValue;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DialogManager.NativeFieldInfoPtr_instance, (void*)(&fieldValue));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DialogManager.NativeFieldInfoPtr_instance, &fieldValue);
 			DialogManager result;
 			if (fieldValue == IntPtr.Zero)
 			{
@@ -125,7 +125,7 @@ public partial class DialogManager : MonoBehaviour
 		get
 		{
 			IntPtr fieldValue;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DialogManager.NativeFieldInfoPtr_companionNames, (void*)(&fieldValue));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DialogManager.NativeFieldInfoPtr_companionNames, &fieldValue);
 			Il2CppSystem.Collections.Generic.List<string> result;
 			if (fieldValue == IntPtr.Zero)
 			{

@@ -21,15 +21,15 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset is looked up on every access and added to the object's base address,
 				// so reads and writes go straight to the native object's memory.
-				return *(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___1__state));
+				return *(int*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___1__state)) = value;
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(int*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -40,19 +40,19 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___2__current));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___2__current));
 				// A zero pointer becomes null. Anything else is wrapped through the object pool
 				// rather than by a new wrapper each time.
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the GC write barrier so the collector sees
 				// the new reference. A plain pointer store, as used for the int state, would skip
 				// that. Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -63,14 +63,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___4__this));
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<DialogManager>(num2);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___4__this));
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DialogManager>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._OpenDialogUI_d__176.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -132,10 +132,10 @@ public partial class DialogManager : MonoBehaviour
 			// This call only checks that the wrapper still points at a live object, so a disposed
 			// wrapper throws here before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
+			IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception.
 			// Without this check, a failed step would pass unnoticed.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -143,8 +143,8 @@ public partial class DialogManager : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool boxed, so it is unboxed here. This relies on the invoke
 			// having succeeded, which the line above ensures.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -161,8 +161,8 @@ public partial class DialogManager : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A null yield, which waits one frame, comes back as a zero pointer and is
 				// returned as null.
 				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
@@ -178,8 +178,8 @@ public partial class DialogManager : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -192,8 +192,8 @@ public partial class DialogManager : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DialogManager._PillarScene2_d__282.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
@@ -209,13 +209,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___1__state));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				return *(int*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___1__state)) = value;
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(int*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -223,14 +223,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___2__current));
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___2__current));
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -238,14 +238,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___4__this));
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<DialogManager>(num2);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___4__this));
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DialogManager>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -257,14 +257,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__CutsceneStuff_5__2));
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(num2);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__CutsceneStuff_5__2));
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__CutsceneStuff_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__CutsceneStuff_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -276,13 +276,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(Color*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__newColor_5__3));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				return *(Color*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__newColor_5__3));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(Color*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__newColor_5__3)) = value;
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(Color*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__newColor_5__3)) = value;
 			}
 		}
 
@@ -294,13 +294,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(float*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__elapsed_5__4));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				return *(float*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__elapsed_5__4));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(float*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__elapsed_5__4)) = value;
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(float*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__elapsed_5__4)) = value;
 			}
 		}
 
@@ -308,13 +308,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(Color*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__start_5__5));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				return *(Color*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__start_5__5));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(Color*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__start_5__5)) = value;
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(Color*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__start_5__5)) = value;
 			}
 		}
 
@@ -322,14 +322,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__TK_5__6));
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(num2);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__TK_5__6));
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__TK_5__6), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__TK_5__6), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -341,13 +341,13 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				return *(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__safetyCheck_5__7));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				return *(int*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__safetyCheck_5__7));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__safetyCheck_5__7)) = value;
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(int*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__safetyCheck_5__7)) = value;
 			}
 		}
 
@@ -358,14 +358,14 @@ public partial class DialogManager : MonoBehaviour
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(IntPtr*)(num + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__urthTP_5__8));
-				return (num2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Transform>(num2);
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint nativePtr = *(IntPtr*)(objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__urthTP_5__8));
+				return (nativePtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Transform>(nativePtr);
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__urthTP_5__8), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(DialogManager._PillarScene2_d__282.NativeFieldInfoPtr__urthTP_5__8), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -166,8 +166,8 @@ public partial class DialogManager : MonoBehaviour
             trySound = false;
             if (PlayerHasControllerEverAndIsCurrentController())
             {
-                GameObject m = MyEventSystem.instance.currentSelectedGameObject;
-                if (m != null)
+                GameObject selected = MyEventSystem.instance.currentSelectedGameObject;
+                if (selected != null)
                 {
                     // While a choice part key is held down the highlighting is left alone; it is
                     // only refreshed when neither key is down.
@@ -275,12 +275,12 @@ public partial class DialogManager : MonoBehaviour
     {
 
 
-        foreach (Transform a in speechPartContainer)
+        foreach (Transform part in speechPartContainer)
         {
             // Only children whose name contains "Invisible" are removed; others stay.
-            if (a.name.Contains("Invisible"))
+            if (part.name.Contains("Invisible"))
             {
-                Destroy(a.gameObject);
+                Destroy(part.gameObject);
             }
         }
 

@@ -28,7 +28,7 @@ namespace Ink.Runtime
 		}
 	}
 
-	/// <summary>A path into the story's content (PC.5.cs aliases it).</summary>
+	/// <summary>A path into the story's content (PC.Coroutines.cs aliases it).</summary>
 	public class Path : Il2CppSystem.Object
 	{
 		public Path(IntPtr pointer)

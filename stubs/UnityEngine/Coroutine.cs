@@ -31,7 +31,7 @@ namespace UnityEngine
 			this.seconds = seconds;
 		}
 
-		/// <summary>Whole seconds (PC.5's WaitForSeconds(1)); without it an int binds to the pointer constructor and waits no time.</summary>
+		/// <summary>Whole seconds (PC.Coroutines' WaitForSeconds(1)); without it an int binds to the pointer constructor and waits no time.</summary>
 		public WaitForSeconds(int seconds)
 			: this((float)seconds)
 		{

@@ -25,8 +25,8 @@ public partial class Spellbook : MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)SPU)
         };
         // args lives on the stack and is valid only until this method returns, so the native side
-        // must not keep it. The method returns void, so result carries nothing of use.
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr_ToggleSpellinfo_Public_Void_SpellPartUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exceptionPtr);
+        // must not keep it. The method returns void, so its return value carries nothing of use.
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr_ToggleSpellinfo_Public_Void_SpellPartUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exceptionPtr);
         // An exception thrown inside the native method comes back through exceptionPtr rather than
         // unwinding into managed code. It is rethrown here as a managed exception, and without
         // this line it would be silently dropped.
@@ -46,7 +46,7 @@ public partial class Spellbook : MonoBehaviour
     {
         nint exceptionPtr;
         // No arguments are passed, so the argument array is null.
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -60,7 +60,7 @@ public partial class Spellbook : MonoBehaviour
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exceptionPtr;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -74,7 +74,7 @@ public partial class Spellbook : MonoBehaviour
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint exceptionPtr;
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 

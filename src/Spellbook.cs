@@ -193,7 +193,7 @@ public partial class Spellbook : MonoBehaviour
         IntPtr exc;
         // A null argument array fits a parameterless native method. A native exception is reported
         // through exc rather than thrown across the boundary.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UtilityPressed_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UtilityPressed_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception into a managed one here. Without this call a native failure
         // would pass unnoticed and the caller would continue as if the press succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -211,7 +211,7 @@ public partial class Spellbook : MonoBehaviour
         // the native call.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TargetSpellTile_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TargetSpellTile_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Surfaces native failures as managed exceptions, so a half-started targeting state shows
         // up in the caller and is not left hidden.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -231,7 +231,7 @@ public partial class Spellbook : MonoBehaviour
         IntPtr exc;
         // The result pointer is unused because the native method returns void. The only outcome
         // checked is the exception slot.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopTargetSpellTiles_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopTargetSpellTiles_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows any native exception after the call has returned. Native targeting state may
         // already be partly cleared by then, so callers that catch this should not assume
         // targeting is still active.

@@ -29,8 +29,7 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
             Il2CppSystem.Object result;
             if (!(val2 == IntPtr.Zero))
             {
-                Il2CppSystem.Object @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(val2);
-                result = @object;
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(val2);
             }
             else
             {
@@ -60,8 +59,7 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
             SheetUI result;
             if (!(val2 == IntPtr.Zero))
             {
-                SheetUI @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SheetUI>(val2);
-                result = @object;
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SheetUI>(val2);
             }
             else
             {

@@ -111,7 +111,6 @@ public partial class SheetUI : MonoBehaviour
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_levelUpPointerBubbleWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		IEnumerator enumerator;
 		// A zero pointer from the native method becomes null, not an empty enumerator, so callers
 		// must handle null before iterating or starting it.
@@ -123,7 +122,7 @@ public partial class SheetUI : MonoBehaviour
 		{
 			// Wraps the native enumerator through the object pool instead of constructing a new
 			// wrapper directly.
-			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr3);
+			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
 		}
 		return enumerator;
 	}
@@ -171,7 +170,6 @@ public partial class SheetUI : MonoBehaviour
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rect);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_DelayedRebuild_Private_IEnumerator_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		IEnumerator enumerator;
 		// Same null mapping as the other enumerator wrapper: a native null result is returned as
 		// null.
@@ -181,7 +179,7 @@ public partial class SheetUI : MonoBehaviour
 		}
 		else
 		{
-			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr3);
+			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
 		}
 		return enumerator;
 	}

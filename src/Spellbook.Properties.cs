@@ -93,12 +93,11 @@ public partial class Spellbook : MonoBehaviour
         get {
             IntPtr fieldValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Spellbook.NativeFieldInfoPtr_instance, (void*)&fieldValue);
-            IntPtr objectPtr = fieldValue;
             Spellbook spellbook;
-            if (objectPtr == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
                 spellbook = (Spellbook)null;
             else
-                spellbook = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Spellbook>(objectPtr);
+                spellbook = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Spellbook>(fieldValue);
             return spellbook;
         }
         set {

@@ -50,8 +50,7 @@ public class UIButtonSelect : MonoBehaviour
 				// The object pool returns the managed wrapper already bound to this native
 				// pointer, or makes one, so repeated reads of the same field yield the same
 				// wrapper.
-				global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<GameObject>(intPtr2);
-				result = il2CppObjectBase as GameObject;
+				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
 			}
 			return result;
 		}
@@ -79,8 +78,7 @@ public class UIButtonSelect : MonoBehaviour
 			}
 			else
 			{
-				global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<GameObject>(intPtr2);
-				result = il2CppObjectBase as GameObject;
+				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
 			}
 			return result;
 		}
@@ -124,8 +122,7 @@ public class UIButtonSelect : MonoBehaviour
 			}
 			else
 			{
-				global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
-				result = il2CppObjectBase as TextMeshProUGUI;
+				result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
 			}
 			return result;
 		}
@@ -217,8 +214,7 @@ public class UICopySize : MonoBehaviour
 			}
 			else
 			{
-				global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<RectTransform>(intPtr2);
-				result = il2CppObjectBase as RectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr2);
 			}
 			return result;
 		}
@@ -243,8 +239,7 @@ public class UICopySize : MonoBehaviour
 			}
 			else
 			{
-				global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<RectTransform>(intPtr2);
-				result = il2CppObjectBase as RectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr2);
 			}
 			return result;
 		}

@@ -14,7 +14,7 @@ public partial class PC : UnityEngine.MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				if (!(intPtr2 == IntPtr.Zero))
 				{
 					return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -38,7 +38,7 @@ public partial class PC : UnityEngine.MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				if (!(intPtr2 == IntPtr.Zero))
 				{
 					return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PC>(intPtr2);

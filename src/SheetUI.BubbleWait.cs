@@ -24,8 +24,8 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
     {
         get
         {
-            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current));
-            IntPtr val2 = *(IntPtr*)(void*)val;
+            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current));
+            IntPtr val2 = *(IntPtr*)val;
             Il2CppSystem.Object result;
             if (!(val2 == IntPtr.Zero))
             {
@@ -41,8 +41,8 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
         // plain pointer store could let the target be collected or missed.
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -54,8 +54,8 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
     {
         get
         {
-            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this));
-            IntPtr val2 = *(IntPtr*)(void*)val;
+            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this));
+            IntPtr val2 = *(IntPtr*)val;
             SheetUI result;
             if (!(val2 == IntPtr.Zero))
             {
@@ -69,8 +69,8 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -16,17 +16,17 @@ public partial class Spellbook : MonoBehaviour
     {
         // The receiver is resolved before the argument slot is filled, and it is resolved again
         // for the invoke itself.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exceptionPtr;
         // The array has one slot per native parameter, in declaration order. A null SPU becomes a
         // zero pointer, so the native method receives null instead of the call failing here.
         nint* args = stackalloc nint[1]
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)SPU)
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(SPU)
         };
         // args lives on the stack and is valid only until this method returns, so the native side
         // must not keep it. The method returns void, so its return value carries nothing of use.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr_ToggleSpellinfo_Public_Void_SpellPartUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr_ToggleSpellinfo_Public_Void_SpellPartUI_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
         // An exception thrown inside the native method comes back through exceptionPtr rather than
         // unwinding into managed code. It is rethrown here as a managed exception, and without
         // this line it would be silently dropped.
@@ -46,7 +46,7 @@ public partial class Spellbook : MonoBehaviour
     {
         nint exceptionPtr;
         // No arguments are passed, so the argument array is null.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -58,9 +58,9 @@ public partial class Spellbook : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 313388, XrefRangeEnd = 313391, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _ConfirmIncense_b__60_0()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exceptionPtr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -72,9 +72,9 @@ public partial class Spellbook : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 313391, XrefRangeEnd = 313392, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void _ConfirmIncense_b__60_1()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exceptionPtr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Spellbook.NativeMethodInfoPtr__ConfirmIncense_b__60_1_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -95,7 +95,7 @@ public partial class Spellbook : MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Spellbook.NativeFieldInfoPtr_instance, (void*)&fieldValue);
             Spellbook spellbook;
             if (fieldValue == IntPtr.Zero)
-                spellbook = (Spellbook)null;
+                spellbook = null;
             else
                 spellbook = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Spellbook>(fieldValue);
             return spellbook;
@@ -103,7 +103,7 @@ public partial class Spellbook : MonoBehaviour
         set {
             // This stores the native pointer of value, or zero when value is null, straight into
             // the static field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Spellbook.NativeFieldInfoPtr_instance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Spellbook.NativeFieldInfoPtr_instance, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -118,22 +118,22 @@ public partial class Spellbook : MonoBehaviour
             // The field offset is requested from the runtime on every access and added to the
             // object's address. The slot at that address is read as a pointer, and a zero slot
             // yields null rather than an error.
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellTutorial);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellTutorial);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through il2cpp_gc_wbarrier_set_field so the native garbage
             // collector records the new reference. A plain pointer write would skip that step and
             // could let the collector free an object the field still points to. Assigning null
             // stores a zero pointer, which clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellTutorial)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellTutorial)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -147,20 +147,20 @@ public partial class Spellbook : MonoBehaviour
         get
         {
             // The offset and zero-pointer rules are the same as for SpellTutorial.
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_spellParts);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_spellParts);
             Il2CppSystem.Collections.Generic.List<SpellPartUI> result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellPartUI>>(*(nint*)fieldPtr);
             else
-                result = (Il2CppSystem.Collections.Generic.List<SpellPartUI>)null;
+                result = null;
             return result;
         }
         set
         {
             // Replacing the list stores the new reference through the write barrier. Null clears
             // the field and leaves no list.
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_spellParts)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_spellParts)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -168,18 +168,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsHolderUI);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsHolderUI);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsHolderUI)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsHolderUI)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -187,18 +187,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellScrollRectUI);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellScrollRectUI);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellScrollRectUI)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellScrollRectUI)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -210,18 +210,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_selectedSpellPart);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_selectedSpellPart);
             SpellPartUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpellPartUI>(*(nint*)fieldPtr);
             else
-                result = (SpellPartUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_selectedSpellPart)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_selectedSpellPart)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -233,18 +233,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingBox);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingBox);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingBox)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingBox)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -252,18 +252,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingButton);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingButton);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingButton)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_preparingButton)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -271,18 +271,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepButton);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepButton);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepButton)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepButton)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -294,18 +294,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_FinishPrepText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -313,18 +313,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_IncenseText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_IncenseText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_IncenseText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_IncenseText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -332,18 +332,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_activeSpellText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_activeSpellText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_activeSpellText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_activeSpellText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -351,18 +351,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_channelDivinityText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_channelDivinityText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_channelDivinityText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_channelDivinityText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -370,18 +370,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsPreparedText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsPreparedText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsPreparedText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsPreparedText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -389,18 +389,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsCollectedText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsCollectedText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsCollectedText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellsCollectedText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -408,18 +408,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellDCText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellDCText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellDCText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_SpellDCText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -430,18 +430,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBox);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBox);
             GameObject result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(*(nint*)fieldPtr);
             else
-                result = (GameObject)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBox)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBox)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -453,18 +453,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationRoutine);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationRoutine);
             Coroutine result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Coroutine>(*(nint*)fieldPtr);
             else
-                result = (Coroutine)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationRoutine)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationRoutine)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -476,18 +476,18 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationText);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationText);
             TextMeshProUGUI result;
             if (*(nint*)fieldPtr != IntPtr.Zero)
                 result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TextMeshProUGUI>(*(nint*)fieldPtr);
             else
-                result = (TextMeshProUGUI)null;
+                result = null;
             return result;
         }
         set
         {
-            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -498,14 +498,14 @@ public partial class Spellbook : MonoBehaviour
     {
         get
         {
-            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBool);
+            nint fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBool);
             return *(bool*)fieldPtr != false;
         }
         // Exactly 1 or 0 is written into that byte. No write barrier is needed here because the
         // field holds no reference.
         set
         {
-            *(sbyte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBool)) = value ? (sbyte)1 : (sbyte)0;
+            *(sbyte*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Spellbook.NativeFieldInfoPtr_confirmationBool)) = value ? (sbyte)1 : (sbyte)0;
         }
     }
 }

@@ -13,20 +13,20 @@ public partial class PC : UnityEngine.MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				if (!(intPtr2 == IntPtr.Zero))
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
 				}
 				return null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the write barrier so the native GC keeps the object
 				// alive.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -37,18 +37,18 @@ public partial class PC : UnityEngine.MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				if (!(intPtr2 == IntPtr.Zero))
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PC>(intPtr2);
+					return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PC>(fieldValue);
 				}
 				return null;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(PC._spinCheck_d__131.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -24,12 +24,12 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
     {
         get
         {
-            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current));
-            IntPtr val2 = *(IntPtr*)val;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current));
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Object result;
-            if (!(val2 == IntPtr.Zero))
+            if (!(fieldValue == IntPtr.Zero))
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(val2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
             }
             else
             {
@@ -41,8 +41,8 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
         // plain pointer store could let the target be collected or missed.
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -54,12 +54,12 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
     {
         get
         {
-            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this));
-            IntPtr val2 = *(IntPtr*)val;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this));
+            IntPtr fieldValue = *(IntPtr*)fieldAddress;
             SheetUI result;
-            if (!(val2 == IntPtr.Zero))
+            if (!(fieldValue == IntPtr.Zero))
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SheetUI>(val2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SheetUI>(fieldValue);
             }
             else
             {
@@ -69,8 +69,8 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -94,13 +94,13 @@ public partial class SheetUI : MonoBehaviour
 		// The result is discarded. The call only makes sure this wrapper holds a native object
 		// before the invoke is built.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// The method takes no parameters, so the argument array is null. Any native exception
 		// comes back through the out pointer and is not thrown by the invoke itself.
-		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_SelectTopButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_SelectTopButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a non-null native exception pointer into a managed throw, so a failing native call
 		// never returns silently.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -108,13 +108,13 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe IEnumerator levelUpPointerBubbleWait()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_levelUpPointerBubbleWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_levelUpPointerBubbleWait_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IEnumerator enumerator;
 		// A zero pointer from the native method becomes null, not an empty enumerator, so callers
 		// must handle null before iterating or starting it.
-		if (intPtr2 == global::System.IntPtr.Zero)
+		if (result == global::System.IntPtr.Zero)
 		{
 			enumerator = null;
 		}
@@ -122,7 +122,7 @@ public partial class SheetUI : MonoBehaviour
 		{
 			// Wraps the native enumerator through the object pool instead of constructing a new
 			// wrapper directly.
-			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
+			enumerator = Il2CppObjectPool.Get<IEnumerator>(result);
 		}
 		return enumerator;
 	}
@@ -132,16 +132,16 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe void UpdatePCSheet(Sheet s)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// One slot per native parameter. Each slot holds the pointer to the argument object, and
 		// the stack memory lives only until this method returns, which is enough because the
 		// invoke is synchronous.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
 		// Only the argument array and the receiver differ from the parameterless wrappers.
 		// Exception handling follows the same pattern.
-		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_UpdatePCSheet_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_UpdatePCSheet_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -153,11 +153,11 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe void UpdateSheetUI(Sheet s)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
-		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_UpdateSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(s);
+		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_UpdateSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -165,21 +165,21 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe IEnumerator DelayedRebuild(RectTransform rect)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rect);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_DelayedRebuild_Private_IEnumerator_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(rect);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_DelayedRebuild_Private_IEnumerator_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IEnumerator enumerator;
 		// Same null mapping as the other enumerator wrapper: a native null result is returned as
 		// null.
-		if (intPtr2 == global::System.IntPtr.Zero)
+		if (result == global::System.IntPtr.Zero)
 		{
 			enumerator = null;
 		}
 		else
 		{
-			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
+			enumerator = Il2CppObjectPool.Get<IEnumerator>(result);
 		}
 		return enumerator;
 	}
@@ -189,11 +189,11 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe void SetTMPTextAndRebuild(TextMeshProUGUI tmp)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(tmp);
-		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_SetTMPTextAndRebuild_Public_Void_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(tmp);
+		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_SetTMPTextAndRebuild_Public_Void_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
@@ -201,11 +201,11 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe void diceButtonHovered()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exc;
 		// The hover and de-hover wrappers are plain pass-throughs. Any pairing between them, such
 		// as de-hover undoing hover, is kept only by the native methods.
-		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_diceButtonHovered_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_diceButtonHovered_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(3)]
@@ -213,9 +213,9 @@ public partial class SheetUI : MonoBehaviour
 	public unsafe void diceButtonDeHovered()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_diceButtonDeHovered_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(SheetUI.NativeMethodInfoPtr_diceButtonDeHovered_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -24,7 +24,7 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___2__current));
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             Il2CppSystem.Object result;
             if (!(fieldValue == IntPtr.Zero))
@@ -54,7 +54,7 @@ public sealed partial class _levelUpPointerBubbleWait_d__36 : Il2CppSystem.Objec
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SheetUI._levelUpPointerBubbleWait_d__36.NativeFieldInfoPtr___4__this));
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             SheetUI result;
             if (!(fieldValue == IntPtr.Zero))

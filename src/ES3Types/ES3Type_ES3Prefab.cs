@@ -33,10 +33,9 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708970, XrefRangeEnd = 709003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ES3Type_ES3Prefab() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES3Type_ES3Prefab>.NativeClassPtr)) {
 		IntPtr ptr;
-		IntPtr* ptr2 = null;
 		// Runs the native constructor on the object allocated by the this(...) chain; it takes no
 		// arguments, so the array is null.
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 	
@@ -54,7 +53,7 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 		// Resolves the override on the actual native object, so a subclass's Write runs instead of
 		// this class's. obj and writer use the non-throwing conversion, so a null is passed as a
 		// zero pointer.
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 	
@@ -69,7 +68,6 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 		// definition held in the static field.
 		var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Read_Public_Virtual_Object_ES3Reader_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		var intPtr2 = intPtr;
 		Il2CppSystem.Object result;
 		// A zero return means the native method returned null; otherwise the pool supplies a
 		// managed wrapper for the pointer.
@@ -77,7 +75,7 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 			
 			result = null;
 		} else {
-			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 		}
 		return result;
 	}
@@ -92,13 +90,12 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 			IntPtr ptr;
 			// Copies the static field's object pointer into ptr.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&ptr));
-			var intPtr = ptr;
 			ES3Type result;
 			if (ptr == (IntPtr)0) {
 				
 				result = null;
 			} else {
-				result = Il2CppObjectPool.Get<ES3Type>(intPtr);
+				result = Il2CppObjectPool.Get<ES3Type>(ptr);
 			}
 			return result;
 		}

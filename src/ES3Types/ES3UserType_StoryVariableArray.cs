@@ -25,7 +25,7 @@ public class ES3UserType_StoryVariableArray : ES3ArrayType {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326838, XrefRangeEnd = 326850, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
     public unsafe ES3UserType_StoryVariableArray() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES3UserType_StoryVariableArray>.NativeClassPtr)) {
-        var ret = IL2CPP.il2cpp_runtime_invoke(ES3UserType_StoryVariableArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ES3UserType_StoryVariableArray.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // A native exception comes back as a non-zero pointer instead of unwinding, so it must be
         // rethrown here or a half-built object would be returned silently.
         if (exc != IntPtr.Zero) throw new Il2CppException(exc);

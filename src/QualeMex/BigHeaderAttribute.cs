@@ -34,9 +34,8 @@ public unsafe class BigHeaderAttribute : UnityEngine.PropertyAttribute {
 		get {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
-			IntPtr* ptr2 = null;
 			// The getter takes no arguments, so a null argument array is passed.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			// Checked before converting the result, so a native exception surfaces as a managed
 			// one instead of the return value being read.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -53,7 +52,7 @@ public unsafe class BigHeaderAttribute : UnityEngine.PropertyAttribute {
 		*array = IL2CPP.ManagedStringToIl2Cpp(text);
 		// Runs the native constructor on the object already allocated by the this(...) chain, with
 		// the text converted to a native string.
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 	

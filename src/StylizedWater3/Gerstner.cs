@@ -42,7 +42,7 @@ namespace StylizedWater3
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(heightInterface);
             // The target is static, so no instance is passed. Any managed exception raised by the
             // call is returned in exc rather than thrown.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeHeight_Public_Static_Void_Sampler_Interface_0, IntPtr.Zero, (void**)array, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeHeight_Public_Static_Void_Sampler_Interface_0, IntPtr.Zero, (void**)array, out IntPtr exc);
             // Rethrows that exception on this side. Nothing is returned, so the results stay in
             // the objects that were passed in.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -594,16 +594,14 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__rendererDisplayList, &value);
-			IntPtr intPtr = value;
 			Il2CppReferenceArray<GUIContent> result;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppReferenceArray<GUIContent> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<GUIContent>>(intPtr);
-				result = il2CppReferenceArray;
+				result = Il2CppObjectPool.Get<Il2CppReferenceArray<GUIContent>>(value);
 			}
 			return result;
 		}
@@ -623,16 +621,14 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__rendererIndexList, &value);
-			IntPtr intPtr = value;
 			Il2CppStructArray<int> result;
-			if (intPtr == IntPtr.Zero)
+			if (value == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppStructArray<int> il2CppStructArray = Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr);
-				result = il2CppStructArray;
+				result = Il2CppObjectPool.Get<Il2CppStructArray<int>>(value);
 			}
 			return result;
 		}

@@ -95,11 +95,10 @@ namespace StylizedWater3
 			{
 				nint fieldValue;
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::StylizedWater3.PlanarProjection.NativeFieldInfoPtr_frustrumPlanes, (void*)(&fieldValue));
-				nint pointer = fieldValue;
 				global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::UnityEngine.Plane> planes;
 				// A zero native pointer means the array was never assigned. The wrapper maps this
 				// case to null instead of building an empty array.
-				if (pointer == 0)
+				if (fieldValue == 0)
 				{
 					planes = null;
 				}
@@ -107,7 +106,7 @@ namespace StylizedWater3
 				{
 					// Goes through the object pool so that repeated reads of the same native array
 					// can share one managed wrapper.
-					planes = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::UnityEngine.Plane>>(pointer);
+					planes = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::UnityEngine.Plane>>(fieldValue);
 				}
 				return planes;
 			}

@@ -42,7 +42,7 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 		IntPtr* argsPtr = null;
 		// Update takes no arguments, so a null argument array is passed; the return pointer is
 		// unused because the method returns void.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		// A native exception only sets exceptionPtr, so this check is what turns it into a managed
 		// throw.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -55,7 +55,7 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -81,7 +81,7 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 	{
 		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

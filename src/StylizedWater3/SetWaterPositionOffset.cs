@@ -46,9 +46,8 @@ public class SetWaterPositionOffset : MonoBehaviour
     public unsafe void Update()
     {
 		IntPtr exc;
-		void* __args = null;
 		// The native method takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Any exception thrown in native code is raised here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -57,8 +56,7 @@ public class SetWaterPositionOffset : MonoBehaviour
     public unsafe void OnDisable()
     {
 		IntPtr exc;
-		void* __args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -66,8 +64,7 @@ public class SetWaterPositionOffset : MonoBehaviour
     public unsafe SetWaterPositionOffset() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetWaterPositionOffset>.NativeClassPtr))
     {
 		IntPtr exc;
-		void* __args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -23,7 +23,7 @@ public unsafe partial class IdeaHover
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -34,7 +34,7 @@ public unsafe partial class IdeaHover
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -53,7 +53,7 @@ public unsafe partial class IdeaHover
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(descText);
 		// Argument order must match the native signature: name first, then description. Swapping
 		// them swaps the two labels.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_ChangeText_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_ChangeText_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A managed exception thrown inside the native method is rethrown here as a managed
 		// exception, not lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,7 +69,7 @@ public unsafe partial class IdeaHover
 		// Unlike the receiver, the argument is converted with the nullable form, so a null idea
 		// reaches the native method as a null pointer.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(i);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_TimeBarUpdate_Public_Void_Idea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IdeaHover.NativeMethodInfoPtr_TimeBarUpdate_Public_Void_Idea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

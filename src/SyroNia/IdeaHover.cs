@@ -60,7 +60,7 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -86,8 +86,7 @@ public partial class IdeaHover : MonoBehaviour
 			{
 				// The pool may return a shared wrapper for the same native object, so wrappers
 				// should not be compared by managed reference identity.
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -115,8 +114,7 @@ public partial class IdeaHover : MonoBehaviour
 			TextMeshProUGUI result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				TextMeshProUGUI textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
-				result = textMeshProUGUI;
+				result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 			}
 			else
 			{
@@ -139,8 +137,7 @@ public partial class IdeaHover : MonoBehaviour
 			TextMeshProUGUI result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				TextMeshProUGUI textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
-				result = textMeshProUGUI;
+				result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 			}
 			else
 			{
@@ -167,8 +164,7 @@ public partial class IdeaHover : MonoBehaviour
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -191,8 +187,7 @@ public partial class IdeaHover : MonoBehaviour
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -219,8 +214,7 @@ public partial class IdeaHover : MonoBehaviour
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{

@@ -22,7 +22,7 @@ public unsafe partial class IdeasBoxes
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IdeasBoxes.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IdeasBoxes.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -37,7 +37,7 @@ public unsafe partial class IdeasBoxes
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IdeasBoxes.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IdeasBoxes.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

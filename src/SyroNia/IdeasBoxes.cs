@@ -40,7 +40,7 @@ public partial class IdeasBoxes : MonoBehaviour
 	{
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -59,8 +59,7 @@ public partial class IdeasBoxes : MonoBehaviour
 			Transform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				Transform transform = Il2CppObjectPool.Get<Transform>(intPtr);
-				result = transform;
+				result = Il2CppObjectPool.Get<Transform>(intPtr);
 			}
 			else
 			{
@@ -83,8 +82,7 @@ public partial class IdeasBoxes : MonoBehaviour
 			Camera result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				Camera camera = Il2CppObjectPool.Get<Camera>(intPtr);
-				result = camera;
+				result = Il2CppObjectPool.Get<Camera>(intPtr);
 			}
 			else
 			{

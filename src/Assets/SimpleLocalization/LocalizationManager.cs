@@ -62,7 +62,7 @@ namespace Assets.SimpleLocalization
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Static call: the instance argument is IntPtr.Zero and the single argument slot holds
             // the delegate pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_add_LocalizationChanged_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_add_LocalizationChanged_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)ptr, out exception);
             // Exceptions thrown inside the game are only reported through this out pointer, so
             // this check is what turns them into managed exceptions; without it failures pass
             // silently.
@@ -77,7 +77,7 @@ namespace Assets.SimpleLocalization
             IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_remove_LocalizationChanged_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_remove_LocalizationChanged_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -89,8 +89,7 @@ namespace Assets.SimpleLocalization
             {
                 IntPtr exception;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_Language_Public_Static_get_String_0, IntPtr.Zero, (void**)ptr, out exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_get_Language_Public_Static_get_String_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -102,7 +101,7 @@ namespace Assets.SimpleLocalization
                 IntPtr exception;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_Language_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
+                IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_set_Language_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -112,8 +111,7 @@ namespace Assets.SimpleLocalization
         public unsafe static void AutoLanguage()
         {
             IntPtr exception;
-            IntPtr* ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_AutoLanguage_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_AutoLanguage_Public_Static_Void_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -124,7 +122,7 @@ namespace Assets.SimpleLocalization
             IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_Read_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(LocalizationManager.NativeMethodInfoPtr_Read_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -198,10 +196,9 @@ namespace Assets.SimpleLocalization
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(LocalizationManager.NativeFieldInfoPtr_LocalizationChanged, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 // A zero pointer means no handler is subscribed, and it is returned as null rather
                 // than wrapped.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
             }
             set
             {
@@ -218,10 +215,9 @@ namespace Assets.SimpleLocalization
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(LocalizationManager.NativeFieldInfoPtr_Dictionary, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 // The outer key is read by the game-side code; this wrapper only exposes the
                 // nested string maps and returns null when the field is unset.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.Dictionary<string, string>>>(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Collections.Generic.Dictionary<string, string>>>(intPtr);
             }
             set
             {

@@ -72,8 +72,7 @@ public class DemoController : MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
             // Null argument array, because the native method takes no parameters.
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Turns a native exception into a managed throw. Without it, a failure inside the
             // native code would be silently ignored.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -87,8 +86,7 @@ public class DemoController : MonoBehaviour
             // happens until a caller drives it.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native result is a boxed bool. Unboxing gives its storage, and the first byte
             // decides: nonzero means another step follows, zero means the iterator has finished.
@@ -103,10 +101,8 @@ public class DemoController : MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
                 // A zero native pointer becomes null instead of a wrapper around nothing, so
                 // callers must handle a null Current.
@@ -117,7 +113,7 @@ public class DemoController : MonoBehaviour
                 else
                 {
                     // Returns a managed wrapper for the native object from the pool.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 return result;
             }
@@ -129,10 +125,9 @@ public class DemoController : MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
             // Forwards to the native Reset. Whatever the native side does there, including
             // throwing, is surfaced by the check below.
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -144,10 +139,8 @@ public class DemoController : MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -155,7 +148,7 @@ public class DemoController : MonoBehaviour
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 return result;
             }
@@ -223,11 +216,10 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // References must be stored through the runtime's write barrier so that its
                 // garbage collector sees the new reference. A plain pointer store would bypass it.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -242,11 +234,10 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                IntPtr pointer;
-                System.IntPtr intPtr2 = pointer = this.Pointer;
+                IntPtr pointer = this.Pointer;
                 // The setter allocates a native copy of the value and stores it through the write
                 // barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr_path), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr_path), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -273,9 +264,8 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr__asyncLoad_5__2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr__asyncLoad_5__2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -308,8 +298,7 @@ public class DemoController : MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -319,8 +308,7 @@ public class DemoController : MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
         }
@@ -333,10 +321,8 @@ public class DemoController : MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -344,7 +330,7 @@ public class DemoController : MonoBehaviour
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 return result;
             }
@@ -356,8 +342,7 @@ public class DemoController : MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -369,10 +354,8 @@ public class DemoController : MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -380,7 +363,7 @@ public class DemoController : MonoBehaviour
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
                 return result;
             }
@@ -435,9 +418,8 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -463,9 +445,8 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -490,8 +471,7 @@ public class DemoController : MonoBehaviour
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -504,8 +484,7 @@ public class DemoController : MonoBehaviour
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenes_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenes_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -520,10 +499,8 @@ public class DemoController : MonoBehaviour
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenesRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenesRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.IEnumerator result;
         if (intPtr2 == System.IntPtr.Zero)
         {
@@ -531,7 +508,7 @@ public class DemoController : MonoBehaviour
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
         }
         return result;
     }
@@ -595,9 +572,8 @@ public class DemoController : MonoBehaviour
         }
         set
         {
-            System.IntPtr intPtr2;
-            System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_sceneGUIDS), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_sceneGUIDS), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -623,9 +599,8 @@ public class DemoController : MonoBehaviour
         }
         set
         {
-            System.IntPtr intPtr2;
-            System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_scenePaths), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_scenePaths), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -634,8 +609,7 @@ public class DemoController : MonoBehaviour
     public unsafe DemoController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DemoController>.NativeClassPtr))
     {
         System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -648,8 +622,7 @@ public class DemoController : MonoBehaviour
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -667,11 +640,9 @@ public class DemoController : MonoBehaviour
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
         System.IntPtr intPtr;
-        System.IntPtr* ptr2 = ptr;
         // Passes the converted argument array together with this object to the native method.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_LoadScene_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr);
+        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_LoadScene_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.IEnumerator result;
         if (intPtr2 == System.IntPtr.Zero)
         {
@@ -679,7 +650,7 @@ public class DemoController : MonoBehaviour
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
         }
         return result;
     }

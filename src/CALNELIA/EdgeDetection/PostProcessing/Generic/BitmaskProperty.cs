@@ -32,10 +32,9 @@ public sealed class BitmaskProperty<T> : global::Il2CppSystem.ValueType where T 
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed to the runtime.
-			IntPtr* intPtr2 = (IntPtr*)default(void*);
 			// The getter runs on the unboxed struct data, not the boxed object, because the native
 			// type is a value type.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)(void*)intPtr2, out intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			// A managed exception raised inside the native getter comes back through intPtr and is
 			// thrown again here.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -23,10 +23,9 @@ public abstract class Compatibility : Il2CppSystem.Object
     public static unsafe bool CheckGeometryShaderSupport()
     {
         var il2cppException = default(nint);
-        nint* intPtr = null;
         // The method is static and takes no parameters, so the instance is IntPtr.Zero and the
         // argument array is null.
-        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGeometryShaderSupport_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out il2cppException);
+        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGeometryShaderSupport_Public_Static_Boolean_0, IntPtr.Zero, null, out il2cppException);
         // This must come before the unbox. If the native method threw, returnValue is not a valid
         // boxed result, and this call rethrows the native exception as a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -39,8 +38,7 @@ public abstract class Compatibility : Il2CppSystem.Object
     public static unsafe bool CheckComputeShaderSupport()
     {
         var il2cppException = default(nint);
-        nint* intPtr = null;
-        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckComputeShaderSupport_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out il2cppException);
+        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckComputeShaderSupport_Public_Static_Boolean_0, IntPtr.Zero, null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -50,8 +48,7 @@ public abstract class Compatibility : Il2CppSystem.Object
     public static unsafe UnityEngine.RenderTextureFormat GetHDRSupportedFormatIfPossible()
     {
         var il2cppException = default(nint);
-        nint* intPtr = null;
-        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHDRSupportedFormatIfPossible_Public_Static_RenderTextureFormat_0, IntPtr.Zero, (void**)intPtr, out il2cppException);
+        var returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHDRSupportedFormatIfPossible_Public_Static_RenderTextureFormat_0, IntPtr.Zero, null, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         // The result arrives boxed, so it is read back through a pointer as the enum type.
         return *(UnityEngine.RenderTextureFormat*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);

@@ -32,11 +32,11 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 708970, XrefRangeEnd = 709003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ES3Type_ES3Prefab() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES3Type_ES3Prefab>.NativeClassPtr)) {
-		IntPtr ptr;
+		IntPtr exception;
 		// Runs the native constructor on the object allocated by the this(...) chain; it takes no
 		// arguments, so the array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
 	// Metadata: ES3Types/ES3Type_ES3Prefab::Write
@@ -46,15 +46,15 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 		// Throws early if this wrapper has no native object; the pointer is fetched again below
 		// for the call.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* array = stackalloc IntPtr[2];
 		*array = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		*(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(writer);
 		// Resolves the override on the actual native object, so a subclass's Write runs instead of
 		// this class's. obj and writer use the non-throwing conversion, so a null is passed as a
 		// zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
 	// Metadata: ES3Types/ES3Type_ES3Prefab::Read<T>
@@ -62,20 +62,20 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 	[CachedScanResults(RefRangeStart = 30585, RefRangeEnd = 30743, XrefRangeStart = 30585, XrefRangeEnd = 30743, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe Il2CppSystem.Object Read<T>(ES3Reader reader) {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* array = stackalloc IntPtr[]{ IL2CPP.Il2CppObjectBaseToPtr(reader) };
 		// The method pointer comes from the instantiation closed over T, not from the open
 		// definition held in the static field.
-		var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Read_Public_Virtual_Object_ES3Reader_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Read_Public_Virtual_Object_ES3Reader_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppSystem.Object result;
 		// A zero return means the native method returned null; otherwise the pool supplies a
 		// managed wrapper for the pointer.
-		if (intPtr == (IntPtr)0) {
+		if (value == (IntPtr)0) {
 			
 			result = null;
 		} else {
-			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 		}
 		return result;
 	}
@@ -87,15 +87,15 @@ public unsafe class ES3Type_ES3Prefab : ES3Type {
 	public static unsafe ES3Type Instance {
 		
 		get {
-			IntPtr ptr;
-			// Copies the static field's object pointer into ptr.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&ptr));
+			IntPtr value;
+			// Copies the static field's object pointer into value.
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)(&value));
 			ES3Type result;
-			if (ptr == (IntPtr)0) {
+			if (value == (IntPtr)0) {
 				
 				result = null;
 			} else {
-				result = Il2CppObjectPool.Get<ES3Type>(ptr);
+				result = Il2CppObjectPool.Get<ES3Type>(value);
 			}
 			return result;
 		}

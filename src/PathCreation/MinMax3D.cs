@@ -37,13 +37,13 @@ public class MinMax3D : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exc;
 			// The getter takes no arguments, so null is passed. The Vector3 comes back boxed.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Min_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Min_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 			// This runs before unboxing, so a native exception surfaces as a managed one before
 			// the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the Vector3 out of the box, so later changes to the native object don't alter
 			// the returned value.
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -54,9 +54,9 @@ public class MinMax3D : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Max_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Max_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

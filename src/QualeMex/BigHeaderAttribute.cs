@@ -33,13 +33,13 @@ public unsafe class BigHeaderAttribute : UnityEngine.PropertyAttribute {
 		[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
+			IntPtr exception;
 			// The getter takes no arguments, so a null argument array is passed.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+			var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Checked before converting the result, so a native exception surfaces as a managed
 			// one instead of the return value being read.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.Il2CppStringToManaged(value);
 		}
 	}
 	
@@ -47,13 +47,13 @@ public unsafe class BigHeaderAttribute : UnityEngine.PropertyAttribute {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe BigHeaderAttribute(string text) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigHeaderAttribute>.NativeClassPtr)) {
-		IntPtr ptr;
+		IntPtr exception;
 		IntPtr* array = stackalloc IntPtr[1];
 		*array = IL2CPP.ManagedStringToIl2Cpp(text);
 		// Runs the native constructor on the object already allocated by the this(...) chain, with
 		// the text converted to a native string.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
 	// Metadata: QualeMex/BigHeaderAttribute::.ctor

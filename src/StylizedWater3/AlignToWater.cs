@@ -216,8 +216,8 @@ public class AlignToWater : MonoBehaviour
         {
             // The field offset is asked of the runtime on every access rather than cached. A
             // stored pointer of zero means the native field is null.
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightInterface));
-            IntPtr intPtr = *(IntPtr*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightInterface));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             HeightQuerySystem.Interface obj;
             if (!(intPtr == (IntPtr)0))
             {
@@ -250,10 +250,10 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_surfaceSize));
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_surfaceSize));
             // Value-type fields such as Vector2 are copied straight from native memory. They hold
             // no object references, so no write barrier is needed for them.
-            return *(UnityEngine.Vector2*)num;
+            return *(UnityEngine.Vector2*)fieldAddress;
         }
         [param: In]
         set
@@ -266,8 +266,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_followTarget));
-            IntPtr intPtr = *(IntPtr*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_followTarget));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             UnityEngine.Transform obj;
             if (!(intPtr == (IntPtr)0))
             {
@@ -294,8 +294,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightOffset));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightOffset));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set
@@ -308,8 +308,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rollAmount));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rollAmount));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set
@@ -322,8 +322,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rotation));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rotation));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set
@@ -336,8 +336,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_smoothing));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_smoothing));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set
@@ -350,8 +350,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_normal));
-            return *(UnityEngine.Vector3*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_normal));
+            return *(UnityEngine.Vector3*)fieldAddress;
         }
         [param: In]
         set
@@ -368,8 +368,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_height));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_height));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set
@@ -382,10 +382,10 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightValue));
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightValue));
             // The native field is read as a 4-byte int, which matches this enum's int base type.
             // Changing the enum's base type would misread the field.
-            return *(AlignToWater.HeightValue*)num;
+            return *(AlignToWater.HeightValue*)fieldAddress;
         }
         [param: In]
         set
@@ -398,8 +398,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightSampler));
-            IntPtr intPtr = *(IntPtr*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightSampler));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             HeightQuerySystem.Sampler obj;
             if (!(intPtr == (IntPtr)0))
             {
@@ -427,8 +427,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightRequest));
-            IntPtr intPtr = *(IntPtr*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightRequest));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             HeightQuerySystem.AsyncRequest obj;
             if (!(intPtr == (IntPtr)0))
             {
@@ -456,8 +456,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rigidbody));
-            IntPtr intPtr = *(IntPtr*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rigidbody));
+            IntPtr intPtr = *(IntPtr*)fieldAddress;
             UnityEngine.Rigidbody obj;
             if (!(intPtr == (IntPtr)0))
             {
@@ -485,8 +485,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_m_targetNormal));
-            return *(UnityEngine.Vector3*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_m_targetNormal));
+            return *(UnityEngine.Vector3*)fieldAddress;
         }
         [param: In]
         set
@@ -499,8 +499,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_m_targetHeight));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_m_targetHeight));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set
@@ -513,8 +513,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_prevNormal));
-            return *(UnityEngine.Vector3*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_prevNormal));
+            return *(UnityEngine.Vector3*)fieldAddress;
         }
         [param: In]
         set
@@ -527,8 +527,8 @@ public class AlignToWater : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_prevHeight));
-            return *(float*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_prevHeight));
+            return *(float*)fieldAddress;
         }
         [param: In]
         set

@@ -22,10 +22,10 @@ namespace StylizedWater3
             {
                 // Calls the private static getter with no instance and no arguments. The float
                 // comes back boxed.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__TimeParameters_Private_Static_get_Single_0, IntPtr.Zero, (void**)null, out IntPtr exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__TimeParameters_Private_Static_get_Single_0, IntPtr.Zero, (void**)null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the float and copies it out of the boxed object.
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -37,12 +37,12 @@ namespace StylizedWater3
         {
             // Two-slot argument array holding the object pointers in parameter order: sampler,
             // then interface.
-            IntPtr* array = stackalloc IntPtr[2];
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(sampler);
-            array[1] = IL2CPP.Il2CppObjectBaseToPtr(heightInterface);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(sampler);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(heightInterface);
             // The target is static, so no instance is passed. Any managed exception raised by the
             // call is returned in exc rather than thrown.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeHeight_Public_Static_Void_Sampler_Interface_0, IntPtr.Zero, (void**)array, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeHeight_Public_Static_Void_Sampler_Interface_0, IntPtr.Zero, (void**)args, out IntPtr exc);
             // Rethrows that exception on this side. Nothing is returned, so the results stay in
             // the objects that were passed in.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -300,10 +300,10 @@ namespace Assets.SimpleLocalization
 			}
 
 			/// <summary>
-			/// Returns the current item through the generic IEnumerator interface; bh returns it
+			/// Returns the current item through the generic IEnumerator interface; System_Collections_IEnumerator_Current returns it
 			/// through the non-generic interface.
 			/// </summary>
-			public unsafe Il2CppSystem.Object bg
+			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 			{
 				[CallerCount(19)]
 				[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -328,7 +328,7 @@ namespace Assets.SimpleLocalization
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
-			public unsafe Il2CppSystem.Object bh
+			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 			{
 				[CallerCount(19)]
 				[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

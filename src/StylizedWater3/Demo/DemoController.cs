@@ -70,12 +70,12 @@ public class DemoController : MonoBehaviour
             // Throws before any native call if this wrapper holds no native object, so a zero
             // pointer never reaches the runtime.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
+            System.IntPtr exception;
             // Null argument array, because the native method takes no parameters.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Turns a native exception into a managed throw. Without it, a failure inside the
             // native code would be silently ignored.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -85,12 +85,12 @@ public class DemoController : MonoBehaviour
             // Advancing the iterator runs the native loading steps up to the next yield. Nothing
             // happens until a caller drives it.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception;
+            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed bool. Unboxing gives its storage, and the first byte
             // decides: nonzero means another step follows, zero means the iterator has finished.
-            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value) != 0;
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -100,20 +100,20 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
                 // A zero native pointer becomes null instead of a wrapper around nothing, so
                 // callers must handle a null Current.
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
                     // Returns a managed wrapper for the native object from the pool.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -124,11 +124,11 @@ public class DemoController : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
+            System.IntPtr exception;
             // Forwards to the native Reset. Whatever the native side does there, including
             // throwing, is surfaced by the check below.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -138,17 +138,17 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -297,9 +297,9 @@ public class DemoController : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -307,10 +307,10 @@ public class DemoController : MonoBehaviour
         public unsafe bool MoveNext()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+            System.IntPtr exception;
+            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value) != 0;
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -320,17 +320,17 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -341,9 +341,9 @@ public class DemoController : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -353,17 +353,17 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -470,9 +470,9 @@ public class DemoController : MonoBehaviour
     public unsafe void OnEnable()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -483,9 +483,9 @@ public class DemoController : MonoBehaviour
     public unsafe void OpenScenes()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenes_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenes_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -498,17 +498,17 @@ public class DemoController : MonoBehaviour
     public unsafe Il2CppSystem.Collections.IEnumerator OpenScenesRoutine()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenesRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenesRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.IEnumerator result;
-        if (intPtr2 == System.IntPtr.Zero)
+        if (value == System.IntPtr.Zero)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
         }
         return result;
     }
@@ -608,9 +608,9 @@ public class DemoController : MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 862960, XrefRangeEnd = 862968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DemoController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DemoController>.NativeClassPtr))
     {
-        System.IntPtr intPtr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -621,9 +621,9 @@ public class DemoController : MonoBehaviour
     public unsafe void OnDisable()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -639,18 +639,18 @@ public class DemoController : MonoBehaviour
         // native string.
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
-        System.IntPtr intPtr;
+        System.IntPtr exception;
         // Passes the converted argument array together with this object to the native method.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_LoadScene_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_LoadScene_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.IEnumerator result;
-        if (intPtr2 == System.IntPtr.Zero)
+        if (value == System.IntPtr.Zero)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
         }
         return result;
     }

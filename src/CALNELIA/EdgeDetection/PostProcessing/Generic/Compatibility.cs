@@ -87,38 +87,38 @@ public abstract class Compatibility : Il2CppSystem.Object
         public static unsafe bool _defaultHDRFormatSupported
     {
         get {
-            bool __aux;
+            bool value;
             // The native static field is read on every access. Nothing is cached here, so
             // native-side changes are always seen.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__defaultHDRFormatSupported, &__aux);
-            return __aux;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__defaultHDRFormatSupported, &value);
+            return value;
         }
     }
 
     public static unsafe bool _11R11G10BFormatSupported
     {
         get {
-            bool __aux;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__11R11G10BFormatSupported, &__aux);
-            return __aux;
+            bool value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__11R11G10BFormatSupported, &value);
+            return value;
         }
     }
 
     public static unsafe bool _2A10R10G10BFormatSupported
     {
         get {
-            bool __aux;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__2A10R10G10BFormatSupported, &__aux);
-            return __aux;
+            bool value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__2A10R10G10BFormatSupported, &value);
+            return value;
         }
     }
 
     public static unsafe bool copyTextureSupported
     {
         get {
-            bool __aux;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_copyTextureSupported, &__aux);
-            return __aux;
+            bool value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_copyTextureSupported, &value);
+            return value;
         }
     }
 }

@@ -34,14 +34,14 @@ public sealed class EnumProperty<T> : global::Il2CppSystem.ValueType where T : g
 			// The first call only throws when this wrapper has no native object; its result is
 			// unused, and the call below fetches the pointer again.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed to the runtime.
 			// The getter runs on the unboxed struct data, because the native type is a value type.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-			// A managed exception raised inside the native getter comes back through intPtr and is
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+			// A managed exception raised inside the native getter comes back through exception and is
 			// thrown again here.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return IL2CPP.PointerToValueGeneric<T>(intPtr3, false, true);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 		}
 	}
 
@@ -49,15 +49,15 @@ public sealed class EnumProperty<T> : global::Il2CppSystem.ValueType where T : g
 	[CachedScanResults(RefRangeStart = 913529, RefRangeEnd = 913559, XrefRangeStart = 913529, XrefRangeEnd = 913559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe implicit operator T(EnumProperty<T> enumProperty)
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// A one-slot argument array on the stack holds the unboxed data passed to the static
 		// operator.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(enumProperty));
 		// The instance argument is zero because the native operator is static.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_EnumProperty_1_T_0, IntPtr.Zero, (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_T_EnumProperty_1_T_0, IntPtr.Zero, (void**)ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
 
 	/// <summary>

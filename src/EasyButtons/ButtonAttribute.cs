@@ -61,7 +61,7 @@ namespace EasyButtons
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns the enum boxed; unboxing yields a pointer to the raw
                 // value inside the box, which is read by copy here.
-                return *(ButtonMode*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(ButtonMode*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
@@ -73,7 +73,7 @@ namespace EasyButtons
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(ButtonAttribute.NativeMethodInfoPtr_get_Spacing_Public_get_ButtonSpacing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(ButtonSpacing*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(ButtonSpacing*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

@@ -41,7 +41,7 @@ namespace FMODUnity
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read from
                 // the unboxed result.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         /// <summary>
@@ -80,12 +80,12 @@ namespace FMODUnity
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Guid is a plain value stored inline, so it is read and written directly at the
                 // field offset with no barrier.
-                return *(FMOD.GUID*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Guid));
+                return *(FMOD.GUID*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Guid));
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(FMOD.GUID*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Guid)) = value;
+                *(FMOD.GUID*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Guid)) = value;
             }
         }
 
@@ -94,7 +94,7 @@ namespace FMODUnity
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)));
             }
             set
             {
@@ -102,7 +102,7 @@ namespace FMODUnity
                 // Path is a managed reference inside a native object, so it is stored through the
                 // GC write barrier rather than by a plain pointer write; skipping the barrier
                 // could let the collector miss the new string.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr_Guid;

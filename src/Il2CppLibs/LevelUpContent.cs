@@ -47,7 +47,7 @@ public class LevelUpContent : Il2CppSystem.Object
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_Level));
 			// Reads a raw 32-bit int; no conversion or range check happens, so whatever the native
 			// side stored is returned as is.
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		// Writes straight into native memory with no validation, so a negative or out-of-range
 		// value is stored as given.
@@ -62,7 +62,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_HitPoints));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -75,7 +75,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_HitDice));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -88,7 +88,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_CDivinity));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -101,7 +101,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_NextXPLimit));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -114,7 +114,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_Prof));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -127,7 +127,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_SpellSlotFirst));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -140,7 +140,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_SpellSlotSecond));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{
@@ -153,7 +153,7 @@ public class LevelUpContent : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LevelUpContent.NativeFieldInfoPtr_SpellSlotThird));
-			return *(int*)(void*)intPtr;
+			return *(int*)intPtr;
 		}
 		set
 		{

@@ -67,14 +67,14 @@ public class AlignToWater : MonoBehaviour
         // There are no arguments, so null is passed for them. A native exception comes back
         // through the out value and is rethrown here as a managed exception, so failures are not
         // silent.
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_Start_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 858729, XrefRangeEnd = 858740, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnEnable() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnEnable_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnEnable_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -85,21 +85,21 @@ public class AlignToWater : MonoBehaviour
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 858749, RefRangeEnd = 858750, XrefRangeStart = 858740, XrefRangeEnd = 858749, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnHeightRequestComplete() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnHeightRequestComplete_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnHeightRequestComplete_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 858750, XrefRangeEnd = 858767, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Reset() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_Reset_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_Reset_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 858767, XrefRangeEnd = 858789, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnDisable() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnDisable_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnDisable_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -110,7 +110,7 @@ public class AlignToWater : MonoBehaviour
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 858789, XrefRangeEnd = 858813, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void FixedUpdate() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_FixedUpdate_Public_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -121,7 +121,7 @@ public class AlignToWater : MonoBehaviour
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 858825, RefRangeEnd = 858826, XrefRangeStart = 858813, XrefRangeEnd = 858825, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void UpdateSamplePositions() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_UpdateSamplePositions_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_UpdateSamplePositions_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -131,7 +131,7 @@ public class AlignToWater : MonoBehaviour
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 858859, RefRangeEnd = 858860, XrefRangeStart = 858826, XrefRangeEnd = 858859, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ApplyTransform() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_ApplyTransform_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_ApplyTransform_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -142,21 +142,21 @@ public class AlignToWater : MonoBehaviour
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 858873, RefRangeEnd = 858874, XrefRangeStart = 858862, XrefRangeEnd = 858873, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void AutoCalculateSurfaceSizeFromMeshes() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_AutoCalculateSurfaceSizeFromMeshes_Public_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_AutoCalculateSurfaceSizeFromMeshes_Public_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 858874, XrefRangeEnd = 858907, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnDrawGizmosSelected() {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 858907, XrefRangeEnd = 858913, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe AlignToWater() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlignToWater>.NativeClassPtr)) {
-        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr) this.Pointer, null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(AlignToWater.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -234,7 +234,7 @@ public class AlignToWater : MonoBehaviour
         [param: In]
         set
         {
-            IntPtr pointer = (IntPtr)this.Pointer;
+            IntPtr pointer = this.Pointer;
             // Reference fields are stored through the GC write barrier so the collector sees the
             // new reference. A plain pointer store here could let the referenced object be
             // collected while still in use.
@@ -282,7 +282,7 @@ public class AlignToWater : MonoBehaviour
         [param: In]
         set
         {
-            IntPtr pointer = (IntPtr)this.Pointer;
+            IntPtr pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_followTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -414,7 +414,7 @@ public class AlignToWater : MonoBehaviour
         [param: In]
         set
         {
-            IntPtr pointer = (IntPtr)this.Pointer;
+            IntPtr pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightSampler)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -443,7 +443,7 @@ public class AlignToWater : MonoBehaviour
         [param: In]
         set
         {
-            IntPtr pointer = (IntPtr)this.Pointer;
+            IntPtr pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_heightRequest)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -472,7 +472,7 @@ public class AlignToWater : MonoBehaviour
         [param: In]
         set
         {
-            IntPtr pointer = (IntPtr)this.Pointer;
+            IntPtr pointer = this.Pointer;
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(AlignToWater.NativeFieldInfoPtr_rigidbody)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

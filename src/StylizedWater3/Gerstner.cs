@@ -22,10 +22,10 @@ namespace StylizedWater3
             {
                 // Calls the private static getter with no instance and no arguments. The float
                 // comes back boxed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__TimeParameters_Private_Static_get_Single_0, IntPtr.Zero, (void**)null, out IntPtr exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__TimeParameters_Private_Static_get_Single_0, IntPtr.Zero, null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the float and copies it out of the boxed object.
-                return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

@@ -238,7 +238,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the int boxed, so it is unboxed and read in place. A null return
 		// would make this read fail, because the result is never checked for zero.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -249,7 +249,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed bool is unboxed and read directly; unlike the object-returning calls, there is
 		// no zero check on the result.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -260,7 +260,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum comes back boxed and is read as LightCookieFormat, so the managed enum must
 		// have the same size as the runtime one.
-		return *(LightCookieFormat*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(LightCookieFormat*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -284,7 +284,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(asset);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultRendererIndex_Private_Static_Int32_UniversalRenderPipelineAsset_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -338,7 +338,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDecalRenderFeatureSetup_Public_Static_Boolean_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -347,7 +347,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransparentShadowsEnabled_Public_Static_Boolean_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -358,7 +358,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRendererAdded_Public_Static_Boolean_ScriptableRendererData_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -371,7 +371,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		// the runtime method does with a null renderer decides the result.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RenderFeatureAdded_Public_Static_Boolean_ScriptableRendererData_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -503,7 +503,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDepthAfterTransparents_Public_Static_Boolean_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -512,7 +512,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VREnabled_Public_Static_Boolean_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -521,7 +521,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderGraphEnabled_Public_Static_Boolean_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -608,7 +608,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		set
 		{
 			// Assigning null stores a zero pointer into the runtime field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__rendererDisplayList, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__rendererDisplayList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -634,7 +634,7 @@ public abstract class PipelineUtilities : Il2CppSystem.Object
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__rendererIndexList, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__rendererIndexList, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

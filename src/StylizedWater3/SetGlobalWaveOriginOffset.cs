@@ -22,12 +22,12 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 			// The field offset is read from the native runtime on every access rather than
 			// assumed, so the managed layout never has to match the native one; the address is the
 			// native object base plus that offset.
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset));
-			return *(int*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset));
+			return *(int*)fieldPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset)) = value;
 		}
 	}
 

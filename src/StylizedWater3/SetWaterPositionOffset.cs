@@ -33,12 +33,12 @@ public class SetWaterPositionOffset : MonoBehaviour
             // the value is always the one native code sees. The offset is fetched again on every
             // access.
             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SetWaterPositionOffset.NativeFieldInfoPtr_negate));
-            return *(bool*)(void*) ptr;
+            return *(bool*) ptr;
         }
         set
         {
             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SetWaterPositionOffset.NativeFieldInfoPtr_negate));
-            *(bool*)(void*) ptr = value;
+            *(bool*) ptr = value;
         }
     }
 

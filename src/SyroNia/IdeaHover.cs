@@ -78,7 +78,7 @@ public partial class IdeaHover : MonoBehaviour
 		{
 			// Reads the raw reference straight from the object's memory. The offset is looked up
 			// again on each access rather than cached.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect));
 			RectTransform result;
 			// A zero pointer means the native field is unset; it maps to null instead of a wrapper
 			// around address zero.
@@ -100,7 +100,7 @@ public partial class IdeaHover : MonoBehaviour
 			// Writes go through the write barrier so the native garbage collector sees the new
 			// reference. A plain pointer store here could let the referenced object be collected
 			// while still in use. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -110,7 +110,7 @@ public partial class IdeaHover : MonoBehaviour
 		{
 			// Same raw-read pattern as thisRect. This native field shadows the inherited Unity
 			// name property.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name));
 			TextMeshProUGUI result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -125,7 +125,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -133,7 +133,7 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc));
 			TextMeshProUGUI result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -148,7 +148,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -160,7 +160,7 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar));
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -175,7 +175,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -183,7 +183,7 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar));
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -198,7 +198,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -210,7 +210,7 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target));
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -225,7 +225,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

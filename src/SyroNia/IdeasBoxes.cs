@@ -55,7 +55,7 @@ public partial class IdeasBoxes : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_target));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_target));
 			Transform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -70,7 +70,7 @@ public partial class IdeasBoxes : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -78,7 +78,7 @@ public partial class IdeasBoxes : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_cam));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_cam));
 			Camera result;
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -93,7 +93,7 @@ public partial class IdeasBoxes : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_cam)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_cam)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -108,11 +108,11 @@ public partial class IdeasBoxes : MonoBehaviour
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Returns a copy, so changing a component of the result does not change the native
 			// field; assign a whole vector to change it.
-			return *(Vector3*)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamVelocity));
+			return *(Vector3*)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamVelocity));
 		}
 		set
 		{
-			*(Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamVelocity)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamVelocity)) = value;
 		}
 	}
 	
@@ -124,11 +124,11 @@ public partial class IdeasBoxes : MonoBehaviour
 		get
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(float*)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamSmoothTime));
+			return *(float*)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamSmoothTime));
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamSmoothTime)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeasBoxes.NativeFieldInfoPtr_CamSmoothTime)) = value;
 		}
 	}
 }

@@ -188,7 +188,7 @@ public class DemoController : MonoBehaviour
                 // The field offset is fetched on every access and added to the object pointer. The
                 // state is a plain int, so it needs no write barrier.
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___1__state);
-                return *(int*)((void*)intPtr);
+                return *(int*)intPtr;
             }
             set
             {
@@ -202,7 +202,7 @@ public class DemoController : MonoBehaviour
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___2__current);
                 // Reads the raw reference stored in the field. Zero means no current value.
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -230,7 +230,7 @@ public class DemoController : MonoBehaviour
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr_path);
                 // Each read converts the native string into a new managed string, so changing the
                 // result does not change the field.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set
             {
@@ -250,7 +250,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr__asyncLoad_5__2);
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 AsyncOperation result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -391,7 +391,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___1__state);
-                return *(int*)((void*)intPtr);
+                return *(int*)intPtr;
             }
             set
             {
@@ -404,7 +404,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___2__current);
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -431,7 +431,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___4__this);
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 DemoController result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -523,7 +523,7 @@ public class DemoController : MonoBehaviour
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_isMainScene);
             // The native bool occupies one byte. Any nonzero byte reads as true, and the setter
             // writes exactly 1 or 0.
-            return *(byte*)((void*)intPtr) != 0;
+            return *(byte*)intPtr != 0;
         }
         set
         {
@@ -541,7 +541,7 @@ public class DemoController : MonoBehaviour
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_requirements);
             // The value is read at the enum's width. This relies on the native field having the
             // same size as Requirements.
-            return *(Requirements*)((void*)intPtr);
+            return *(Requirements*)intPtr;
         }
         set
         {
@@ -558,7 +558,7 @@ public class DemoController : MonoBehaviour
         get
         {
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_sceneGUIDS);
-            System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             Il2CppStringArray result;
             if (intPtr2 == System.IntPtr.Zero)
             {
@@ -585,7 +585,7 @@ public class DemoController : MonoBehaviour
         get
         {
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_scenePaths);
-            System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             Il2CppStringArray result;
             if (intPtr2 == System.IntPtr.Zero)
             {

@@ -240,7 +240,7 @@ namespace Unity.Burst.Intrinsics
                     // The getter has no parameters, so the argument array is null and the instance
                     // is zero. The native call is repeated on every read; nothing here caches the
                     // answer.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, (IntPtr)0, (void**)null, out exc);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, (IntPtr)0, null, out exc);
                     // Any exception thrown on the native side comes back through exc and is
                     // rethrown as a managed exception here, before the result pointer is touched.
                     Il2CppException.RaiseExceptionIfNecessary(exc);

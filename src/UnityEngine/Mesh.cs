@@ -11,7 +11,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// There is a handle to set the index format but none here to read it. Reading goes through the
-    /// get_indexFormat delegate on 177, so a change to how the format is stored has to keep both
+    /// get_indexFormat delegate, so a change to how the format is stored has to keep both
     /// paths consistent.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_set_indexFormat_Public_set_Void_IndexFormat_0;
@@ -25,7 +25,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_GetIndicesImpl_Private_Il2CppStructArray_1_Int32_Int32_Boolean_0;
     /// <summary>
     /// This takes an untyped Array next to an IndexFormat, so one entry serves both the Int32
-    /// overloads (130-132, 135-136) and the UInt16 overloads (133-134). Only the format argument
+    /// overloads and the UInt16 overloads. Only the format argument
     /// distinguishes the element width of the array passed.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_SetIndicesImpl_Private_Void_Int32_MeshTopology_IndexFormat_Array_Int32_Int32_Boolean_Int32_0;
@@ -54,18 +54,18 @@ public sealed partial class Mesh : Object
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_GetBlendShapeFrameVertices_Public_Void_Int32_Int32_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Vector3_0;
     /// <summary>
-    /// Takes the frame's name, a Single weight and three Vector3 arrays. Its injected twin on 160
+    /// Takes the frame's name, a Single weight and three Vector3 arrays. Its injected twin
     /// passes the name and all three arrays as ManagedSpanWrapper references.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_AddBlendShapeFrame_Public_Void_String_Single_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Vector3_0;
     /// <summary>
     /// Bone weights can be reached both through this private pair and through the public property
-    /// pair on 137-138. These are separate handles to separate native members.
+    /// pair. These are separate handles to separate native members.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_GetBoneWeightsImpl_Private_Il2CppStructArray_1_BoneWeight_0;
     private static readonly nint NativeMethodInfoPtr_SetBoneWeightsImpl_Private_Void_Il2CppStructArray_1_BoneWeight_0;
     /// <summary>
-    /// The bind pose getter returns a Matrix4x4 array. Its injected twin on 163 returns nothing and
+    /// The bind pose getter returns a Matrix4x4 array. Its injected twin returns nothing and
     /// fills a BlittableArrayWrapper instead.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_get_bindposes_Public_get_Il2CppStructArray_1_Matrix4x4_0;
@@ -87,13 +87,13 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_UploadMeshDataImpl_Private_Void_Boolean_0;
     /// <summary>
     /// This maps an Int32 UV index to a VertexAttribute. The fixed properties uv through uv4
-    /// (60-67) still have handles of their own, so the indexed and fixed paths reach native code
+    /// still have handles of their own, so the indexed and fixed paths reach native code
     /// separately.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_GetUVChannel_Internal_Static_VertexAttribute_Int32_0;
     private static readonly nint NativeMethodInfoPtr_DefaultDimensionForChannel_Internal_Static_Int32_VertexAttribute_0;
     /// <summary>
-    /// T in the name stands for the method's type parameter. The overloads from here to 53 differ
+    /// T in the name stands for the method's type parameter. The overloads from here to GetListForChannel differ
     /// only in which of format, dimension, start and length they take explicitly.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_GetAllocArrayFromChannel_Private_Il2CppArrayBase_1_T_VertexAttribute_VertexAttributeFormat_Int32_0;
@@ -145,7 +145,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_SetTangents_Public_Void_Il2CppStructArray_1_Vector4_Int32_Int32_MeshUpdateFlags_0;
     /// <summary>
     /// Colors can be set from Color or Color32 lists, through separate handles. The array property
-    /// forms are on 68-70.
+    /// forms are colors and colors32.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_SetColors_Public_Void_List_1_Color_0;
     private static readonly nint NativeMethodInfoPtr_SetColors_Public_Void_List_1_Color_Int32_Int32_0;
@@ -154,7 +154,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_SetColors_Public_Void_List_1_Color32_Int32_Int32_0;
     private static readonly nint NativeMethodInfoPtr_SetColors_Public_Void_List_1_Color32_Int32_Int32_MeshUpdateFlags_0;
     /// <summary>
-    /// The UV setters come in a List form and an Array form (100). Each public SetUVs overload
+    /// The UV setters come in a List form and an Array form. Each public SetUVs overload
     /// below has its own handle, so removing one overload's handle does not affect the others.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_SetUvsImpl_Private_Void_Int32_Int32_List_1_T_Int32_Int32_MeshUpdateFlags_0;
@@ -176,7 +176,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_PrintErrorCantAccessIndices_Private_Void_0;
     /// <summary>
     /// Submesh access is checked through a general form taking an Int32 and a Boolean, plus
-    /// separate triangle and index forms (111-112). Each has its own handle.
+    /// separate triangle and index forms. Each has its own handle.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_CheckCanAccessSubmesh_Private_Boolean_Int32_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_CheckCanAccessSubmeshTriangles_Private_Boolean_Int32_0;
@@ -204,7 +204,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_SetTriangles_Public_Void_List_1_Int32_Int32_Int32_Int32_Boolean_Int32_0;
     /// <summary>
     /// Int32 and UInt16 index arrays reach native code through different overloads. The width of
-    /// the array chosen must agree with the mesh's index format set through 11.
+    /// the array chosen must agree with the mesh's index format set through set_indexFormat.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_SetIndices_Public_Void_Il2CppStructArray_1_Int32_MeshTopology_Int32_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_SetIndices_Public_Void_Il2CppStructArray_1_Int32_MeshTopology_Int32_Boolean_Int32_0;
@@ -216,14 +216,14 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_get_boneWeights_Public_get_Il2CppStructArray_1_BoneWeight_0;
     private static readonly nint NativeMethodInfoPtr_set_boneWeights_Public_set_Void_Il2CppStructArray_1_BoneWeight_0;
     /// <summary>
-    /// Clear here takes no arguments, while ClearImpl on 39 takes a Boolean. The two are separate
+    /// Clear here takes no arguments, while ClearImpl takes a Boolean. The two are separate
     /// native members with separate handles.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_Clear_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr_RecalculateBounds_Public_Void_0;
     /// <summary>
-    /// RecalculateBounds has a parameterless handle (140) and one taking MeshUpdateFlags. The
-    /// private Impl on 40 always takes the flags.
+    /// RecalculateBounds has a parameterless handle and one taking MeshUpdateFlags. The
+    /// private Impl always takes the flags.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_RecalculateBounds_Public_Void_MeshUpdateFlags_0;
     private static readonly nint NativeMethodInfoPtr_MarkDynamic_Public_Void_0;
@@ -251,7 +251,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_get_blendShapeCount_Injected_Private_Static_Int32_IntPtr_0;
     private static readonly nint NativeMethodInfoPtr_ClearBlendShapes_Injected_Private_Static_Void_IntPtr_0;
     /// <summary>
-    /// The public version on 23 returns a String, but this twin returns nothing. The name comes
+    /// The public version returns a String, but this twin returns nothing. The name comes
     /// back through the ManagedSpanWrapper passed by reference.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_GetBlendShapeName_Injected_Private_Static_Void_IntPtr_Int32_byref_ManagedSpanWrapper_0;
@@ -262,7 +262,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_GetBoneWeightsImpl_Injected_Private_Static_Void_IntPtr_byref_BlittableArrayWrapper_0;
     /// <summary>
     /// Data going into native code travels in a ManagedSpanWrapper, while data coming back out,
-    /// such as the getters on 161 and 163, uses a BlittableArrayWrapper. The two are not
+    /// such as the bone weight and bind pose getters, uses a BlittableArrayWrapper. The two are not
     /// interchangeable in these signatures.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_SetBoneWeightsImpl_Injected_Private_Static_Void_IntPtr_byref_ManagedSpanWrapper_0;
@@ -275,7 +275,7 @@ public sealed partial class Mesh : Object
     private static readonly nint NativeMethodInfoPtr_set_subMeshCount_Injected_Private_Static_Void_IntPtr_Int32_0;
     /// <summary>
     /// The Bounds struct is returned through a reference rather than as a return value. The setter
-    /// on 171 likewise passes it by reference.
+    /// likewise passes it by reference.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_get_bounds_Injected_Private_Static_Void_IntPtr_byref_Bounds_0;
     private static readonly nint NativeMethodInfoPtr_set_bounds_Injected_Private_Static_Void_IntPtr_byref_Bounds_0;
@@ -310,8 +310,8 @@ public sealed partial class Mesh : Object
     private static readonly SetIndicesNativeArrayImpl_InjectedDelegate SetIndicesNativeArrayImpl_InjectedDelegateField;
     private static readonly GetTrianglesNonAllocImpl_InjectedDelegate GetTrianglesNonAllocImpl_InjectedDelegateField;
     /// <summary>
-    /// Non-allocating triangle and index readers each have a second variant whose name ends in 16
-    /// (198 for indices). Each is its own delegate, and a change to one signature leaves the other
+    /// Non-allocating triangle and index readers each have a second variant whose name ends in 16.
+    /// Each is its own delegate, and a change to one signature leaves the other
     /// untouched.
     /// </summary>
     private static readonly GetTrianglesNonAllocImpl16_InjectedDelegate GetTrianglesNonAllocImpl16_InjectedDelegateField;

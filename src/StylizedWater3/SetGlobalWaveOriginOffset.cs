@@ -22,12 +22,12 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 			// The field offset is read from the native runtime on every access rather than
 			// assumed, so the managed layout never has to match the native one; the address is the
 			// native object base plus that offset.
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset));
-			return *(int*)(void*)fieldPtr;
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset));
+			return *(int*)fieldPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(SetGlobalWaveOriginOffset.NativeFieldInfoPtr__GlobalWaveOriginOffset)) = value;
 		}
 	}
 
@@ -42,7 +42,7 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 		IntPtr* argsPtr = null;
 		// Update takes no arguments, so a null argument array is passed; the return pointer is
 		// unused because the method returns void.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		// A native exception only sets exceptionPtr, so this check is what turns it into a managed
 		// throw.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -55,7 +55,7 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -81,7 +81,7 @@ public class SetGlobalWaveOriginOffset : MonoBehaviour
 	{
 		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
+		IL2CPP.il2cpp_runtime_invoke(SetGlobalWaveOriginOffset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

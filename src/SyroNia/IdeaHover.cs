@@ -60,7 +60,7 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		IntPtr exception;
 		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -78,7 +78,7 @@ public partial class IdeaHover : MonoBehaviour
 		{
 			// Reads the raw reference straight from the object's memory. The offset is looked up
 			// again on each access rather than cached.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect));
 			RectTransform result;
 			// A zero pointer means the native field is unset; it maps to null instead of a wrapper
 			// around address zero.
@@ -86,8 +86,7 @@ public partial class IdeaHover : MonoBehaviour
 			{
 				// The pool may return a shared wrapper for the same native object, so wrappers
 				// should not be compared by managed reference identity.
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -101,7 +100,7 @@ public partial class IdeaHover : MonoBehaviour
 			// Writes go through the write barrier so the native garbage collector sees the new
 			// reference. A plain pointer store here could let the referenced object be collected
 			// while still in use. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_thisRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -111,12 +110,11 @@ public partial class IdeaHover : MonoBehaviour
 		{
 			// Same raw-read pattern as thisRect. This native field shadows the inherited Unity
 			// name property.
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name));
 			TextMeshProUGUI result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				TextMeshProUGUI textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
-				result = textMeshProUGUI;
+				result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 			}
 			else
 			{
@@ -127,7 +125,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_name)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	
@@ -135,12 +133,11 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc));
 			TextMeshProUGUI result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				TextMeshProUGUI textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
-				result = textMeshProUGUI;
+				result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
 			}
 			else
 			{
@@ -151,7 +148,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_desc)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -163,12 +160,11 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar));
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -179,7 +175,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_EmptyTimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -187,12 +183,11 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar));
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -203,7 +198,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_TimeBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -215,12 +210,11 @@ public partial class IdeaHover : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target));
 			RectTransform result;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				RectTransform rectTransform = Il2CppObjectPool.Get<RectTransform>(intPtr);
-				result = rectTransform;
+				result = Il2CppObjectPool.Get<RectTransform>(intPtr);
 			}
 			else
 			{
@@ -231,7 +225,7 @@ public partial class IdeaHover : MonoBehaviour
 		set
 		{
 			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(IdeaHover.NativeFieldInfoPtr_target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -70,13 +70,12 @@ public class DemoController : MonoBehaviour
             // Throws before any native call if this wrapper holds no native object, so a zero
             // pointer never reaches the runtime.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
+            System.IntPtr exception;
             // Null argument array, because the native method takes no parameters.
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Turns a native exception into a managed throw. Without it, a failure inside the
             // native code would be silently ignored.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -86,13 +85,12 @@ public class DemoController : MonoBehaviour
             // Advancing the iterator runs the native loading steps up to the next yield. Nothing
             // happens until a caller drives it.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception;
+            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed bool. Unboxing gives its storage, and the first byte
             // decides: nonzero means another step follows, zero means the iterator has finished.
-            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value) != 0;
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -102,22 +100,20 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
                 // A zero native pointer becomes null instead of a wrapper around nothing, so
                 // callers must handle a null Current.
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
                     // Returns a managed wrapper for the native object from the pool.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -128,12 +124,11 @@ public class DemoController : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
+            System.IntPtr exception;
             // Forwards to the native Reset. Whatever the native side does there, including
             // throwing, is surfaced by the check below.
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -143,19 +138,17 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._LoadScene_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -195,7 +188,7 @@ public class DemoController : MonoBehaviour
                 // The field offset is fetched on every access and added to the object pointer. The
                 // state is a plain int, so it needs no write barrier.
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___1__state);
-                return *(int*)((void*)intPtr);
+                return *(int*)intPtr;
             }
             set
             {
@@ -209,7 +202,7 @@ public class DemoController : MonoBehaviour
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___2__current);
                 // Reads the raw reference stored in the field. Zero means no current value.
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -223,11 +216,10 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // References must be stored through the runtime's write barrier so that its
                 // garbage collector sees the new reference. A plain pointer store would bypass it.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -238,15 +230,14 @@ public class DemoController : MonoBehaviour
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr_path);
                 // Each read converts the native string into a new managed string, so changing the
                 // result does not change the field.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set
             {
-                IntPtr pointer;
-                System.IntPtr intPtr2 = pointer = this.Pointer;
+                IntPtr pointer = this.Pointer;
                 // The setter allocates a native copy of the value and stores it through the write
                 // barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr_path), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr_path), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -259,7 +250,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr__asyncLoad_5__2);
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 AsyncOperation result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -273,9 +264,8 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr__asyncLoad_5__2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._LoadScene_d__9.NativeFieldInfoPtr__asyncLoad_5__2), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -307,10 +297,9 @@ public class DemoController : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -318,11 +307,10 @@ public class DemoController : MonoBehaviour
         public unsafe bool MoveNext()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
+            System.IntPtr exception;
+            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value) != 0;
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -332,19 +320,17 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -355,10 +341,9 @@ public class DemoController : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr;
-            System.IntPtr* ptr = null;
-            System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr exception;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -368,19 +353,17 @@ public class DemoController : MonoBehaviour
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr;
-                System.IntPtr* ptr = null;
-                System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                System.IntPtr intPtr3 = intPtr2;
+                System.IntPtr exception;
+                System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController._OpenScenesRoutine_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Object result;
-                if (intPtr2 == System.IntPtr.Zero)
+                if (value == System.IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 return result;
             }
@@ -408,7 +391,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___1__state);
-                return *(int*)((void*)intPtr);
+                return *(int*)intPtr;
             }
             set
             {
@@ -421,7 +404,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___2__current);
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -435,9 +418,8 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -449,7 +431,7 @@ public class DemoController : MonoBehaviour
             get
             {
                 System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___4__this);
-                System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+                System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
                 DemoController result;
                 if (intPtr2 == System.IntPtr.Zero)
                 {
@@ -463,9 +445,8 @@ public class DemoController : MonoBehaviour
             }
             set
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController._OpenScenesRoutine_d__7.NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -489,10 +470,9 @@ public class DemoController : MonoBehaviour
     public unsafe void OnEnable()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -503,10 +483,9 @@ public class DemoController : MonoBehaviour
     public unsafe void OpenScenes()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenes_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenes_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -519,19 +498,17 @@ public class DemoController : MonoBehaviour
     public unsafe Il2CppSystem.Collections.IEnumerator OpenScenesRoutine()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenesRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
+        System.IntPtr exception;
+        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OpenScenesRoutine_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.IEnumerator result;
-        if (intPtr2 == System.IntPtr.Zero)
+        if (value == System.IntPtr.Zero)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
         }
         return result;
     }
@@ -546,7 +523,7 @@ public class DemoController : MonoBehaviour
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_isMainScene);
             // The native bool occupies one byte. Any nonzero byte reads as true, and the setter
             // writes exactly 1 or 0.
-            return *(byte*)((void*)intPtr) != 0;
+            return *(byte*)intPtr != 0;
         }
         set
         {
@@ -564,7 +541,7 @@ public class DemoController : MonoBehaviour
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_requirements);
             // The value is read at the enum's width. This relies on the native field having the
             // same size as Requirements.
-            return *(Requirements*)((void*)intPtr);
+            return *(Requirements*)intPtr;
         }
         set
         {
@@ -581,7 +558,7 @@ public class DemoController : MonoBehaviour
         get
         {
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_sceneGUIDS);
-            System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             Il2CppStringArray result;
             if (intPtr2 == System.IntPtr.Zero)
             {
@@ -595,9 +572,8 @@ public class DemoController : MonoBehaviour
         }
         set
         {
-            System.IntPtr intPtr2;
-            System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_sceneGUIDS), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_sceneGUIDS), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -609,7 +585,7 @@ public class DemoController : MonoBehaviour
         get
         {
             System.IntPtr intPtr = this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_scenePaths);
-            System.IntPtr intPtr2 = *(System.IntPtr*)((void*)intPtr);
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             Il2CppStringArray result;
             if (intPtr2 == System.IntPtr.Zero)
             {
@@ -623,9 +599,8 @@ public class DemoController : MonoBehaviour
         }
         set
         {
-            System.IntPtr intPtr2;
-            System.IntPtr intPtr = intPtr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_scenePaths), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DemoController.NativeFieldInfoPtr_scenePaths), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -633,10 +608,9 @@ public class DemoController : MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 862960, XrefRangeEnd = 862968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DemoController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DemoController>.NativeClassPtr))
     {
-        System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -647,10 +621,9 @@ public class DemoController : MonoBehaviour
     public unsafe void OnDisable()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr;
-        System.IntPtr* ptr = null;
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        System.IntPtr exception;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_OnDisable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -666,20 +639,18 @@ public class DemoController : MonoBehaviour
         // native string.
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
-        System.IntPtr intPtr;
-        System.IntPtr* ptr2 = ptr;
+        System.IntPtr exception;
         // Passes the converted argument array together with this object to the native method.
-        System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_LoadScene_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out intPtr);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        System.IntPtr intPtr3 = intPtr2;
+        System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DemoController.NativeMethodInfoPtr_LoadScene_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.IEnumerator result;
-        if (intPtr2 == System.IntPtr.Zero)
+        if (value == System.IntPtr.Zero)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
         }
         return result;
     }

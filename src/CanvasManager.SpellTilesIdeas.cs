@@ -18,7 +18,7 @@ public partial class CanvasManager : MonoBehaviour
         {
             // The field lives at a native offset inside the managed object, so the address is the
             // object pointer plus the offset that IL2CPP reports for this field.
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolderPrefab));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolderPrefab));
             nint num2 = *(nint*)num;
             GameObject result;
             // A zero slot means the native field holds no object, and the getter returns null
@@ -40,7 +40,7 @@ public partial class CanvasManager : MonoBehaviour
             // Il2CppObjectBaseToPtrNotNull requires this instance to have a live native object;
             // the value side uses Il2CppObjectBaseToPtr, so assigning null writes a zero pointer
             // and clears the field.
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the GC write barrier rather than a raw pointer write so the
             // collector sees the new reference; a plain store here could let the target be
             // collected while still referenced.
@@ -55,7 +55,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -70,7 +70,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -82,7 +82,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<SpellTile> result;
             if (num2 == default(IntPtr))
@@ -97,7 +97,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -109,7 +109,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<SpellTile> result;
             if (num2 == default(IntPtr))
@@ -124,7 +124,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -136,7 +136,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<SpellTile> result;
             if (num2 == default(IntPtr))
@@ -151,7 +151,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -162,7 +162,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<GameObject> result;
             if (num2 == default(IntPtr))
@@ -177,7 +177,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -189,7 +189,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<Spell> result;
             if (num2 == default(IntPtr))
@@ -204,7 +204,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -216,7 +216,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreparingSpells));
+            nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreparingSpells));
 
             // Reads one byte as a C# bool; the native field is taken to be a one-byte boolean at
             // this offset.
@@ -224,7 +224,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreparingSpells)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreparingSpells)) = value;
         }
     }
     /// <summary>
@@ -234,7 +234,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -249,7 +249,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -260,7 +260,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -275,7 +275,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -286,7 +286,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -301,7 +301,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -312,7 +312,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -327,7 +327,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -338,7 +338,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -353,7 +353,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -364,7 +364,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<GameObject> result;
             if (num2 == default(IntPtr))
@@ -379,7 +379,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -391,7 +391,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName));
             nint num2 = *(nint*)num;
             TextMeshProUGUI result;
             if (num2 == default(IntPtr))
@@ -406,7 +406,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -417,7 +417,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate));
             nint num2 = *(nint*)num;
             TextMeshProUGUI result;
             if (num2 == default(IntPtr))
@@ -432,7 +432,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -443,7 +443,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton));
             nint num2 = *(nint*)num;
             Button result;
             if (num2 == default(IntPtr))
@@ -458,7 +458,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -469,7 +469,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic));
             nint num2 = *(nint*)num;
             Image result;
             if (num2 == default(IntPtr))
@@ -484,7 +484,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -496,7 +496,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText));
             nint num2 = *(nint*)num;
             GameObject result;
             if (num2 == default(IntPtr))
@@ -511,7 +511,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -522,7 +522,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.List<Image> result;
             if (num2 == default(IntPtr))
@@ -537,7 +537,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -548,7 +548,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton));
             nint num2 = *(nint*)num;
             Button result;
             if (num2 == default(IntPtr))
@@ -563,7 +563,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -575,7 +575,7 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton));
             nint num2 = *(nint*)num;
             Button result;
             if (num2 == default(IntPtr))
@@ -590,7 +590,7 @@ public partial class CanvasManager : MonoBehaviour
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

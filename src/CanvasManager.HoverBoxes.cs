@@ -23,17 +23,17 @@ public partial class CanvasManager : MonoBehaviour
 			// The field offset is looked up from the native field info on every access rather than
 			// cached here. The value is read straight out of the native object's memory, so the
 			// two sides never hold separate copies.
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
 			// The field is read as a one-byte bool at that address; any non-zero byte reads as
 			// true.
-			return *(bool*)(void*)intPtr;
+			return *(bool*)intPtr;
 		}
 		set
 		{
 			// Writing a bool stores a value type inline with no reference, so no GC write barrier
 			// is needed, unlike the object-typed properties below.
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
-			*(bool*)(void*)intPtr = value;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -45,10 +45,10 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalUI);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalUI);
 			// This reads the raw native reference stored in the field. A zero pointer means the
 			// field is empty, and the getter returns null rather than wrapping it.
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Journal result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -84,13 +84,13 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
-			return *(bool*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
+			return *(bool*)intPtr;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
-			*(bool*)(void*)intPtr = value;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
+			*(bool*)intPtr = value;
 		}
 	}
 
@@ -98,8 +98,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_journal);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_journal);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Journal result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -126,8 +126,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaAnimation);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaAnimation);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Coroutine result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -154,8 +154,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellbookAnimation);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellbookAnimation);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Coroutine result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -181,8 +181,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_canvas);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_canvas);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Canvas result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -205,8 +205,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_worldCanvas);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_worldCanvas);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Canvas result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -232,8 +232,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverObj);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverObj);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -260,8 +260,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverRoutine);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverRoutine);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Coroutine result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -284,8 +284,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SheetHover);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SheetHover);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			SheetHover result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -308,8 +308,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_HoverBox);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_HoverBox);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -336,8 +336,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ActiveHoverBoxes);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ActiveHoverBoxes);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<GameObject> result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -362,8 +362,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaHoverBox);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaHoverBox);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -386,8 +386,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellTileHover);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellTileHover);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -410,8 +410,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IBoxes);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IBoxes);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			IdeaBoxes result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -434,8 +434,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_PopupBox);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_PopupBox);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -462,8 +462,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_popupBoxes);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_popupBoxes);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<GameObject> result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -490,8 +490,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_tempHoverBoxes);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_tempHoverBoxes);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<GameObject> result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -514,8 +514,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ThoughtBox);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ThoughtBox);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -541,8 +541,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_thoughtBoxes);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_thoughtBoxes);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<Thought> result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -568,8 +568,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LootBox);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LootBox);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			LootBox result;
 			if (intPtr2 == (IntPtr)0)
 			{
@@ -595,8 +595,8 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_loadingscreen);
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_loadingscreen);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			LoadingScreen result;
 			if (intPtr2 == (IntPtr)0)
 			{

@@ -23,7 +23,7 @@ public partial class MenuController : MonoBehaviour
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar));
 			// This reads the raw native reference stored in the field. A zero value means the
 			// field is unset, so it must not be wrapped.
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			Slider slider;
 			if (flag)
@@ -59,7 +59,7 @@ public partial class MenuController : MonoBehaviour
 			// The list is the game's own native list, not a copy. Adding or removing items here
 			// changes what the game sees.
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<bool> list;
 			if (flag)
@@ -90,7 +90,7 @@ public partial class MenuController : MonoBehaviour
 			// This list is read the same way as Proficiencies. Any pairing of the two lists by
 			// index is not enforced here.
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<int> list;
 			if (flag)
@@ -115,7 +115,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<GameObject> list;
 			if (flag)
@@ -140,7 +140,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<global::Background> list;
 			if (flag)
@@ -169,7 +169,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
 			if (flag)
@@ -194,7 +194,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			DropdownSelection dropdownSelection;
 			if (flag)
@@ -219,7 +219,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
 			if (flag)
@@ -248,7 +248,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			TextMeshProUGUI textMeshProUGUI;
 			if (flag)
@@ -273,7 +273,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
 			if (flag)
@@ -301,7 +301,7 @@ public partial class MenuController : MonoBehaviour
 			// managed string, and each write allocates a new native string, so changing the
 			// returned text does not change the field.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -317,7 +317,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			Animator animator;
 			if (flag)
@@ -342,7 +342,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
 			if (flag)
@@ -371,7 +371,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			Coroutine coroutine;
 			if (flag)
@@ -396,7 +396,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
 			if (flag)
@@ -441,7 +441,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<GameObject> list;
 			if (flag)
@@ -466,7 +466,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<Image> list;
 			if (flag)
@@ -491,7 +491,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<Image> list;
 			if (flag)
@@ -536,7 +536,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			List<CanvasGroup> list;
 			if (flag)
@@ -561,7 +561,7 @@ public partial class MenuController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen));
-			IntPtr intPtr = *(IntPtr*)((void*)intPtr2);
+			IntPtr intPtr = *(IntPtr*)intPtr2;
 			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
 			if (flag)

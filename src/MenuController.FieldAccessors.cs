@@ -24,9 +24,8 @@ public partial class MenuController : MonoBehaviour
 			// This reads the raw native reference stored in the field. A zero value means the
 			// field is unset, so it must not be wrapped.
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			Slider slider;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				slider = null;
 			}
@@ -60,9 +59,8 @@ public partial class MenuController : MonoBehaviour
 			// changes what the game sees.
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<bool> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -91,9 +89,8 @@ public partial class MenuController : MonoBehaviour
 			// index is not enforced here.
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<int> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -116,9 +113,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<GameObject> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -141,9 +137,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<global::Background> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -170,9 +165,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -195,9 +189,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			DropdownSelection dropdownSelection;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				dropdownSelection = null;
 			}
@@ -220,9 +213,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -249,9 +241,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			TextMeshProUGUI textMeshProUGUI;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				textMeshProUGUI = null;
 			}
@@ -274,9 +265,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -318,9 +308,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			Animator animator;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				animator = null;
 			}
@@ -343,9 +332,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -372,9 +360,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			Coroutine coroutine;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				coroutine = null;
 			}
@@ -397,9 +384,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -442,9 +428,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<GameObject> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -467,9 +452,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<Image> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -492,9 +476,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<Image> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -537,9 +520,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			List<CanvasGroup> list;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -562,9 +544,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen));
 			IntPtr intPtr = *(IntPtr*)intPtr2;
-			bool flag = intPtr == IntPtr.Zero;
 			GameObject gameObject;
-			if (flag)
+			if (intPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}

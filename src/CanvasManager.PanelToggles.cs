@@ -17,11 +17,10 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256100, XrefRangeEnd = 256105, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator UIFadeIn()
 	{
-		var __this = this;
 		// The NotNull conversion throws for a null wrapper rather than passing the native method a
 		// zero instance pointer. The argument array is null because this method takes no
 		// parameters.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeIn_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeIn_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception
 		// before the return value is read. Without this check, a failed call would look the same
 		// as a null result.
@@ -38,10 +37,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256105, XrefRangeEnd = 256115, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void SpellTilesHide()
 	{
-		var __this = this;
 		// There are no parameters, so the argument array is null. Native exceptions surface
 		// through exc on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTilesHide_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTilesHide_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -52,10 +50,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256125, RefRangeEnd = 256127, XrefRangeStart = 256115, XrefRangeEnd = 256125, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void SpellTilesShow()
 	{
-		var __this = this;
 		// This call follows the same rule as SpellTilesHide: a null instance throws before the
 		// native call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTilesShow_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTilesShow_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -66,10 +63,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256127, XrefRangeEnd = 256132, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator UIFadeOut()
 	{
-		var __this = this;
 		// This uses the same pattern as UIFadeIn. A native exception is raised before the pointer
 		// is checked.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeOut_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeOut_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer becomes null, so callers must check for it before iterating.
 		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
@@ -82,7 +78,6 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256178, RefRangeEnd = 256179, XrefRangeStart = 256137, XrefRangeEnd = 256178, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void OpenBeholdSheetUI(Sheet s)
 	{
-		var __this = this;
 		// The array has one slot per native parameter, and each slot holds a pointer to the
 		// argument object. The stack buffer lives until this method returns, which covers the
 		// invoke below.
@@ -91,7 +86,7 @@ public partial class CanvasManager : MonoBehaviour
 		// and reaches the native method as a null argument.
 		___1_args_returns[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
 		// The argument buffer is passed as void**, one entry per parameter, in declaration order.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBeholdSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)___1_args_returns, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBeholdSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -102,9 +97,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256215, RefRangeEnd = 256219, XrefRangeStart = 256179, XrefRangeEnd = 256215, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void CloseBeholdSheetUI()
 	{
-		var __this = this;
 		// With no arguments, a null array is passed. Only the instance pointer is required.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseBeholdSheetUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseBeholdSheetUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -115,10 +109,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256292, RefRangeEnd = 256304, XrefRangeStart = 256219, XrefRangeEnd = 256292, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ToggleSheetUI()
 	{
-		var __this = this;
 		// The instance pointer is required, and the argument array is null because there are no
 		// parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleSheetUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleSheetUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -129,9 +122,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256304, XrefRangeEnd = 256308, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void CloseAnyMenu()
 	{
-		var __this = this;
 		// A native exception is rethrown on the next line, before control returns to the caller.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseAnyMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseAnyMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -142,9 +134,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256389, RefRangeEnd = 256399, XrefRangeStart = 256308, XrefRangeEnd = 256389, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ToggleInventoryUI()
 	{
-		var __this = this;
 		// This call takes no arguments and requires a non-null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleInventoryUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleInventoryUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -155,9 +146,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256476, RefRangeEnd = 256485, XrefRangeStart = 256399, XrefRangeEnd = 256476, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ToggleJournalUI()
 	{
-		var __this = this;
 		// This call takes no arguments and requires a non-null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleJournalUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleJournalUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -168,10 +158,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256485, XrefRangeEnd = 256490, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator JournalUILeave()
 	{
-		var __this = this;
 		// The enumerator result follows the rule in UIFadeIn: a native exception is raised first,
 		// then zero maps to null.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JournalUILeave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JournalUILeave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
 	}
@@ -183,9 +172,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256504, RefRangeEnd = 256506, XrefRangeStart = 256490, XrefRangeEnd = 256504, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void NewSpellNotification()
 	{
-		var __this = this;
 		// This call takes no arguments, and native exceptions surface on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSpellNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewSpellNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -196,9 +184,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256512, RefRangeEnd = 256513, XrefRangeStart = 256506, XrefRangeEnd = 256512, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void RemoveNewSpellNotification()
 	{
-		var __this = this;
 		// This call takes no arguments, and native exceptions surface on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNewSpellNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNewSpellNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -209,9 +196,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256682, RefRangeEnd = 256692, XrefRangeStart = 256587, XrefRangeEnd = 256682, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ToggleSpellbookUI()
 	{
-		var __this = this;
 		// This call takes no arguments and requires a non-null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleSpellbookUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleSpellbookUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -222,10 +208,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256692, XrefRangeEnd = 256697, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator OpenSpellbookFromDialogCoroutine()
 	{
-		var __this = this;
 		// A native exception is raised before the return value is read, and a zero pointer maps to
 		// null.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSpellbookFromDialogCoroutine_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSpellbookFromDialogCoroutine_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
 	}
@@ -237,9 +222,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256711, RefRangeEnd = 256715, XrefRangeStart = 256697, XrefRangeEnd = 256711, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void NewIdeaNotification()
 	{
-		var __this = this;
 		// This call takes no arguments, and native exceptions surface on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewIdeaNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewIdeaNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -250,9 +234,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256715, XrefRangeEnd = 256721, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void RemoveNewIdeaNotification()
 	{
-		var __this = this;
 		// This call takes no arguments and requires a non-null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNewIdeaNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveNewIdeaNotification_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -263,9 +246,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256849, XrefRangeEnd = 256871, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void SelectedIdeaBoxOff()
 	{
-		var __this = this;
 		// This call takes no arguments and requires a non-null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectedIdeaBoxOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectedIdeaBoxOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -276,10 +258,9 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256871, XrefRangeEnd = 256876, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator DelayIdeaTurnOff()
 	{
-		var __this = this;
 		// The enumerator result is handled as in UIFadeIn: a native exception first, then zero
 		// becomes null.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayIdeaTurnOff_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayIdeaTurnOff_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
 	}
@@ -291,9 +272,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256876, XrefRangeEnd = 256877, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ResumeButtonClicked()
 	{
-		var __this = this;
 		// This call takes no arguments, and native exceptions surface on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResumeButtonClicked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResumeButtonClicked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -304,9 +284,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256939, RefRangeEnd = 256945, XrefRangeStart = 256877, XrefRangeEnd = 256939, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ToggleMenuUI()
 	{
-		var __this = this;
 		// This call takes no arguments and requires a non-null instance.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleMenuUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleMenuUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -317,9 +296,8 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256945, XrefRangeEnd = 256964, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ToggleSettingsUI()
 	{
-		var __this = this;
 		// This call takes no arguments, and native exceptions surface on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleSettingsUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleSettingsUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -330,14 +308,13 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256972, RefRangeEnd = 256975, XrefRangeStart = 256964, XrefRangeEnd = 256972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void HideEncounterPortrait(System.String refNameToHide)
 	{
-		var __this = this;
 		nint* ___1_args_returns = stackalloc nint[1];
 		// The managed string must be turned into a native string object, because the slot can only
 		// carry a native pointer.
 		___1_args_returns[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToHide);
 		// The instance must be non-null here as well. Only the name argument can be a zero
 		// pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)___1_args_returns, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -348,12 +325,11 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256975, XrefRangeEnd = 256981, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator delayHideEncounterPortrait(System.String refNameToHide)
 	{
-		var __this = this;
 		nint* ___1_args_returns = stackalloc nint[1];
 		// The name is converted before the call, just as in HideEncounterPortrait, because the
 		// slot needs a native string pointer.
 		___1_args_returns[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToHide);
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayHideEncounterPortrait_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)___1_args_returns, out var exc);
+		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayHideEncounterPortrait_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// As with the other enumerator wrappers, a zero pointer from the native side becomes null.
 		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
@@ -366,12 +342,11 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 257004, RefRangeEnd = 257005, XrefRangeStart = 256981, XrefRangeEnd = 257004, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ShowEncounterPortrait(System.String refNameToShow)
 	{
-		var __this = this;
 		nint* ___1_args_returns = stackalloc nint[1];
 		// The name must be converted to a native string, because the argument slot holds only a
 		// native pointer.
 		___1_args_returns[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToShow);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)___1_args_returns, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

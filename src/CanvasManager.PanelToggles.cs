@@ -20,14 +20,14 @@ public partial class CanvasManager : MonoBehaviour
 		// The NotNull conversion throws for a null wrapper rather than passing the native method a
 		// zero instance pointer. The argument array is null because this method takes no
 		// parameters.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeIn_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeIn_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception
 		// before the return value is read. Without this check, a failed call would look the same
 		// as a null result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer becomes null, so callers must handle a null enumerator. Any other pointer
 		// is wrapped through the object pool.
-		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
+		return (result == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 	/// <summary>
 	/// Generated from:
@@ -65,10 +65,10 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		// This uses the same pattern as UIFadeIn. A native exception is raised before the pointer
 		// is checked.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeOut_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UIFadeOut_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer becomes null, so callers must check for it before iterating.
-		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
+		return (result == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 	/// <summary>
 	/// Generated from:
@@ -81,12 +81,12 @@ public partial class CanvasManager : MonoBehaviour
 		// The array has one slot per native parameter, and each slot holds a pointer to the
 		// argument object. The stack buffer lives until this method returns, which covers the
 		// invoke below.
-		nint* ___1_args_returns = stackalloc nint[1];
+		nint* args = stackalloc nint[1];
 		// Unlike the instance, a null sheet is not rejected here. It converts to a zero pointer
 		// and reaches the native method as a null argument.
-		___1_args_returns[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
 		// The argument buffer is passed as void**, one entry per parameter, in declaration order.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBeholdSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBeholdSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -160,9 +160,9 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		// The enumerator result follows the rule in UIFadeIn: a native exception is raised first,
 		// then zero maps to null.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JournalUILeave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JournalUILeave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
+		return (result == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 	/// <summary>
 	/// Generated from:
@@ -210,9 +210,9 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		// A native exception is raised before the return value is read, and a zero pointer maps to
 		// null.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSpellbookFromDialogCoroutine_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSpellbookFromDialogCoroutine_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
+		return (result == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 	/// <summary>
 	/// Generated from:
@@ -260,9 +260,9 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		// The enumerator result is handled as in UIFadeIn: a native exception first, then zero
 		// becomes null.
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayIdeaTurnOff_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayIdeaTurnOff_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
+		return (result == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 	/// <summary>
 	/// Generated from:
@@ -308,13 +308,13 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 256972, RefRangeEnd = 256975, XrefRangeStart = 256964, XrefRangeEnd = 256972, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void HideEncounterPortrait(System.String refNameToHide)
 	{
-		nint* ___1_args_returns = stackalloc nint[1];
+		nint* args = stackalloc nint[1];
 		// The managed string must be turned into a native string object, because the slot can only
 		// carry a native pointer.
-		___1_args_returns[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToHide);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToHide);
 		// The instance must be non-null here as well. Only the name argument can be a zero
 		// pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -325,14 +325,14 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 256975, XrefRangeEnd = 256981, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator delayHideEncounterPortrait(System.String refNameToHide)
 	{
-		nint* ___1_args_returns = stackalloc nint[1];
+		nint* args = stackalloc nint[1];
 		// The name is converted before the call, just as in HideEncounterPortrait, because the
 		// slot needs a native string pointer.
-		___1_args_returns[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToHide);
-		var ___0_returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayHideEncounterPortrait_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToHide);
+		var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayHideEncounterPortrait_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// As with the other enumerator wrappers, a zero pointer from the native side becomes null.
-		return (___0_returnValue == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(___0_returnValue);
+		return (result == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 	/// <summary>
 	/// Generated from:
@@ -342,11 +342,11 @@ public partial class CanvasManager : MonoBehaviour
 	[CachedScanResultsAttribute(RefRangeStart = 257004, RefRangeEnd = 257005, XrefRangeStart = 256981, XrefRangeEnd = 257004, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void ShowEncounterPortrait(System.String refNameToShow)
 	{
-		nint* ___1_args_returns = stackalloc nint[1];
+		nint* args = stackalloc nint[1];
 		// The name must be converted to a native string, because the argument slot holds only a
 		// native pointer.
-		___1_args_returns[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToShow);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___1_args_returns, out var exc);
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(refNameToShow);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowEncounterPortrait_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

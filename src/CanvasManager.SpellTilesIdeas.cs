@@ -18,12 +18,12 @@ public partial class CanvasManager : MonoBehaviour
         {
             // The field lives at a native offset inside the managed object, so the address is the
             // object pointer plus the offset that IL2CPP reports for this field.
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolderPrefab));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolderPrefab));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
             // A zero slot means the native field holds no object, and the getter returns null
             // instead of wrapping a zero pointer.
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
@@ -31,7 +31,7 @@ public partial class CanvasManager : MonoBehaviour
             {
                 // The pool hands back a managed wrapper for the native pointer, so reads do not
                 // build a fresh proxy type by hand.
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
@@ -40,11 +40,11 @@ public partial class CanvasManager : MonoBehaviour
             // Il2CppObjectBaseToPtrNotNull requires this instance to have a live native object;
             // the value side uses Il2CppObjectBaseToPtr, so assigning null writes a zero pointer
             // and clears the field.
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the GC write barrier rather than a raw pointer write so the
             // collector sees the new reference; a plain store here could let the target be
             // collected while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolderPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolderPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -55,23 +55,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTileHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -82,23 +82,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<SpellTile> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTile>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTile>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -109,23 +109,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<SpellTile> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTile>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTile>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CantripTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -136,23 +136,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<SpellTile> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTile>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTile>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiscTiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -162,23 +162,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<GameObject> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SpellTileHolders)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -189,23 +189,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Spell> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Spell>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Spell>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tempHighlightedSpells)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -216,11 +216,11 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreparingSpells));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreparingSpells));
 
             // Reads one byte as a C# bool; the native field is taken to be a one-byte boolean at
             // this offset.
-            return *(bool*)value;
+            return *(bool*)fieldAddress;
         }
         set
         {
@@ -234,23 +234,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellTargetBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -260,23 +260,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -286,23 +286,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IdeaModifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -312,23 +312,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -338,23 +338,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaFeatBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -364,23 +364,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<GameObject> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaDescs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -391,23 +391,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName));
+            nint objectPtr = *(nint*)fieldAddress;
             TextMeshProUGUI result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TextMeshProUGUI>(num2);
+                result = Il2CppObjectPool.Get<TextMeshProUGUI>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaName)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -417,23 +417,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate));
+            nint objectPtr = *(nint*)fieldAddress;
             TextMeshProUGUI result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TextMeshProUGUI>(num2);
+                result = Il2CppObjectPool.Get<TextMeshProUGUI>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaUpdateDate)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -443,23 +443,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton));
+            nint objectPtr = *(nint*)fieldAddress;
             Button result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Button>(num2);
+                result = Il2CppObjectPool.Get<Button>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaTalkButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -469,23 +469,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic));
+            nint objectPtr = *(nint*)fieldAddress;
             Image result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Image>(num2);
+                result = Il2CppObjectPool.Get<Image>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaPic)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -496,23 +496,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText));
+            nint objectPtr = *(nint*)fieldAddress;
             GameObject result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GameObject>(num2);
+                result = Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaCompletedText)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -522,23 +522,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs));
+            nint objectPtr = *(nint*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<Image> result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Image>>(num2);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Image>>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedIdeaSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -548,23 +548,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton));
+            nint objectPtr = *(nint*)fieldAddress;
             Button result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Button>(num2);
+                result = Il2CppObjectPool.Get<Button>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideQPButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -575,23 +575,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton));
-            nint num2 = *(nint*)num;
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton));
+            nint objectPtr = *(nint*)fieldAddress;
             Button result;
-            if (num2 == default(IntPtr))
+            if (objectPtr == default(IntPtr))
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Button>(num2);
+                result = Il2CppObjectPool.Get<Button>(objectPtr);
             }
             return result;
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (System.IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowQPButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

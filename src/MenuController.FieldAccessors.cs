@@ -20,12 +20,12 @@ public partial class MenuController : MonoBehaviour
 			// The field address is the native object's base pointer plus the offset the runtime
 			// reports for this field. The offset is looked up on every access, so it always
 			// follows the native class layout.
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar));
 			// This reads the raw native reference stored in the field. A zero value means the
 			// field is unset, so it must not be wrapped.
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Slider slider;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				slider = null;
 			}
@@ -34,7 +34,7 @@ public partial class MenuController : MonoBehaviour
 				// The pool returns a managed wrapper for the native pointer. Callers should
 				// compare the wrapped objects themselves and not rely on getting the same wrapper
 				// instance each time.
-				slider = Il2CppObjectPool.Get<Slider>(intPtr);
+				slider = Il2CppObjectPool.Get<Slider>(objectPtr);
 			}
 			return slider;
 		}
@@ -42,12 +42,12 @@ public partial class MenuController : MonoBehaviour
 		{
 			// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it.
 			// Every accessor here fails the same way, before any memory is touched.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields must be stored through the GC write barrier rather than by a raw
 			// pointer write, or the native collector may miss the new reference and free or move
 			// the object while this field still points at it. Passing null stores a zero pointer,
 			// which clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LoadingBar)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -57,10 +57,10 @@ public partial class MenuController : MonoBehaviour
 		{
 			// The list is the game's own native list, not a copy. Adding or removing items here
 			// changes what the game sees.
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<bool> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
@@ -68,7 +68,7 @@ public partial class MenuController : MonoBehaviour
 			{
 				// A null return means the field is unset, not that the list is empty. Callers must
 				// check for both.
-				list = Il2CppObjectPool.Get<List<bool>>(intPtr);
+				list = Il2CppObjectPool.Get<List<bool>>(objectPtr);
 			}
 			return list;
 		}
@@ -76,8 +76,8 @@ public partial class MenuController : MonoBehaviour
 		{
 			// Assigning replaces the whole list reference. Whatever list the game held before is
 			// simply no longer referenced by this field.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Proficiencies)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -87,23 +87,23 @@ public partial class MenuController : MonoBehaviour
 		{
 			// This list is read the same way as Proficiencies. Any pairing of the two lists by
 			// index is not enforced here.
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<int> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<int>>(intPtr);
+				list = Il2CppObjectPool.Get<List<int>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyMods)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -111,23 +111,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<GameObject> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<GameObject>>(intPtr);
+				list = Il2CppObjectPool.Get<List<GameObject>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_ProficiencyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -135,23 +135,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<global::Background> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<global::Background>>(intPtr);
+				list = Il2CppObjectPool.Get<List<global::Background>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_Backgrounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -163,23 +163,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject gameObject;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
 			else
 			{
-				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+				gameObject = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return gameObject;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_selectedBackground)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -187,23 +187,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			DropdownSelection dropdownSelection;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				dropdownSelection = null;
 			}
 			else
 			{
-				dropdownSelection = Il2CppObjectPool.Get<DropdownSelection>(intPtr);
+				dropdownSelection = Il2CppObjectPool.Get<DropdownSelection>(objectPtr);
 			}
 			return dropdownSelection;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_dropdownSelectionThatneedstobeChosen)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -211,23 +211,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject gameObject;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
 			else
 			{
-				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+				gameObject = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return gameObject;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MenuBG)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -239,23 +239,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			TextMeshProUGUI textMeshProUGUI;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				textMeshProUGUI = null;
 			}
 			else
 			{
-				textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr);
+				textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(objectPtr);
 			}
 			return textMeshProUGUI;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_VersionNumber)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -263,23 +263,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject gameObject;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
 			else
 			{
-				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+				gameObject = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return gameObject;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_FinishCircle)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -290,15 +290,15 @@ public partial class MenuController : MonoBehaviour
 			// Strings are native objects, so both directions convert. Each read creates a new
 			// managed string, and each write allocates a new native string, so changing the
 			// returned text does not change the field.
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The converted native string is stored through the write barrier like any other
 			// reference. A null value clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PressedMenuButton)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -306,23 +306,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Animator animator;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				animator = null;
 			}
 			else
 			{
-				animator = Il2CppObjectPool.Get<Animator>(intPtr);
+				animator = Il2CppObjectPool.Get<Animator>(objectPtr);
 			}
 			return animator;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_MainMenuAnimator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -330,23 +330,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject gameObject;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
 			else
 			{
-				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+				gameObject = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return gameObject;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_fakeButtonsHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -358,23 +358,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Coroutine coroutine;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				coroutine = null;
 			}
 			else
 			{
-				coroutine = Il2CppObjectPool.Get<Coroutine>(intPtr);
+				coroutine = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			return coroutine;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_enterRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -382,23 +382,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject gameObject;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
 			else
 			{
-				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+				gameObject = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return gameObject;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PreBuildsBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -409,10 +409,10 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PrebuiltOpen));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_PrebuiltOpen));
 			// Value fields such as this bool are read and written in place. They hold no
 			// reference, so no write barrier or wrapping is needed.
-			return *(bool*)intPtr;
+			return *(bool*)fieldAddress;
 		}
 		// The store goes directly to native memory, so the game sees the new value at once, with
 		// no notification.
@@ -426,23 +426,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<GameObject> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<GameObject>>(intPtr);
+				list = Il2CppObjectPool.Get<List<GameObject>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_AbilityScoreImages)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -450,23 +450,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<Image> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<Image>>(intPtr);
+				list = Il2CppObjectPool.Get<List<Image>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_LeftBackgroundSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -474,23 +474,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<Image> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<Image>>(intPtr);
+				list = Il2CppObjectPool.Get<List<Image>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_RightBackgroundSPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -501,8 +501,8 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CharacterCreatorOpen));
-			return *(bool*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CharacterCreatorOpen));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -518,23 +518,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<CanvasGroup> list;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				list = null;
 			}
 			else
 			{
-				list = Il2CppObjectPool.Get<List<CanvasGroup>>(intPtr);
+				list = Il2CppObjectPool.Get<List<CanvasGroup>>(objectPtr);
 			}
 			return list;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_CONTROLLERPROMPTS)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -542,23 +542,23 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen));
-			IntPtr intPtr = *(IntPtr*)intPtr2;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen));
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject gameObject;
-			if (intPtr == IntPtr.Zero)
+			if (objectPtr == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
 			else
 			{
-				gameObject = Il2CppObjectPool.Get<GameObject>(intPtr);
+				gameObject = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return gameObject;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreen)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -570,8 +570,8 @@ public partial class MenuController : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreenShowing));
-			return *(bool*)intPtr;
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MenuController.NativeFieldInfoPtr_SplashScreenShowing));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{

@@ -23,17 +23,17 @@ public partial class CanvasManager : MonoBehaviour
 			// The field offset is looked up from the native field info on every access rather than
 			// cached here. The value is read straight out of the native object's memory, so the
 			// two sides never hold separate copies.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
 			// The field is read as a one-byte bool at that address; any non-zero byte reads as
 			// true.
-			return *(bool*)intPtr;
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
 			// Writing a bool stores a value type inline with no reference, so no GC write barrier
 			// is needed, unlike the object-typed properties below.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
-			*(bool*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaOpen);
+			*(bool*)fieldAddress = value;
 		}
 	}
 
@@ -45,12 +45,12 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalUI);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalUI);
 			// This reads the raw native reference stored in the field. A zero pointer means the
 			// field is empty, and the getter returns null rather than wrapping it.
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Journal result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
@@ -59,7 +59,7 @@ public partial class CanvasManager : MonoBehaviour
 				// For a non-zero pointer, the object pool supplies the managed wrapper for that
 				// native object. Code should compare what it gets back by the native object it
 				// wraps, not rely on getting the same wrapper instance each time.
-				result = Il2CppObjectPool.Get<Journal>(intPtr2);
+				result = Il2CppObjectPool.Get<Journal>(objectPtr);
 			}
 			return result;
 		}
@@ -68,12 +68,12 @@ public partial class CanvasManager : MonoBehaviour
 			// This throws if this wrapper no longer has a native object behind it, which can
 			// happen after the Unity object is destroyed. A null value is allowed and only the
 			// owner must exist.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The setter goes through the GC write barrier instead of a raw pointer store, so the
 			// native collector records the new reference; a plain store could leave the object
 			// looking unreachable and let it be freed while this field still points to it. A null
 			// value becomes a zero pointer, so assigning null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalUI)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -84,13 +84,13 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
-			return *(bool*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
-			*(bool*)intPtr = value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_JournalOpen);
+			*(bool*)fieldAddress = value;
 		}
 	}
 
@@ -98,23 +98,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_journal);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_journal);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Journal result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Journal>(intPtr2);
+				result = Il2CppObjectPool.Get<Journal>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_journal)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_journal)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -126,23 +126,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaAnimation);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaAnimation);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Coroutine result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(intPtr2);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -154,23 +154,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellbookAnimation);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellbookAnimation);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Coroutine result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(intPtr2);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellbookAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellbookAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -181,23 +181,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_canvas);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_canvas);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Canvas result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Canvas>(intPtr2);
+				result = Il2CppObjectPool.Get<Canvas>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_canvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_canvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -205,23 +205,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_worldCanvas);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_worldCanvas);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Canvas result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Canvas>(intPtr2);
+				result = Il2CppObjectPool.Get<Canvas>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_worldCanvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_worldCanvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -232,23 +232,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverObj);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverObj);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+				result = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverObj)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverObj)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -260,23 +260,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverRoutine);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverRoutine);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			Coroutine result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(intPtr2);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ItemHoverRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -284,23 +284,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SheetHover);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SheetHover);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			SheetHover result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<SheetHover>(intPtr2);
+				result = Il2CppObjectPool.Get<SheetHover>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SheetHover)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SheetHover)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -308,23 +308,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_HoverBox);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_HoverBox);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+				result = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_HoverBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_HoverBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -336,10 +336,10 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ActiveHoverBoxes);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ActiveHoverBoxes);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<GameObject> result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
@@ -347,14 +347,14 @@ public partial class CanvasManager : MonoBehaviour
 			{
 				// The generic list wrapper is also fetched through the pool; null still means the
 				// native field holds no list at all, which is not the same as an empty list.
-				result = Il2CppObjectPool.Get<List<GameObject>>(intPtr2);
+				result = Il2CppObjectPool.Get<List<GameObject>>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ActiveHoverBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ActiveHoverBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -362,23 +362,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaHoverBox);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaHoverBox);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+				result = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaHoverBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IdeaHoverBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -386,23 +386,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellTileHover);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellTileHover);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+				result = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellTileHover)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SpellTileHover)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -410,23 +410,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IBoxes);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IBoxes);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			IdeaBoxes result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<IdeaBoxes>(intPtr2);
+				result = Il2CppObjectPool.Get<IdeaBoxes>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_IBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -434,23 +434,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_PopupBox);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_PopupBox);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+				result = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_PopupBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_PopupBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -462,23 +462,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_popupBoxes);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_popupBoxes);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<GameObject> result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<List<GameObject>>(intPtr2);
+				result = Il2CppObjectPool.Get<List<GameObject>>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_popupBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_popupBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -490,23 +490,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_tempHoverBoxes);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_tempHoverBoxes);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<GameObject> result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<List<GameObject>>(intPtr2);
+				result = Il2CppObjectPool.Get<List<GameObject>>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_tempHoverBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_tempHoverBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -514,23 +514,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ThoughtBox);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ThoughtBox);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+				result = Il2CppObjectPool.Get<GameObject>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ThoughtBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ThoughtBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -541,23 +541,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_thoughtBoxes);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_thoughtBoxes);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			List<Thought> result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<List<Thought>>(intPtr2);
+				result = Il2CppObjectPool.Get<List<Thought>>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_thoughtBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_thoughtBoxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -568,23 +568,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LootBox);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LootBox);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			LootBox result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<LootBox>(intPtr2);
+				result = Il2CppObjectPool.Get<LootBox>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LootBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LootBox)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -595,23 +595,23 @@ public partial class CanvasManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_loadingscreen);
-			IntPtr intPtr2 = *(IntPtr*)intPtr;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_loadingscreen);
+			IntPtr objectPtr = *(IntPtr*)fieldAddress;
 			LoadingScreen result;
-			if (intPtr2 == (IntPtr)0)
+			if (objectPtr == (IntPtr)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<LoadingScreen>(intPtr2);
+				result = Il2CppObjectPool.Get<LoadingScreen>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_loadingscreen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_loadingscreen)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

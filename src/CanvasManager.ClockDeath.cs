@@ -18,14 +18,14 @@ public partial class CanvasManager : MonoBehaviour
             // field offset the runtime reports for this field. Il2CppObjectBaseToPtrNotNull
             // requires this wrapper to still refer to a live native object, so reading through a
             // destroyed or detached manager fails here, not later.
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ClockText));
             // The slot holds a raw native reference. A zero value means the field is unassigned,
             // and the getter maps that to a managed null instead of building a wrapper around
             // address zero.
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             TMPro.TextMeshProUGUI result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
@@ -34,7 +34,7 @@ public partial class CanvasManager : MonoBehaviour
                 // The pool hands back a managed wrapper for the native object. Callers must not
                 // assume they get a distinct wrapper per call; equality should go through the
                 // underlying native object.
-                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(intPtr2);
+                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(objectPtr);
             }
 
             return result;
@@ -42,13 +42,13 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A reference store must go through the runtime's write barrier so the native garbage
             // collector sees the new reference. Writing the pointer with a plain store, as the
             // bool and float setters do, could let the referenced object be collected while this
             // field still points to it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ClockText)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -61,17 +61,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ClockTextMinutes));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             TMPro.TextMeshProUGUI result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(intPtr2);
+                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(objectPtr);
             }
 
             return result;
@@ -79,10 +79,10 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Write barrier needed for the same reason as in ClockText.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_ClockTextMinutes)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -95,17 +95,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_AddToClockText));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             TMPro.TextMeshProUGUI result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(intPtr2);
+                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(objectPtr);
             }
 
             return result;
@@ -113,9 +113,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_AddToClockText)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -128,17 +128,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_DateText));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             TMPro.TextMeshProUGUI result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(intPtr2);
+                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(objectPtr);
             }
 
             return result;
@@ -146,9 +146,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_DateText)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -161,17 +161,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_CrownsText));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             TMPro.TextMeshProUGUI result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(intPtr2);
+                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(objectPtr);
             }
 
             return result;
@@ -179,9 +179,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_CrownsText)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -194,23 +194,23 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_secondsDisplay));
             // The native string is converted to a new managed string on every read, so repeated
             // reads in a loop each pay for a conversion. A zero native pointer comes back as null,
             // not as an empty string.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The managed value is turned into a new native string before the store, and the store
             // goes through the write barrier because a string is a reference. Changing the managed
             // string afterwards is not possible, so the field only changes through this setter or
             // native code.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_secondsDisplay)),
                 IL2CPP.ManagedStringToIl2Cpp(value));
         }
@@ -223,16 +223,16 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_minutesDisplay));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_minutesDisplay)),
                 IL2CPP.ManagedStringToIl2Cpp(value));
         }
@@ -245,16 +245,16 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_hoursDisplay));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_hoursDisplay)),
                 IL2CPP.ManagedStringToIl2Cpp(value));
         }
@@ -267,17 +267,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_DeathUI));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             UnityEngine.GameObject result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr2);
+                result = Il2CppObjectPool.Get<UnityEngine.GameObject>(objectPtr);
             }
 
             return result;
@@ -285,10 +285,10 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning null clears the death screen reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_DeathUI)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -301,17 +301,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_DeathSkipper));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             UnityEngine.GameObject result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr2);
+                result = Il2CppObjectPool.Get<UnityEngine.GameObject>(objectPtr);
             }
 
             return result;
@@ -319,9 +319,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_DeathSkipper)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -336,18 +336,18 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_GoodDeathMarkers));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
                 result =
-                    Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>>(intPtr2);
+                    Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>>(objectPtr);
             }
 
             return result;
@@ -355,9 +355,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_GoodDeathMarkers)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -370,18 +370,18 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_BadDeathMarkers));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
                 result =
-                    Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>>(intPtr2);
+                    Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>>(objectPtr);
             }
 
             return result;
@@ -389,9 +389,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_BadDeathMarkers)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -405,17 +405,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_GenericConfirmationBox));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             GenericConfirmationBox result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<GenericConfirmationBox>(intPtr2);
+                result = Il2CppObjectPool.Get<GenericConfirmationBox>(objectPtr);
             }
 
             return result;
@@ -423,9 +423,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_GenericConfirmationBox)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -439,17 +439,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_confirmationRoutine));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             UnityEngine.Coroutine result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Coroutine>(intPtr2);
+                result = Il2CppObjectPool.Get<UnityEngine.Coroutine>(objectPtr);
             }
 
             return result;
@@ -457,9 +457,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_confirmationRoutine)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -472,17 +472,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SaveGameText));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             TMPro.TextMeshProUGUI result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(intPtr2);
+                result = Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(objectPtr);
             }
 
             return result;
@@ -490,9 +490,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_SaveGameText)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -505,17 +505,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_cornerText));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             CornerText result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<CornerText>(intPtr2);
+                result = Il2CppObjectPool.Get<CornerText>(objectPtr);
             }
 
             return result;
@@ -523,9 +523,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_cornerText)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -539,16 +539,16 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LastMenuOpen));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
         }
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_LastMenuOpen)),
                 IL2CPP.ManagedStringToIl2Cpp(value));
         }
@@ -562,20 +562,20 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr =
+            IntPtr fieldAddress =
                 (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_anyMenuOpen));
             // Value fields are stored inline in the object, so they are read and written directly
             // without a barrier. The bool occupies one byte at the field offset.
-            return *(bool*)intPtr;
+            return *(bool*)fieldAddress;
         }
 
         set
         {
-            IntPtr intPtr =
+            IntPtr fieldAddress =
                 (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_anyMenuOpen));
-            *(bool*)intPtr = value;
+            *(bool*)fieldAddress = value;
         }
     }
 
@@ -586,17 +586,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_bubblePointerPrefab));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             BubblePointer result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<BubblePointer>(intPtr2);
+                result = Il2CppObjectPool.Get<BubblePointer>(objectPtr);
             }
 
             return result;
@@ -604,9 +604,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_bubblePointerPrefab)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -619,17 +619,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_spellbook));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             Spellbook result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<Spellbook>(intPtr2);
+                result = Il2CppObjectPool.Get<Spellbook>(objectPtr);
             }
 
             return result;
@@ -637,9 +637,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_spellbook)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -652,17 +652,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_UIFadeRoutine));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             UnityEngine.Coroutine result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Coroutine>(intPtr2);
+                result = Il2CppObjectPool.Get<UnityEngine.Coroutine>(objectPtr);
             }
 
             return result;
@@ -670,9 +670,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_UIFadeRoutine)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -685,20 +685,20 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr =
+            IntPtr fieldAddress =
                 (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_UIFadeSmoothTime));
             // Four-byte float read in place. No range is enforced by this property, so zero or
             // negative values are stored as given.
-            return *(float*)intPtr;
+            return *(float*)fieldAddress;
         }
 
         set
         {
-            IntPtr intPtr =
+            IntPtr fieldAddress =
                 (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_UIFadeSmoothTime));
-            *(float*)intPtr = value;
+            *(float*)fieldAddress = value;
         }
     }
 
@@ -709,17 +709,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_cam));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             UnityEngine.Camera result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.Camera>(intPtr2);
+                result = Il2CppObjectPool.Get<UnityEngine.Camera>(objectPtr);
             }
 
             return result;
@@ -727,9 +727,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_cam)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
@@ -742,17 +742,17 @@ public partial class CanvasManager : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                      (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_currentSelected));
-            IntPtr intPtr2 = *(IntPtr*)intPtr;
+            IntPtr objectPtr = *(IntPtr*)fieldAddress;
             UnityEngine.GameObject result;
-            if (intPtr2 == IntPtr.Zero)
+            if (objectPtr == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr2);
+                result = Il2CppObjectPool.Get<UnityEngine.GameObject>(objectPtr);
             }
 
             return result;
@@ -760,9 +760,9 @@ public partial class CanvasManager : MonoBehaviour
 
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                (IntPtr)((byte*)intPtr +
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                (IntPtr)((byte*)thisPtr +
                          (int)IL2CPP.il2cpp_field_get_offset(CanvasManager.NativeFieldInfoPtr_currentSelected)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }

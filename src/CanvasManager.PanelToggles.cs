@@ -76,7 +76,7 @@ public partial class CanvasManager : MonoBehaviour
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResultsAttribute(RefRangeStart = 256178, RefRangeEnd = 256179, XrefRangeStart = 256137, XrefRangeEnd = 256178, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void OpenBeholdSheetUI(Sheet s)
+	public unsafe void OpenBeholdSheetUI(Sheet sheet)
 	{
 		// The array has one slot per native parameter, and each slot holds a pointer to the
 		// argument object. The stack buffer lives until this method returns, which covers the
@@ -84,7 +84,7 @@ public partial class CanvasManager : MonoBehaviour
 		nint* args = stackalloc nint[1];
 		// Unlike the instance, a null sheet is not rejected here. It converts to a zero pointer
 		// and reaches the native method as a null argument.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(sheet);
 		// The argument buffer is passed as void**, one entry per parameter, in declaration order.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBeholdSheetUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

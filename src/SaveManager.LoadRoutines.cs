@@ -75,7 +75,7 @@ public partial class SaveManager : MonoBehaviour
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
-		public unsafe Il2CppSystem.Object px
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(19)]
 			[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -83,8 +83,9 @@ public partial class SaveManager : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				// Reads the generic IEnumerator<object>.Current on the native side. The py getter
-				// reads the non-generic one, and both should return the same object.
+				// Reads the generic IEnumerator<object>.Current on the native side. The getter of
+				// System_Collections_IEnumerator_Current reads the non-generic one, and both should
+				// return the same object.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
@@ -118,7 +119,7 @@ public partial class SaveManager : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public unsafe Il2CppSystem.Object py
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(19)]
 			[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -273,7 +274,7 @@ public partial class SaveManager : MonoBehaviour
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
-		public unsafe Il2CppSystem.Object pv
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(19)]
 			[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -307,7 +308,7 @@ public partial class SaveManager : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public unsafe Il2CppSystem.Object pw
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(19)]
 			[CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -50,14 +50,14 @@ public partial class SaveManager : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// The instance pointer is checked for null before the native call. A native exception
 			// comes back through the out parameter instead of unwinding across the boundary, so it
 			// has to be checked right after the call.
-			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows any native exception as a managed one. Without this line a failed dispose
 			// would pass silently.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -65,14 +65,14 @@ public partial class SaveManager : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// The native call returns a boxed bool. The result is only unboxed after the exception
 			// check, so a failed step throws and a garbage value is never read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the bool out of the boxed object. True means the coroutine yielded again, and
 			// false means it has finished.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -82,18 +82,18 @@ public partial class SaveManager : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
+				IntPtr exception;
 				// Reads the generic IEnumerator<object>.Current on the native side. The getter of
 				// System_Collections_IEnumerator_Current reads the non-generic one, and both should
 				// return the same object.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
 				// A zero pointer means the coroutine has yielded null, which Unity treats as
 				// waiting one frame. It maps to managed null, not to a wrapper around address
 				// zero.
-				if (intPtr2 == 0)
+				if (result == 0)
 				{
 					@object = null;
 				}
@@ -112,11 +112,11 @@ public partial class SaveManager : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Compiler-generated iterators usually throw NotSupportedException from Reset. That
 			// exception arrives here through the out parameter and is rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -126,12 +126,12 @@ public partial class SaveManager : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
-				if (intPtr2 == 0)
+				if (result == 0)
 				{
 					@object = null;
 				}
@@ -158,8 +158,8 @@ public partial class SaveManager : MonoBehaviour
 				// The field address is the object base plus the runtime offset of the field. The
 				// int read works because the native field is a 32-bit int. A different field type
 				// would need a different pointer cast.
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___1__state));
-				return *(int*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___1__state));
+				return *(int*)((void*)fieldAddress);
 			}
 			// Writing the state field directly changes where MoveNext resumes. Iterator states are
 			// usually -1 for finished or running, 0 for not started, and positive values for
@@ -174,27 +174,27 @@ public partial class SaveManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current));
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current));
 				// The field holds a raw object reference, and zero maps to null.
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Object @object;
-				if (intPtr2 == 0)
+				if (pointer == 0)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 				}
 				return @object;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference. A plain pointer write could let the object be collected while
 				// it is still referenced. The non-NotNull conversion lets null be stored.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -255,9 +255,9 @@ public partial class SaveManager : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -265,13 +265,13 @@ public partial class SaveManager : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// One call runs the coroutine up to its next yield. Any exception raised while reading
 			// save data comes back through the out pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// False means reading the file details has finished.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -281,12 +281,12 @@ public partial class SaveManager : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
-				if (intPtr2 == 0)
+				if (result == 0)
 				{
 					@object = null;
 				}
@@ -303,9 +303,9 @@ public partial class SaveManager : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -315,12 +315,12 @@ public partial class SaveManager : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
-				if (intPtr2 == 0)
+				if (result == 0)
 				{
 					@object = null;
 				}
@@ -340,8 +340,8 @@ public partial class SaveManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___1__state));
-				return *(int*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___1__state));
+				return *(int*)((void*)fieldAddress);
 			}
 			set
 			{
@@ -353,23 +353,23 @@ public partial class SaveManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current));
+				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Object @object;
-				if (intPtr2 == 0)
+				if (pointer == 0)
 				{
 					@object = null;
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 				}
 				return @object;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -379,25 +379,25 @@ public partial class SaveManager : MonoBehaviour
 			{
 				// This is the SaveManager that started the coroutine. Null is returned as null
 				// rather than wrapped.
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this));
+				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
 				SaveManager saveManager;
-				if (intPtr2 == 0)
+				if (pointer == 0)
 				{
 					saveManager = null;
 				}
 				else
 				{
-					saveManager = Il2CppObjectPool.Get<SaveManager>(intPtr2);
+					saveManager = Il2CppObjectPool.Get<SaveManager>(pointer);
 				}
 				return saveManager;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the owner goes through the write barrier, and subsequent steps run
 				// against the new SaveManager.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -407,25 +407,25 @@ public partial class SaveManager : MonoBehaviour
 			{
 				// The Easy Save 3 file this coroutine reads from. It may be null before the
 				// coroutine sets it.
-				IntPtr intPtr = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile));
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile));
+				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
 				ES3File es3File;
-				if (intPtr2 == 0)
+				if (pointer == 0)
 				{
 					es3File = null;
 				}
 				else
 				{
-					es3File = Il2CppObjectPool.Get<ES3File>(intPtr2);
+					es3File = Il2CppObjectPool.Get<ES3File>(pointer);
 				}
 				return es3File;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Storing a file goes through the write barrier so the native collector keeps the
 				// ES3File alive while this coroutine holds it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

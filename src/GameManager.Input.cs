@@ -33,7 +33,6 @@ public partial class GameManager : MonoBehaviour
         // Rethrows a native exception as a managed one; skipping this would silently return a
         // garbage or zero pointer after a failure.
         Il2CppException.RaiseExceptionIfNecessary(num);
-        IntPtr num2 = intPtr;
         Il2CppSystem.Collections.IEnumerator enumerator;
         // A zero pointer means the native coroutine returned null, so no wrapper object is
         // requested for it.
@@ -45,7 +44,7 @@ public partial class GameManager : MonoBehaviour
         {
             // The pool hands back a managed wrapper for the native object, so repeated calls for
             // the same pointer can share one wrapper instead of allocating per call.
-            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
+            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
         return enumerator;
     }
@@ -341,7 +340,6 @@ public partial class GameManager : MonoBehaviour
         // non-zero result.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_SpamCheck_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
-        IntPtr num2 = intPtr;
         Il2CppSystem.Collections.IEnumerator enumerator;
         // A null native enumerator yields a null return rather than an exception, so callers
         // starting it as a coroutine must handle null.
@@ -351,7 +349,7 @@ public partial class GameManager : MonoBehaviour
         }
         else
         {
-            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
+            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
         return enumerator;
     }

@@ -313,7 +313,6 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284565, XrefRangeEnd = 284569, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _UpdateSVTracker_b__0(SVTracker item)
         {
-            var dummy = this.Pointer;
             // A single-slot argument array on the stack, matching the predicate's one parameter.
             var num1 = stackalloc IntPtr[1];
             *num1 = IL2CPP.Il2CppObjectBaseToPtr(item);
@@ -396,7 +395,6 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284569, XrefRangeEnd = 284574, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool MoveNext()
         {
-            var dummy = this.Pointer;
             var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
             if ((IntPtr) exception != IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(exception);

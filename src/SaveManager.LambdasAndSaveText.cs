@@ -25,8 +25,7 @@ public partial class SaveManager : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             // The method takes no arguments, so a null argument array is passed to the runtime.
-            nint* intPtr9 = null;
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__LoadFileInfo_b__54_1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr9, out exc);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__LoadFileInfo_b__54_1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             // Any exception thrown on the native side comes back through the out parameter and is
             // rethrown here as a managed exception, so it must be checked before the call is
             // treated as finished.
@@ -94,12 +93,11 @@ public partial class SaveManager : MonoBehaviour
                 // field is unset and maps to null rather than a wrapper.
                 IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
 
-                nint obj = intPtr;
                 __c instance;
-                if (obj == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<__c>(obj);
+                    instance = Il2CppObjectPool.Get<__c>(intPtr);
                 return instance;
             }
             // Assigning null stores a zero pointer, clearing the native static field.
@@ -117,12 +115,11 @@ public partial class SaveManager : MonoBehaviour
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)(&intPtr));
 
-                nint obj = intPtr;
                 Il2CppSystem.Func<bool> instance;
-                if (obj == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(intPtr);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -135,12 +132,11 @@ public partial class SaveManager : MonoBehaviour
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)(&intPtr));
 
-                nint obj = intPtr;
                 Il2CppSystem.Action instance;
-                if (obj == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Action>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -157,12 +153,11 @@ public partial class SaveManager : MonoBehaviour
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)(&intPtr));
 
-                nint obj = intPtr;
                 Il2CppSystem.Predicate<Item> instance;
-                if (obj == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Item>>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Item>>(intPtr);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -179,12 +174,11 @@ public partial class SaveManager : MonoBehaviour
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)(&intPtr));
 
-                nint obj = intPtr;
                 Il2CppSystem.Func<string, bool> instance;
-                if (obj == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(intPtr);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -200,12 +194,11 @@ public partial class SaveManager : MonoBehaviour
             {
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)(&intPtr));
-                nint obj = intPtr;
                 Il2CppSystem.Comparison<string> instance;
-                if (obj == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Comparison<string>>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Comparison<string>>(intPtr);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -259,8 +252,7 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* intPtr = null;
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -270,8 +262,7 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* intPtr = null;
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(il2cppMethodInfoPtr);
         }
@@ -284,10 +275,8 @@ public partial class SaveManager : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* intPtr = null;
-                nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+                nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint obj = il2cppMethodInfoPtr;
 
                 Il2CppSystem.Object instance;
                 // A zero pointer from the native getter means there is no current yielded value,
@@ -295,7 +284,7 @@ public partial class SaveManager : MonoBehaviour
                 if (il2cppMethodInfoPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(il2cppMethodInfoPtr);
                 return instance;
             }
         }
@@ -306,8 +295,7 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* intPtr = null;
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -319,16 +307,14 @@ public partial class SaveManager : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* intPtr = null;
-                nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+                nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint obj = il2cppMethodInfoPtr;
 
                 Il2CppSystem.Object instance;
                 if (il2cppMethodInfoPtr == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(il2cppMethodInfoPtr);
                 return instance;
             }
         }

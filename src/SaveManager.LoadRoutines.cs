@@ -88,7 +88,6 @@ public partial class SaveManager : MonoBehaviour
 				// return the same object.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
 				// A zero pointer means the coroutine has yielded null, which Unity treats as
 				// waiting one frame. It maps to managed null, not to a wrapper around address
@@ -101,7 +100,7 @@ public partial class SaveManager : MonoBehaviour
 				{
 					// The pool gives back a managed wrapper for the native object, so repeated
 					// reads of the same object do not build a new wrapper each time.
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 				}
 				return @object;
 			}
@@ -129,7 +128,6 @@ public partial class SaveManager : MonoBehaviour
 				IntPtr exception;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadScene_d__49.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
 				if (result == 0)
 				{
@@ -137,7 +135,7 @@ public partial class SaveManager : MonoBehaviour
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 				}
 				return @object;
 			}
@@ -284,7 +282,6 @@ public partial class SaveManager : MonoBehaviour
 				IntPtr exception;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
 				if (result == 0)
 				{
@@ -292,7 +289,7 @@ public partial class SaveManager : MonoBehaviour
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 				}
 				return @object;
 			}
@@ -318,7 +315,6 @@ public partial class SaveManager : MonoBehaviour
 				IntPtr exception;
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(SaveManager._LoadFileInfo_d__54.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr3 = result;
 				Il2CppSystem.Object @object;
 				if (result == 0)
 				{
@@ -326,7 +322,7 @@ public partial class SaveManager : MonoBehaviour
 				}
 				else
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 				}
 				return @object;
 			}

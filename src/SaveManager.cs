@@ -117,10 +117,9 @@ public partial class SaveManager : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cachedFile);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFileInfo_Private_IEnumerator_ES3File_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = obj;
 		// Returns a native enumerator meant to be driven as a coroutine; a zero result becomes
 		// null, so callers must check before starting it.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
 	}
 
 	[CallerCount(2)]
@@ -151,9 +150,8 @@ public partial class SaveManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForAutosave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = obj;
 		// Zero from the native side maps to null rather than an empty enumerator.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
 	}
 
 	[CallerCount(1)]
@@ -174,8 +172,7 @@ public partial class SaveManager : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveMessageTXT);
 		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelaySaveText_Private_IEnumerator_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = obj;
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
 	}
 
 	[CallerCount(1)]

@@ -25,18 +25,18 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286133, XrefRangeEnd = 286138, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.IEnumerator DelayCheckForInput()
     {
-        IntPtr num;
+        IntPtr exception;
         // The native method runs on the IL2CPP side; any managed exception it throws comes back
-        // through num instead of unwinding here, so the next line must run before the result is
-        // used.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_DelayCheckForInput_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        // through exception instead of unwinding here, so the next line must run before the
+        // result is used.
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_DelayCheckForInput_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows a native exception as a managed one; skipping this would silently return a
         // garbage or zero pointer after a failure.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.IEnumerator enumerator;
         // A zero pointer means the native coroutine returned null, so no wrapper object is
         // requested for it.
-        if (intPtr == (IntPtr)0)
+        if (result == (IntPtr)0)
         {
             enumerator = null;
         }
@@ -44,7 +44,7 @@ public partial class GameManager : MonoBehaviour
         {
             // The pool hands back a managed wrapper for the native object, so repeated calls for
             // the same pointer can share one wrapper instead of allocating per call.
-            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
         }
         return enumerator;
     }
@@ -57,9 +57,9 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286138, XrefRangeEnd = 286169, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -70,9 +70,9 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286169, XrefRangeEnd = 286178, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UpdateActivePC()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_UpdateActivePC_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_UpdateActivePC_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -83,9 +83,9 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 286181, RefRangeEnd = 286183, XrefRangeStart = 286178, XrefRangeEnd = 286181, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void EscapeButton()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_EscapeButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_EscapeButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -95,9 +95,9 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 286183, XrefRangeEnd = 287314, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -108,18 +108,18 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 287349, RefRangeEnd = 287353, XrefRangeStart = 287314, XrefRangeEnd = 287349, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TurnOnSnell()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOnSnell_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOnSnell_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 287388, RefRangeEnd = 287390, XrefRangeStart = 287353, XrefRangeEnd = 287388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TurnOffSnell()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOffSnell_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOffSnell_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -130,18 +130,18 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 287423, RefRangeEnd = 287426, XrefRangeStart = 287390, XrefRangeEnd = 287423, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TurnOnEttir()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOnEttir_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOnEttir_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 287459, RefRangeEnd = 287460, XrefRangeStart = 287426, XrefRangeEnd = 287459, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TurnOffEttir()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOffEttir_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOffEttir_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -152,9 +152,9 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 287471, RefRangeEnd = 287477, XrefRangeStart = 287469, XrefRangeEnd = 287471, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TurnOffWalkMarker()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOffWalkMarker_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_TurnOffWalkMarker_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -169,11 +169,11 @@ public partial class GameManager : MonoBehaviour
         // stackalloc keeps it off the managed heap for the duration of the call only.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
+        IntPtr exception;
         // The argument pointer array must stay valid until the native call returns, which holds
         // because it lives on this stack frame.
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnMenu_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnMenu_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -182,9 +182,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnLeftShoulder_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnLeftShoulder_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -193,9 +193,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnRightShoulder_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnRightShoulder_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -204,9 +204,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnLeftTrigger_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnLeftTrigger_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -215,9 +215,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnRightTrigger_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnRightTrigger_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -226,9 +226,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnStart_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnStart_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -237,9 +237,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnSelect_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnSelect_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -252,9 +252,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnCycleFontRight_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnCycleFontRight_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -263,9 +263,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnCycleFontLeft_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnCycleFontLeft_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -277,9 +277,9 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnRunning_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnRunning_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -292,18 +292,18 @@ public partial class GameManager : MonoBehaviour
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnHighlight_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnHighlight_Private_Void_InputValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 287687, RefRangeEnd = 287688, XrefRangeStart = 287641, XrefRangeEnd = 287687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UpdateHighlight()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_UpdateHighlight_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_UpdateHighlight_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -314,18 +314,18 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287688, XrefRangeEnd = 287709, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ScanHighlightEnter()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_ScanHighlightEnter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_ScanHighlightEnter_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287709, XrefRangeEnd = 287730, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ScanHighlightExit()
     {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_ScanHighlightExit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_ScanHighlightExit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -335,21 +335,21 @@ public partial class GameManager : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 287730, XrefRangeEnd = 287735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.IEnumerator SpamCheck()
     {
-        IntPtr num;
+        IntPtr exception;
         // Same pattern as DelayCheckForInput: invoke, surface any native exception, then wrap a
         // non-zero result.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_SpamCheck_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_SpamCheck_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.Collections.IEnumerator enumerator;
         // A null native enumerator yields a null return rather than an exception, so callers
         // starting it as a coroutine must handle null.
-        if (intPtr == (IntPtr)0)
+        if (result == (IntPtr)0)
         {
             enumerator = null;
         }
         else
         {
-            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+            enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
         }
         return enumerator;
     }

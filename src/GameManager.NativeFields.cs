@@ -79,12 +79,12 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         }
         set
         {            
-            var dummy = this.Pointer;
-            var ptr = (IntPtr) ((byte*) dummy + (int) IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_DemoLimiterRoutine));
+            var objectPointer = this.Pointer;
+            var ptr = (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_DemoLimiterRoutine));
             // Reference fields must be written through the runtime's GC write barrier rather than
             // a raw pointer store, so the native collector sees the new reference; null is stored
             // as a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(dummy, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
         }
     }
     /// <summary>
@@ -314,9 +314,9 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         public unsafe bool _UpdateSVTracker_b__0(SVTracker item)
         {
             // A single-slot argument array on the stack, matching the predicate's one parameter.
-            var num1 = stackalloc IntPtr[1];
-            *num1 = IL2CPP.Il2CppObjectBaseToPtr(item);
-            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__UpdateSVTracker_b__0_Internal_Boolean_SVTracker_0, this.Pointer, (void**) num1, out var exception);
+            var args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(item);
+            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__UpdateSVTracker_b__0_Internal_Boolean_SVTracker_0, this.Pointer, (void**) args, out var exception);
             // Native exceptions are rethrown before unboxing, so a failed call never reads the
             // return value.
             if ((IntPtr) exception != IntPtr.Zero)
@@ -348,9 +348,9 @@ public partial class GameManager : UnityEngine.MonoBehaviour
             }
             set
             {            
-                var dummy = this.Pointer;
-                var ptr = (IntPtr) ((byte*) dummy + (int) IL2CPP.il2cpp_field_get_offset(GameManager.__c__DisplayClass13_0.NativeFieldInfoPtr_svtToRemove));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(dummy, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
+                var objectPointer = this.Pointer;
+                var ptr = (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(GameManager.__c__DisplayClass13_0.NativeFieldInfoPtr_svtToRemove));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
             }
         }
     }

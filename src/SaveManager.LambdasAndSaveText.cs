@@ -37,16 +37,16 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* intPtr9 = stackalloc nint[1];
-            *intPtr9 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)i);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)i);
             // The single argument slot holds the native pointer for the item; a null item passes a
             // zero pointer because the non-throwing conversion is used here, unlike for this
             // instance.
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__LoadFileInfo_b__54_2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr9, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__LoadFileInfo_b__54_2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed boolean, so the result must be unboxed before it is
             // read; reading the returned pointer directly would give an address, not the value.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(il2cppMethodInfoPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 307768, XrefRangeEnd = 307772, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -54,11 +54,11 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* intPtr9 = stackalloc nint[1];
-            *intPtr9 = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__SaveGame_b__59_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr9, out exc);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(fileName);
+            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__SaveGame_b__59_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(il2cppMethodInfoPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -67,16 +67,16 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* intPtr9 = stackalloc nint[2];
-            *intPtr9 = IL2CPP.ManagedStringToIl2Cpp(file1);
-            intPtr9[1] = IL2CPP.ManagedStringToIl2Cpp(file2);
+            nint* args = stackalloc nint[2];
+            *args = IL2CPP.ManagedStringToIl2Cpp(file1);
+            args[1] = IL2CPP.ManagedStringToIl2Cpp(file2);
 
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__SaveGame_b__59_1_Internal_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr9, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__SaveGame_b__59_1_Internal_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The comparison result is unboxed from the native return value; a negative value
             // sorts the first file before the second, zero keeps them equal and a positive value
             // puts it after.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public __c(nint pointer)
@@ -88,16 +88,16 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint intPtr;
+                nint pointer;
                 // The static field is copied into a local pointer; a zero pointer means the native
                 // field is unset and maps to null rather than a wrapper.
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9, (void*)(&pointer));
 
                 __c instance;
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<__c>(intPtr);
+                    instance = Il2CppObjectPool.Get<__c>(pointer);
                 return instance;
             }
             // Assigning null stores a zero pointer, clearing the native static field.
@@ -112,14 +112,14 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)(&intPtr));
+                nint pointer;
+                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)(&pointer));
 
                 Il2CppSystem.Func<bool> instance;
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(intPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(pointer);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -129,14 +129,14 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)(&intPtr));
+                nint pointer;
+                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)(&pointer));
 
                 Il2CppSystem.Action instance;
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -150,14 +150,14 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)(&intPtr));
+                nint pointer;
+                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)(&pointer));
 
                 Il2CppSystem.Predicate<Item> instance;
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Item>>(intPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Item>>(pointer);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -171,14 +171,14 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)(&intPtr));
+                nint pointer;
+                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)(&pointer));
 
                 Il2CppSystem.Func<string, bool> instance;
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(intPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(pointer);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -192,13 +192,13 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint intPtr;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)(&intPtr));
+                nint pointer;
+                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)(&pointer));
                 Il2CppSystem.Comparison<string> instance;
-                if (intPtr == IntPtr.Zero)
+                if (pointer == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Comparison<string>>(intPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Comparison<string>>(pointer);
                 return instance;
             }
             set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -262,9 +262,9 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(il2cppMethodInfoPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -275,16 +275,16 @@ public partial class SaveManager : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 Il2CppSystem.Object instance;
                 // A zero pointer from the native getter means there is no current yielded value,
                 // which maps to null.
-                if (il2cppMethodInfoPtr == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(il2cppMethodInfoPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 return instance;
             }
         }
@@ -307,14 +307,14 @@ public partial class SaveManager : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint il2cppMethodInfoPtr = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 Il2CppSystem.Object instance;
-                if (il2cppMethodInfoPtr == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                     instance = null;
                 else
-                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(il2cppMethodInfoPtr);
+                    instance = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 return instance;
             }
         }
@@ -332,15 +332,15 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is asked of the runtime on every access rather than cached, so
                 // the read stays correct even though the layout is only known natively.
-                return *(int*)(il2cppObjectBaseToPtrNotNull + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___1__state));
+                return *(int*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___1__state));
             }
             set
             {
-                nint il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)(il2cppObjectBaseToPtrNotNull + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___1__state)) = value;
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                *(int*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -352,8 +352,8 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint obj = *(IntPtr*)(il2cppObjectBaseToPtrNotNull + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___2__current));
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint obj = *(IntPtr*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___2__current));
 
                 Il2CppSystem.Object instance;
                 if (obj == IntPtr.Zero)
@@ -364,12 +364,12 @@ public partial class SaveManager : MonoBehaviour
             }
             set
             {
-                nint il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the garbage collector's write barrier
                 // instead of a raw pointer store, so the native collector sees the new reference;
                 // a plain store here could let the referenced object be collected while still in
                 // use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBaseToPtrNotNull, il2cppObjectBaseToPtrNotNull + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -381,8 +381,8 @@ public partial class SaveManager : MonoBehaviour
         {
             get
             {
-                nint il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint obj = *(IntPtr*)(il2cppObjectBaseToPtrNotNull + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT));
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint obj = *(IntPtr*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT));
 
                 TextMeshProUGUI instance;
                 if (obj == IntPtr.Zero)
@@ -393,8 +393,8 @@ public partial class SaveManager : MonoBehaviour
             }
             set
             {
-                nint il2cppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBaseToPtrNotNull, il2cppObjectBaseToPtrNotNull + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -21,11 +21,11 @@ public partial class SaveManager : MonoBehaviour
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(saveName);
 		// Static native method, so the instance argument is IntPtr.Zero; the single argument slot
 		// holds the converted string.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertSaveNameToFileName_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertSaveNameToFileName_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out var exc);
 		// Any native exception is rethrown here before the result is converted, so a failed call
 		// never returns a partial string.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(2)]
@@ -34,9 +34,9 @@ public partial class SaveManager : MonoBehaviour
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertFileNameToSaveName_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertFileNameToSaveName_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(1)]
@@ -48,9 +48,9 @@ public partial class SaveManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(title);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNameOfFile_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNameOfFile_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(2)]
@@ -60,9 +60,9 @@ public partial class SaveManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(title);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShortNameOfFile_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShortNameOfFile_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(3)]
@@ -70,9 +70,9 @@ public partial class SaveManager : MonoBehaviour
 	public unsafe string GetInGameTimeName()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInGameTimeName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInGameTimeName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	[CallerCount(2)]
@@ -115,11 +115,11 @@ public partial class SaveManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cachedFile);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFileInfo_Private_IEnumerator_ES3File_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFileInfo_Private_IEnumerator_ES3File_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns a native enumerator meant to be driven as a coroutine; a zero result becomes
 		// null, so callers must check before starting it.
-		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 
 	[CallerCount(2)]
@@ -136,11 +136,11 @@ public partial class SaveManager : MonoBehaviour
 	public unsafe bool IsAutosaveOutdated()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAutosaveOutdated_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAutosaveOutdated_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool; it is unboxed and read directly, so a null result
 		// from the native side is not guarded here.
-		return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -148,10 +148,10 @@ public partial class SaveManager : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator WaitForAutosave()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForAutosave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForAutosave_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Zero from the native side maps to null rather than an empty enumerator.
-		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 
 	[CallerCount(1)]
@@ -170,9 +170,9 @@ public partial class SaveManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveMessageTXT);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelaySaveText_Private_IEnumerator_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelaySaveText_Private_IEnumerator_TextMeshProUGUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 
 	[CallerCount(1)]
@@ -246,16 +246,16 @@ public partial class SaveManager : MonoBehaviour
 		{
 			// Reads the reference stored at this object's field offset; a zero slot yields null
 			// rather than a wrapper, so callers must handle a missing sheet.
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet));
-			return (!(*(nint*)value == 0)) ? Il2CppObjectPool.Get<Sheet>(*(nint*)value) : null;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet));
+			return (!(*(nint*)fieldAddress == 0)) ? Il2CppObjectPool.Get<Sheet>(*(nint*)fieldAddress) : null;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier instead of a raw store, so
 			// the native collector sees the new reference; a plain pointer write here could let
 			// the referenced object be collected.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -275,13 +275,13 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			nint value = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont));
-			return (!(*(nint*)value == 0)) ? Il2CppObjectPool.Get<TMP_FontAsset>(*(nint*)value) : null;
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont));
+			return (!(*(nint*)fieldAddress == 0)) ? Il2CppObjectPool.Get<TMP_FontAsset>(*(nint*)fieldAddress) : null;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

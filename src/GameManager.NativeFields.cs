@@ -292,7 +292,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12860, RefRangeEnd = 14945, XrefRangeStart = 12860, XrefRangeEnd = 14945, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c__DisplayClass13_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameManager.__c__DisplayClass13_0>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
+            IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -319,7 +319,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
             var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__UpdateSVTracker_b__0_Internal_Boolean_SVTracker_0, this.Pointer, (void**) args, out var exception);
             // Native exceptions are rethrown before unboxing, so a failed call never reads the
             // return value.
-            if ((IntPtr) exception != IntPtr.Zero)
+            if (exception != IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(exception);
             // The boxed bool holds one byte in the native runtime; any nonzero byte reads as true,
             // and a null return pointer would fault here, so the native method is expected to
@@ -370,7 +370,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_IDisposable_Dispose()
         {
-            IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
+            IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -395,8 +395,8 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284569, XrefRangeEnd = 284574, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool MoveNext()
         {
-            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
-            if ((IntPtr) exception != IntPtr.Zero)
+            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var exception);
+            if (exception != IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(exception);
             return *(byte*) IL2CPP.il2cpp_object_unbox(returnPtr) != 0;
         }

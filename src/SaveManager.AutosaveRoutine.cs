@@ -16,7 +16,7 @@ public partial class SaveManager : MonoBehaviour
 				// The field offset comes from the native field info at run time, so this keeps
 				// working if the native layout shifts.
 				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._WaitForAutosave_d__57.NativeFieldInfoPtr___4__this));
-				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SaveManager>(pointer);
 			}
 			set
@@ -24,7 +24,7 @@ public partial class SaveManager : MonoBehaviour
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing through the GC write barrier keeps the native collector aware of the new
 				// reference; a raw pointer store could leave the target unseen and freed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._WaitForAutosave_d__57.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._WaitForAutosave_d__57.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

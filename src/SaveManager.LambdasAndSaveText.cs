@@ -25,7 +25,7 @@ public partial class SaveManager : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             // The method takes no arguments, so a null argument array is passed to the runtime.
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__LoadFileInfo_b__54_1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__LoadFileInfo_b__54_1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any exception thrown on the native side comes back through the out parameter and is
             // rethrown here as a managed exception, so it must be checked before the call is
             // treated as finished.
@@ -38,11 +38,11 @@ public partial class SaveManager : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
             nint* args = stackalloc nint[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)i);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(i);
             // The single argument slot holds the native pointer for the item; a null item passes a
             // zero pointer because the non-throwing conversion is used here, unlike for this
             // instance.
-            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__LoadFileInfo_b__54_2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__LoadFileInfo_b__54_2_Internal_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed boolean, so the result must be unboxed before it is
             // read; reading the returned pointer directly would give an address, not the value.
@@ -56,7 +56,7 @@ public partial class SaveManager : MonoBehaviour
             nint exc;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__SaveGame_b__59_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__SaveGame_b__59_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -71,7 +71,7 @@ public partial class SaveManager : MonoBehaviour
             *args = IL2CPP.ManagedStringToIl2Cpp(file1);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(file2);
 
-            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)__c.NativeMethodInfoPtr__SaveGame_b__59_1_Internal_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__SaveGame_b__59_1_Internal_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The comparison result is unboxed from the native return value; a negative value
             // sorts the first file before the second, zero keeps them equal and a positive value
@@ -91,7 +91,7 @@ public partial class SaveManager : MonoBehaviour
                 nint pointer;
                 // The static field is copied into a local pointer; a zero pointer means the native
                 // field is unset and maps to null rather than a wrapper.
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9, (void*)(&pointer));
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &pointer);
 
                 __c instance;
                 if (pointer == IntPtr.Zero)
@@ -101,7 +101,7 @@ public partial class SaveManager : MonoBehaviour
                 return instance;
             }
             // Assigning null stores a zero pointer, clearing the native static field.
-            set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)(&pointer));
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__54_0, &pointer);
 
                 Il2CppSystem.Func<bool> instance;
                 if (pointer == IntPtr.Zero)
@@ -122,7 +122,7 @@ public partial class SaveManager : MonoBehaviour
                     instance = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(pointer);
                 return instance;
             }
-            set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__54_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         public static unsafe Il2CppSystem.Action __9__54_1
@@ -130,7 +130,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)(&pointer));
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__54_1, &pointer);
 
                 Il2CppSystem.Action instance;
                 if (pointer == IntPtr.Zero)
@@ -139,7 +139,7 @@ public partial class SaveManager : MonoBehaviour
                     instance = Il2CppObjectPool.Get<Il2CppSystem.Action>(pointer);
                 return instance;
             }
-            set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__54_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)(&pointer));
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__54_2, &pointer);
 
                 Il2CppSystem.Predicate<Item> instance;
                 if (pointer == IntPtr.Zero)
@@ -160,7 +160,7 @@ public partial class SaveManager : MonoBehaviour
                     instance = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Item>>(pointer);
                 return instance;
             }
-            set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__54_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__54_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)(&pointer));
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__59_0, &pointer);
 
                 Il2CppSystem.Func<string, bool> instance;
                 if (pointer == IntPtr.Zero)
@@ -181,7 +181,7 @@ public partial class SaveManager : MonoBehaviour
                     instance = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(pointer);
                 return instance;
             }
-            set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__59_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__59_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint pointer;
-                IL2CPP.il2cpp_field_static_get_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)(&pointer));
+                IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__59_1, &pointer);
                 Il2CppSystem.Comparison<string> instance;
                 if (pointer == IntPtr.Zero)
                     instance = null;
@@ -201,7 +201,7 @@ public partial class SaveManager : MonoBehaviour
                     instance = Il2CppObjectPool.Get<Il2CppSystem.Comparison<string>>(pointer);
                 return instance;
             }
-            set => IL2CPP.il2cpp_field_static_set_value((IntPtr)__c.NativeFieldInfoPtr___9__59_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            set => IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__59_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     [ObfuscatedName("SaveManager+<DelaySaveText>d__60")]
@@ -252,7 +252,7 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(_DelaySaveText_d__60.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -262,7 +262,7 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(_DelaySaveText_d__60.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -275,7 +275,7 @@ public partial class SaveManager : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 Il2CppSystem.Object instance;
@@ -295,7 +295,7 @@ public partial class SaveManager : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -307,7 +307,7 @@ public partial class SaveManager : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint result = IL2CPP.il2cpp_runtime_invoke((System.IntPtr)_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(_DelaySaveText_d__60.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
 
                 Il2CppSystem.Object instance;
@@ -335,12 +335,12 @@ public partial class SaveManager : MonoBehaviour
                 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is asked of the runtime on every access rather than cached, so
                 // the read stays correct even though the layout is only known natively.
-                return *(int*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___1__state));
+                return *(int*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(_DelaySaveText_d__60.NativeFieldInfoPtr___1__state));
             }
             set
             {
                 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(int*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(_DelaySaveText_d__60.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -353,7 +353,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint obj = *(IntPtr*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___2__current));
+                nint obj = *(IntPtr*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(_DelaySaveText_d__60.NativeFieldInfoPtr___2__current));
 
                 Il2CppSystem.Object instance;
                 if (obj == IntPtr.Zero)
@@ -369,7 +369,7 @@ public partial class SaveManager : MonoBehaviour
                 // instead of a raw pointer store, so the native collector sees the new reference;
                 // a plain store here could let the referenced object be collected while still in
                 // use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(_DelaySaveText_d__60.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -382,7 +382,7 @@ public partial class SaveManager : MonoBehaviour
             get
             {
                 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint obj = *(IntPtr*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT));
+                nint obj = *(IntPtr*)(objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT));
 
                 TextMeshProUGUI instance;
                 if (obj == IntPtr.Zero)
@@ -394,7 +394,7 @@ public partial class SaveManager : MonoBehaviour
             set
             {
                 nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset((IntPtr)_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (IntPtr)IL2CPP.il2cpp_field_get_offset(_DelaySaveText_d__60.NativeFieldInfoPtr_saveMessageTXT), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

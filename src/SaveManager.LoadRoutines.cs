@@ -156,15 +156,15 @@ public partial class SaveManager : MonoBehaviour
 				// The field address is the object base plus the runtime offset of the field. The
 				// int read works because the native field is a 32-bit int. A different field type
 				// would need a different pointer cast.
-				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___1__state));
-				return *(int*)((void*)fieldAddress);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___1__state));
+				return *(int*)fieldAddress;
 			}
 			// Writing the state field directly changes where MoveNext resumes. Iterator states are
 			// usually -1 for finished or running, 0 for not started, and positive values for
 			// suspension points.
 			set
 			{
-				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -172,9 +172,9 @@ public partial class SaveManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current));
 				// The field holds a raw object reference, and zero maps to null.
-				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppSystem.Object @object;
 				if (pointer == 0)
 				{
@@ -192,7 +192,7 @@ public partial class SaveManager : MonoBehaviour
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference. A plain pointer write could let the object be collected while
 				// it is still referenced. The non-NotNull conversion lets null be stored.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadScene_d__49.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -336,12 +336,12 @@ public partial class SaveManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___1__state));
-				return *(int*)((void*)fieldAddress);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___1__state));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
-				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -349,8 +349,8 @@ public partial class SaveManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current));
-				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current));
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				Il2CppSystem.Object @object;
 				if (pointer == 0)
 				{
@@ -365,7 +365,7 @@ public partial class SaveManager : MonoBehaviour
 			set
 			{
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -375,8 +375,8 @@ public partial class SaveManager : MonoBehaviour
 			{
 				// This is the SaveManager that started the coroutine. Null is returned as null
 				// rather than wrapped.
-				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this));
-				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this));
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				SaveManager saveManager;
 				if (pointer == 0)
 				{
@@ -393,7 +393,7 @@ public partial class SaveManager : MonoBehaviour
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the owner goes through the write barrier, and subsequent steps run
 				// against the new SaveManager.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -403,8 +403,8 @@ public partial class SaveManager : MonoBehaviour
 			{
 				// The Easy Save 3 file this coroutine reads from. It may be null before the
 				// coroutine sets it.
-				IntPtr fieldAddress = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile));
-				IntPtr pointer = *(IntPtr*)((void*)fieldAddress);
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile));
+				IntPtr pointer = *(IntPtr*)fieldAddress;
 				ES3File es3File;
 				if (pointer == 0)
 				{
@@ -421,7 +421,7 @@ public partial class SaveManager : MonoBehaviour
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Storing a file goes through the write barrier so the native collector keeps the
 				// ES3File alive while this coroutine holds it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)((void*)objectPointer) + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(SaveManager._LoadFileInfo_d__54.NativeFieldInfoPtr_cachedFile)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -228,10 +228,10 @@ public partial class SaveManager : MonoBehaviour
 		get
 		{
 			IntPtr obj;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, (void*)(&obj));
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &obj);
 			// A zero static slot maps to null; otherwise the pooled wrapper is returned for the
 			// native object.
-			return (!((nint)obj == 0)) ? Il2CppObjectPool.Get<SaveManager>(obj) : null;
+			return (!(obj == 0)) ? Il2CppObjectPool.Get<SaveManager>(obj) : null;
 		}
 		set
 		{
@@ -246,7 +246,7 @@ public partial class SaveManager : MonoBehaviour
 		{
 			// Reads the reference stored at this object's field offset; a zero slot yields null
 			// rather than a wrapper, so callers must handle a missing sheet.
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet));
 			return (!(*(nint*)fieldAddress == 0)) ? Il2CppObjectPool.Get<Sheet>(*(nint*)fieldAddress) : null;
 		}
 		set
@@ -255,7 +255,7 @@ public partial class SaveManager : MonoBehaviour
 			// Reference fields are written through the GC write barrier instead of a raw store, so
 			// the native collector sees the new reference; a plain pointer write here could let
 			// the referenced object be collected.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SavedPCSheet)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -275,13 +275,13 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont));
 			return (!(*(nint*)fieldAddress == 0)) ? Il2CppObjectPool.Get<TMP_FontAsset>(*(nint*)fieldAddress) : null;
 		}
 		set
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeFont)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -291,11 +291,11 @@ public partial class SaveManager : MonoBehaviour
 		{
 			// Value-type fields are read and written in place at the field offset, with no boxing
 			// and no write barrier, since they hold no references.
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontSize));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontSize));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontSize)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontSize)) = value;
 		}
 	}
 
@@ -303,11 +303,11 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontIndex));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontIndex));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fontIndex)) = value;
 		}
 	}
 
@@ -315,11 +315,11 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UIFontSize));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UIFontSize));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UIFontSize)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UIFontSize)) = value;
 		}
 	}
 
@@ -327,11 +327,11 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorblindMode));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorblindMode));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorblindMode)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colorblindMode)) = value;
 		}
 	}
 
@@ -339,11 +339,11 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimatedText));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimatedText));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimatedText)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimatedText)) = value;
 		}
 	}
 
@@ -351,11 +351,11 @@ public partial class SaveManager : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MasterVolume));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MasterVolume));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MasterVolume)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MasterVolume)) = value;
 		}
 	}
 }

@@ -1,4 +1,3 @@
-// Relative path: GameManager.cs
 using System.Collections.Generic;
 using UnityEngine;
 

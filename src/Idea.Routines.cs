@@ -20,10 +20,10 @@ public partial class Idea : MonoBehaviour
         {
             // The NotNull conversion throws if this wrapper has no native object behind it, so the
             // raw pointer arithmetic below never starts from zero.
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is asked of the runtime on every access rather than cached, so the
             // address follows whatever layout the loaded class reports.
-            nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialogInfo);
+            nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialogInfo);
             IntPtr obj = *(IntPtr*)fieldAdr;
             // A zero pointer maps to null; any other pointer goes through the object pool, which
             // reuses or makes the managed wrapper for that native object.
@@ -31,10 +31,10 @@ public partial class Idea : MonoBehaviour
         }
         set
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier instead of a plain store,
             // so the native collector sees the new reference; a null value writes a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(@object, (IntPtr)((byte*)@object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialogInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dialogInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -42,15 +42,15 @@ public partial class Idea : MonoBehaviour
     {
         get
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ideaSpace);
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ideaSpace);
             IntPtr obj = *(IntPtr*)fieldAdr;
             return obj == 0 ? null : Il2CppObjectPool.Get<IdeaSpace>(obj);
         }
         set
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(@object, (IntPtr)((byte*)@object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ideaSpace)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ideaSpace)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -62,15 +62,15 @@ public partial class Idea : MonoBehaviour
     {
         get
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLs);
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLs);
             IntPtr obj = *(IntPtr*)fieldAdr;
             return obj == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>>(obj);
         }
         set
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(@object, (IntPtr)((byte*)@object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLs)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -78,15 +78,15 @@ public partial class Idea : MonoBehaviour
     {
         get
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLRING);
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLRING);
             IntPtr obj = *(IntPtr*)fieldAdr;
             return obj == 0 ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(obj);
         }
         set
         {
-            nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(@object, (IntPtr)((byte*)@object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLRING)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPLRING)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -145,14 +145,14 @@ public partial class Idea : MonoBehaviour
         {
             get
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 return *(int*)fieldAdr;
             }
             set
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                 *(int*)fieldAdr = value;
             }
         }
@@ -165,15 +165,15 @@ public partial class Idea : MonoBehaviour
         {
             get
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 IntPtr obj = *(IntPtr*)fieldAdr;
                 return obj == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
             }
             set
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(@object, (IntPtr)((byte*)@object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -185,14 +185,14 @@ public partial class Idea : MonoBehaviour
         {
             get
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay);
                 return *(float*)fieldAdr;
             }
             set
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay);
                 *(float*)fieldAdr = value;
             }
         }
@@ -205,15 +205,15 @@ public partial class Idea : MonoBehaviour
         {
             get
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint fieldAdr = @object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint fieldAdr = objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr obj = *(IntPtr*)fieldAdr;
                 return obj == 0 ? null : Il2CppObjectPool.Get<Idea>(obj);
             }
             set
             {
-                nint @object = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(@object, (IntPtr)((byte*)@object + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

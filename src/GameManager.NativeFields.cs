@@ -79,12 +79,12 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         }
         set
         {            
-            var dummy = this.Pointer;
-            var ptr = (IntPtr) ((byte*) dummy + (int) IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_DemoLimiterRoutine));
+            var objectPointer = this.Pointer;
+            var ptr = (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(GameManager.NativeFieldInfoPtr_DemoLimiterRoutine));
             // Reference fields must be written through the runtime's GC write barrier rather than
             // a raw pointer store, so the native collector sees the new reference; null is stored
             // as a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(dummy, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
         }
     }
     /// <summary>
@@ -292,7 +292,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 12860, RefRangeEnd = 14945, XrefRangeStart = 12860, XrefRangeEnd = 14945, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe __c__DisplayClass13_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameManager.__c__DisplayClass13_0>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
+            IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -313,14 +313,13 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284565, XrefRangeEnd = 284569, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool _UpdateSVTracker_b__0(SVTracker item)
         {
-            var dummy = this.Pointer;
             // A single-slot argument array on the stack, matching the predicate's one parameter.
-            var num1 = stackalloc IntPtr[1];
-            *num1 = IL2CPP.Il2CppObjectBaseToPtr(item);
-            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__UpdateSVTracker_b__0_Internal_Boolean_SVTracker_0, this.Pointer, (void**) num1, out var exception);
+            var args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(item);
+            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.__c__DisplayClass13_0.NativeMethodInfoPtr__UpdateSVTracker_b__0_Internal_Boolean_SVTracker_0, this.Pointer, (void**) args, out var exception);
             // Native exceptions are rethrown before unboxing, so a failed call never reads the
             // return value.
-            if ((IntPtr) exception != IntPtr.Zero)
+            if (exception != IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(exception);
             // The boxed bool holds one byte in the native runtime; any nonzero byte reads as true,
             // and a null return pointer would fault here, so the native method is expected to
@@ -349,9 +348,9 @@ public partial class GameManager : UnityEngine.MonoBehaviour
             }
             set
             {            
-                var dummy = this.Pointer;
-                var ptr = (IntPtr) ((byte*) dummy + (int) IL2CPP.il2cpp_field_get_offset(GameManager.__c__DisplayClass13_0.NativeFieldInfoPtr_svtToRemove));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(dummy, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
+                var objectPointer = this.Pointer;
+                var ptr = (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(GameManager.__c__DisplayClass13_0.NativeFieldInfoPtr_svtToRemove));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, ptr, ((Il2CppObjectBase) value) == null ? IntPtr.Zero : ((Il2CppObjectBase) value).Pointer);
             }
         }
     }
@@ -371,7 +370,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void System_IDisposable_Dispose()
         {
-            IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
+            IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -396,9 +395,8 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284569, XrefRangeEnd = 284574, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe bool MoveNext()
         {
-            var dummy = this.Pointer;
-            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**) IntPtr.Zero, out var exception);
-            if ((IntPtr) exception != IntPtr.Zero)
+            var returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager._DelayCheckForInput_d__94.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var exception);
+            if (exception != IntPtr.Zero)
                 throw new Il2CppInterop.Runtime.Il2CppException(exception);
             return *(byte*) IL2CPP.il2cpp_object_unbox(returnPtr) != 0;
         }

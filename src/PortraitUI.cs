@@ -95,7 +95,7 @@ public class PortraitUI : MonoBehaviour
         // A null sheet is passed as a zero pointer; whatever the native method does with it is
         // decided there.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(sheet);
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePortraitUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePortraitUI_Public_Void_Sheet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }
@@ -106,7 +106,7 @@ public class PortraitUI : MonoBehaviour
     {
         // No arguments, so no argument array is allocated.
         IntPtr* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOffInitiative_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOffInitiative_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
         // Rethrows any exception raised inside the native call as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
@@ -117,7 +117,7 @@ public class PortraitUI : MonoBehaviour
     public unsafe void FocusOn()
     {
         IntPtr* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }
@@ -127,7 +127,7 @@ public class PortraitUI : MonoBehaviour
     public unsafe void DeFocusOn()
     {
         IntPtr* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeFocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeFocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }
@@ -137,7 +137,7 @@ public class PortraitUI : MonoBehaviour
     public unsafe PortraitUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PortraitUI>.NativeClassPtr))
     {
         IntPtr* __args = null;
-        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }

@@ -32,7 +32,7 @@ public class RandomizePart : UnityEngine.MonoBehaviour
 		IntPtr* in__this = null;
 		// No arguments are passed, so the argument array stays null; the return value of a void
 		// call is ignored.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_Randomize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_Randomize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
 		// Turns a native exception reported through intPtr into a managed throw; without it a
 		// failure inside the game would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +45,7 @@ public class RandomizePart : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* in__this = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_RandomizeMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_RandomizeMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -59,7 +59,7 @@ public class RandomizePart : UnityEngine.MonoBehaviour
 	{
 		IntPtr intPtr;
 		IntPtr* in__this = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -99,7 +99,7 @@ public partial class SaveBox : MonoBehaviour
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Any exception thrown on the native side is reported through the out pointer, not thrown
         // across the call.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
         // This turns a native exception into a managed one. Without this call a failed native call
         // would return silently.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -113,7 +113,7 @@ public partial class SaveBox : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         // The method takes no arguments, so a null argument array is passed.
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ChooseThisBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ChooseThisBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -129,7 +129,7 @@ public partial class SaveBox : MonoBehaviour
         void** ptr = (void**)(&null_ptr);
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Native exceptions come back through the out pointer and are raised just below.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -141,7 +141,7 @@ public partial class SaveBox : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         // No arguments are passed, so the argument array is null.
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_HandleDoubleClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_HandleDoubleClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -178,7 +178,7 @@ public partial class SaveBox : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         void** ptr = null;
         // The native constructor runs here. Any exception it throws is raised right after.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -397,7 +397,7 @@ public partial class SaveBox : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -448,7 +448,7 @@ public partial class SaveBox : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -126,7 +126,7 @@ public class SheetHover : UnityEngine.MonoBehaviour
         // Start and Update are forwarded as plain calls; invoking them by hand runs the native
         // logic once more, on top of the engine's own calls.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -135,7 +135,7 @@ public class SheetHover : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322666, XrefRangeEnd = 322674, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -157,7 +157,7 @@ public class SheetHover : UnityEngine.MonoBehaviour
         NativeMethodInfoParam[4] = IL2CPP.Il2CppObjectBaseToPtr(asOBJ);
         // Native exceptions do not cross into managed code on their own; the returned exception
         // pointer is checked on the next line.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOn_Public_Void_String_String_List_1_Tuple_2_StatModifier_String_RectTransform_AbilityScoreOBJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) NativeMethodInfoParam, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOn_Public_Void_String_String_List_1_Tuple_2_StatModifier_String_RectTransform_AbilityScoreOBJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) NativeMethodInfoParam, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -166,7 +166,7 @@ public class SheetHover : UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322811, XrefRangeEnd = 322817, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TurnOff() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

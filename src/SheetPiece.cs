@@ -42,7 +42,7 @@ using Il2CppInterop.Runtime;
 		{
 			IntPtr intPtr;
 			IntPtr* in__this = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SheetPiece.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SheetPiece.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
 			// Rethrows any exception the native constructor raised.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -55,7 +55,7 @@ public class ShowOnVar : MonoBehaviour
     {
         IntPtr ptr = IntPtr.Zero;
         void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

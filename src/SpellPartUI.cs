@@ -420,7 +420,7 @@ public class SpellPartUI : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // This method takes no parameters, so a null argument array is passed to the runtime.
         IntPtr* intPtr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -451,7 +451,7 @@ public class SpellPartUI : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+        IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -463,7 +463,7 @@ public class SpellPartUI : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Choosen_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Choosen_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -478,7 +478,7 @@ public class SpellPartUI : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareButtonPressed_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareButtonPressed_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -489,7 +489,7 @@ public class SpellPartUI : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellCastPressed_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellCastPressed_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
@@ -499,7 +499,7 @@ public class SpellPartUI : MonoBehaviour
     public unsafe SpellPartUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellPartUI>.NativeClassPtr))
     {
         IntPtr* intPtr = null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }

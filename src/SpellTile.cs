@@ -61,7 +61,7 @@ public class SpellTile : MonoBehaviour
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(iconSprite);
         // The return pointer is unused because the native method returns void; only the exception
         // slot matters.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTile_Public_Void_Spell_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTile_Public_Void_Spell_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         // A native exception raised inside the call is rethrown here as a managed exception, so
         // callers see failures as ordinary exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ public class SpellTile : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Takes no arguments, so a null argument array is passed.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableTile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableTile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -86,7 +86,7 @@ public class SpellTile : MonoBehaviour
     public unsafe void DisableTile()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableTile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -95,7 +95,7 @@ public class SpellTile : MonoBehaviour
     public unsafe void SpellTileHoverOn()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileHoverOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileHoverOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -104,7 +104,7 @@ public class SpellTile : MonoBehaviour
     public unsafe void SpellTileHighlight()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileHighlight_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileHighlight_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -113,7 +113,7 @@ public class SpellTile : MonoBehaviour
     public unsafe void SpellTileHoverOff()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileHoverOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileHoverOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -124,7 +124,7 @@ public class SpellTile : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Concentrating and DeConcentrating are separate native calls, so callers must invoke the
         // opposite one to undo a state.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileConcentrating_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileConcentrating_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -134,7 +134,7 @@ public class SpellTile : MonoBehaviour
     public unsafe void SpellTileDeConcentrating()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileDeConcentrating_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileDeConcentrating_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -146,7 +146,7 @@ public class SpellTile : MonoBehaviour
         // The click is handled entirely natively; any selection or highlight change is visible
         // afterwards through the fields above.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellTileClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -158,7 +158,7 @@ public class SpellTile : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315638, XrefRangeEnd = 315639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SpellTile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellTile>.NativeClassPtr))
     {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
         // A non-zero exception pointer means the native constructor threw; the half-built native
         // object is left to the native GC.
         bool flag = value != IntPtr.Zero;
@@ -182,7 +182,7 @@ public class SpellTile : MonoBehaviour
         // pointer.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTile_b__8_0_Private_Void_BaseEventData_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTile_b__8_0_Private_Void_BaseEventData_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -195,7 +195,7 @@ public class SpellTile : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTile_b__8_1_Private_Void_BaseEventData_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTile_b__8_1_Private_Void_BaseEventData_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -208,7 +208,7 @@ public class SpellTile : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTile_b__8_2_Private_Void_BaseEventData_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateTile_b__8_2_Private_Void_BaseEventData_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -173,7 +173,7 @@ public class Stash : MonoBehaviour
         IntPtr ptr = IntPtr.Zero;
         // Takes no arguments, so a null argument array is passed to the native invoke.
         void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         // Rethrows any exception the native method raised. Without this check a native failure
         // would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -185,7 +185,7 @@ public class Stash : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
         void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -199,7 +199,7 @@ public class Stash : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
         void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -245,7 +245,7 @@ public class Stash : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
         void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -266,7 +266,7 @@ public class Stash : MonoBehaviour
     {
         IntPtr ptr = IntPtr.Zero;
         void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

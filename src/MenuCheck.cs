@@ -18,9 +18,8 @@ public class MenuCheck : MonoBehaviour
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &value);
-            var __result = value;
             // The object pool returns a managed wrapper for the native pointer.
-            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MenuCheck>(__result);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<MenuCheck>(value);
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }

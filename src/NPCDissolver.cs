@@ -430,7 +430,6 @@ public class NPCDissolver : MonoBehaviour
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NPCDissolver._DissolveRoutine_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr ptr = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -438,7 +437,7 @@ public class NPCDissolver : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}
@@ -453,7 +452,6 @@ public class NPCDissolver : MonoBehaviour
 				IntPtr zero = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NPCDissolver._DissolveRoutine_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				IntPtr ptr = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -461,7 +459,7 @@ public class NPCDissolver : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}

@@ -72,8 +72,7 @@ public class NPCNavController : MonoBehaviour
 				// of asking the pool for a wrapper.
 				if (nativeClassPtr != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
 				}
 				else
 				{
@@ -120,8 +119,7 @@ public class NPCNavController : MonoBehaviour
 				NPCNavController result;
 				if (nativeClassPtr != (nint)0)
 				{
-					NPCNavController nPCNavController = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
-					result = nPCNavController;
+					result = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
 				}
 				else
 				{
@@ -173,12 +171,10 @@ public class NPCNavController : MonoBehaviour
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -210,12 +206,10 @@ public class NPCNavController : MonoBehaviour
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -312,8 +306,7 @@ public class NPCNavController : MonoBehaviour
 				Il2CppSystem.Object result;
 				if (nativeClassPtr != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
 				}
 				else
 				{
@@ -336,8 +329,7 @@ public class NPCNavController : MonoBehaviour
 				NPCNavController result;
 				if (nativeClassPtr != (nint)0)
 				{
-					NPCNavController nPCNavController = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
-					result = nPCNavController;
+					result = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
 				}
 				else
 				{
@@ -429,12 +421,10 @@ public class NPCNavController : MonoBehaviour
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -464,12 +454,10 @@ public class NPCNavController : MonoBehaviour
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -1142,8 +1130,7 @@ public class NPCNavController : MonoBehaviour
 			Companion result;
 			if (num2 != (nint)0)
 			{
-				Companion companion = Il2CppObjectPool.Get<Companion>(num2);
-				result = companion;
+				result = Il2CppObjectPool.Get<Companion>(num2);
 			}
 			else
 			{

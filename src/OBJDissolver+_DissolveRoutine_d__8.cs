@@ -223,9 +223,8 @@ public partial class OBJDissolver
 				// MoveNext yielded.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OBJDissolver._DissolveRoutine_d__8.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				// A null result maps to null instead of a wrapper around a zero pointer.
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr) : null;
 			}
 		}
 
@@ -250,9 +249,8 @@ public partial class OBJDissolver
 				IntPtr exception;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OBJDissolver._DissolveRoutine_d__8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				// Same mapping as the generic Current: a zero pointer becomes null.
-				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2) : null;
+				return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr) : null;
 			}
 		}
 

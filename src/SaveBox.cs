@@ -156,13 +156,12 @@ public partial class SaveBox : MonoBehaviour
         // zero.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ResetClickCount_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         Il2CppSystem.Collections.IEnumerator result;
         // A zero pointer maps to null instead of a wrapper around nothing.
         if (intPtr != IntPtr.Zero)
         {
             // The object pool hands back a managed wrapper for the native object at this pointer.
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
         else
         {
@@ -426,12 +425,11 @@ public partial class SaveBox : MonoBehaviour
                 void** ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 // A zero pointer from Current maps to null.
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
                 else
                 {
@@ -463,12 +461,11 @@ public partial class SaveBox : MonoBehaviour
                 void** ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Object result;
                 // Same null mapping as the other Current getter.
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
                 else
                 {

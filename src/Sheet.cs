@@ -407,7 +407,6 @@ public partial class Sheet : MonoBehaviour
 		// exception check below.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.List<Item> result;
 		// Native code may return null. A zero pointer maps to null instead of a wrapper around an
 		// invalid address, so callers must check for null.
@@ -419,7 +418,7 @@ public partial class Sheet : MonoBehaviour
 		{
 			// The pool hands back a wrapper over the same native list, not a copy. Adding or
 			// removing items through it changes the native list the sheet holds.
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr);
 		}
 		return result;
 	}
@@ -432,7 +431,6 @@ public partial class Sheet : MonoBehaviour
 		IntPtr exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIdeas_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.List<Item> result;
 		// Same null rule as GetItems: a zero pointer comes back as null.
 		if (intPtr == IntPtr.Zero)
@@ -442,7 +440,7 @@ public partial class Sheet : MonoBehaviour
 		else
 		{
 			// A wrapper over the live native list, not a copy.
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr);
 		}
 		return result;
 	}

@@ -43,7 +43,6 @@ public class ShieldofFaith : MonoBehaviour
 		// Any exception thrown inside the native method comes back through exc and is rethrown
 		// here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
 		// A zero result means the native method returned no enumerator, so null is returned rather
 		// than a wrapper around a null pointer.
@@ -53,7 +52,7 @@ public class ShieldofFaith : MonoBehaviour
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 		return result;
 	}
@@ -146,7 +145,6 @@ public class ShieldofFaith : MonoBehaviour
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShieldofFaith._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				// Null is returned when the native Current holds no object, which is the case
 				// before the first step or after the sequence ends.
@@ -156,7 +154,7 @@ public class ShieldofFaith : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}
@@ -181,7 +179,6 @@ public class ShieldofFaith : MonoBehaviour
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ShieldofFaith._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -189,7 +186,7 @@ public class ShieldofFaith : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}

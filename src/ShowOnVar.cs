@@ -32,8 +32,7 @@ public class ShowOnVar : MonoBehaviour
             StoryVariable result;
             if (!(val2 == IntPtr.Zero))
             {
-                StoryVariable @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StoryVariable>(val2);
-                result = @object;
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StoryVariable>(val2);
             }
             else
             {

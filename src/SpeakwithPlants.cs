@@ -47,12 +47,11 @@ public class SpeakwithPlants : MonoBehaviour
       // Must run before the result is used, because on a native exception the returned pointer is
       // not meaningful.
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      IntPtr ptr = num;
       IEnumerator enumerator;
       // A zero pointer becomes null instead of a wrapper, so callers must handle a null routine; a
       // non-zero pointer is wrapped through the object pool.
       if (!(num == IntPtr.Zero))
-        enumerator = Il2CppObjectPool.Get<IEnumerator>(ptr);
+        enumerator = Il2CppObjectPool.Get<IEnumerator>(num);
       else
         enumerator = (IEnumerator) null;
       return enumerator;
@@ -156,10 +155,9 @@ public class SpeakwithPlants : MonoBehaviour
           IntPtr exc;
           IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
-          IntPtr ptr = num;
           Il2CppSystem.Object o;
           if (!(num == IntPtr.Zero))
-            o = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+            o = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
           else
             o = (Il2CppSystem.Object) null;
           return o;
@@ -186,10 +184,9 @@ public class SpeakwithPlants : MonoBehaviour
           IntPtr exc;
           IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
-          IntPtr ptr = num;
           Il2CppSystem.Object o;
           if (!(num == IntPtr.Zero))
-            o = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+            o = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
           else
             o = (Il2CppSystem.Object) null;
           return o;

@@ -231,11 +231,10 @@ public class SpecStaple : MonoBehaviour
 				// field, so any logic in that getter still applies.
 				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				nint num3 = num2;
 				object result;
 				if (num2 != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
 					return (Il2CppSystem.Object)result;
 				}
 				result = null;
@@ -263,11 +262,10 @@ public class SpecStaple : MonoBehaviour
 				nint num = default(nint);
 				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				nint num3 = num2;
 				object result;
 				if (num2 != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
 					return (Il2CppSystem.Object)result;
 				}
 				result = null;
@@ -600,11 +598,10 @@ public class SpecStaple : MonoBehaviour
 		nint num = default(nint);
 		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimateStaple_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		nint num3 = num2;
 		object result;
 		if (num2 != 0)
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num3);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
 			return (Il2CppSystem.Collections.IEnumerator)result;
 		}
 		result = null;

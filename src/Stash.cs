@@ -128,8 +128,7 @@ public class Stash : MonoBehaviour
             Il2CppSystem.Collections.Generic.List<Item> result;
             if (!(val == IntPtr.Zero))
             {
-                Il2CppSystem.Collections.Generic.List<Item> @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(val);
-                result = @object;
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(val);
             }
             else
             {
@@ -225,12 +224,10 @@ public class Stash : MonoBehaviour
         void* intPtr = null;
         IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
-        IntPtr val2 = val;
         Il2CppSystem.Collections.Generic.List<Item> result;
         if (!(val == IntPtr.Zero))
         {
-            Il2CppSystem.Collections.Generic.List<Item> @object = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(val2);
-            result = @object;
+            result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(val);
         }
         else
         {

@@ -41,7 +41,6 @@ public class ZoneofTruth : MonoBehaviour
         // A native exception comes back through the out pointer rather than being thrown, so it
         // must be rethrown before the return value is trusted.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr2 = obj;
         Il2CppSystem.Collections.IEnumerator result;
         // A zero pointer becomes a managed null instead of a wrapper around nothing.
         if (obj == IntPtr.Zero)
@@ -52,7 +51,7 @@ public class ZoneofTruth : MonoBehaviour
         {
             // The pool returns a managed wrapper for the native enumerator. Callers drive it step
             // by step, usually as a Unity coroutine.
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
         }
         return result;
     }
@@ -154,7 +153,6 @@ public class ZoneofTruth : MonoBehaviour
                 IntPtr intPtr;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ZoneofTruth._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = obj;
                 Il2CppSystem.Object result;
                 if (obj == IntPtr.Zero)
                 {
@@ -162,7 +160,7 @@ public class ZoneofTruth : MonoBehaviour
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
                 }
                 return result;
             }
@@ -188,7 +186,6 @@ public class ZoneofTruth : MonoBehaviour
                 IntPtr intPtr;
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ZoneofTruth._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = obj;
                 Il2CppSystem.Object result;
                 if (obj == IntPtr.Zero)
                 {
@@ -196,7 +193,7 @@ public class ZoneofTruth : MonoBehaviour
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
                 }
                 return result;
             }

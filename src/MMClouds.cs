@@ -77,10 +77,9 @@ public class MMClouds : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
 		// No arguments are passed, so the argument array stays null; a native exception comes back
 		// through the out pointer and is rethrown as a managed one.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MMClouds.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MMClouds.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -90,8 +89,7 @@ public class MMClouds : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MMClouds.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MMClouds.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -101,8 +99,7 @@ public class MMClouds : MonoBehaviour
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MMClouds>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** ptr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MMClouds.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MMClouds.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

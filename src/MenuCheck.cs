@@ -34,11 +34,11 @@ public class MenuCheck : MonoBehaviour
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 320764, XrefRangeEnd = 320781, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void Awake() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); void** args = null; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
+    public unsafe void Awake() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe MenuCheck() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuCheck>.NativeClassPtr)) { void** args = null; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
+    public unsafe MenuCheck() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuCheck>.NativeClassPtr)) { IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
 
     private static readonly IntPtr NativeFieldInfoPtr_instance;
     private static readonly IntPtr NativeFieldInfoPtr_FirstLoad;

@@ -140,8 +140,7 @@ public class PCSheetSelectInfo : MonoBehaviour
     public unsafe PCSheetSelectInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PCSheetSelectInfo>.NativeClassPtr))
     {
         // The constructor takes no parameters, so a null argument array is enough.
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }

@@ -105,8 +105,7 @@ public class PortraitUI : MonoBehaviour
     public unsafe void TurnOffInitiative()
     {
         // No arguments, so no argument array is allocated.
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOffInitiative_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TurnOffInitiative_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
         // Rethrows any exception raised inside the native call as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
@@ -116,8 +115,7 @@ public class PortraitUI : MonoBehaviour
     [CachedScanResults(RefRangeStart = 322024, RefRangeEnd = 322025, XrefRangeStart = 322006, XrefRangeEnd = 322024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void FocusOn()
     {
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }
@@ -126,8 +124,7 @@ public class PortraitUI : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322025, XrefRangeEnd = 322031, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void DeFocusOn()
     {
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeFocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeFocusOn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }
@@ -136,8 +133,7 @@ public class PortraitUI : MonoBehaviour
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe PortraitUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PortraitUI>.NativeClassPtr))
     {
-        IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return;
     }

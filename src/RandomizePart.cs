@@ -29,10 +29,9 @@ public class RandomizePart : UnityEngine.MonoBehaviour
 		// Throws early if the wrapper's native pointer is null, before anything is invoked.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IntPtr* in__this = null;
 		// No arguments are passed, so the argument array stays null; the return value of a void
 		// call is ignored.
-		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_Randomize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_Randomize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns a native exception reported through intPtr into a managed throw; without it a
 		// failure inside the game would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -44,8 +43,7 @@ public class RandomizePart : UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IntPtr* in__this = null;
-		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_RandomizeMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr_RandomizeMaterial_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -58,8 +56,7 @@ public class RandomizePart : UnityEngine.MonoBehaviour
 	public unsafe RandomizePart() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RandomizePart>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* in__this = null;
-		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RandomizePart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

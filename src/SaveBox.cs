@@ -112,8 +112,7 @@ public partial class SaveBox : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         // The method takes no arguments, so a null argument array is passed.
-        void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ChooseThisBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ChooseThisBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -140,8 +139,7 @@ public partial class SaveBox : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         // No arguments are passed, so the argument array is null.
-        void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_HandleDoubleClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_HandleDoubleClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -151,10 +149,9 @@ public partial class SaveBox : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        void** ptr = null;
         // The native method returns the coroutine enumerator as a raw object pointer, which may be
         // zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ResetClickCount_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ResetClickCount_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Collections.IEnumerator result;
         // A zero pointer maps to null instead of a wrapper around nothing.
@@ -175,9 +172,8 @@ public partial class SaveBox : MonoBehaviour
     public unsafe SaveBox() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveBox>.NativeClassPtr))
     {
         IntPtr zero = IntPtr.Zero;
-        void** ptr = null;
         // The native constructor runs here. Any exception it throws is raised right after.
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -395,8 +391,7 @@ public partial class SaveBox : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -406,8 +401,7 @@ public partial class SaveBox : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             // The native call returns a boxed bool. It is unboxed to read the result, so the
             // pointer must be non-null, which a bool-returning method always supplies.
@@ -422,8 +416,7 @@ public partial class SaveBox : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 Il2CppSystem.Object result;
                 // A zero pointer from Current maps to null.
@@ -445,8 +438,7 @@ public partial class SaveBox : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -458,8 +450,7 @@ public partial class SaveBox : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 Il2CppSystem.Object result;
                 // Same null mapping as the other Current getter.

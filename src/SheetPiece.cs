@@ -41,8 +41,7 @@ using Il2CppInterop.Runtime;
 		public unsafe SheetPiece() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SheetPiece>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IntPtr* in__this = null;
-			IL2CPP.il2cpp_runtime_invoke(SheetPiece.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SheetPiece.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Rethrows any exception the native constructor raised.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -53,8 +53,7 @@ public class ShowOnVar : MonoBehaviour
     public unsafe ShowOnVar() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShowOnVar>.NativeClassPtr))
     {
         IntPtr ptr = IntPtr.Zero;
-        void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

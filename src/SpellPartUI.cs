@@ -419,9 +419,8 @@ public class SpellPartUI : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // This method takes no parameters, so a null argument array is passed to the runtime.
-        IntPtr* intPtr = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -462,9 +461,8 @@ public class SpellPartUI : MonoBehaviour
     public unsafe void Choosen()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Choosen_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -477,9 +475,8 @@ public class SpellPartUI : MonoBehaviour
     public unsafe void PrepareButtonPressed()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareButtonPressed_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -488,9 +485,8 @@ public class SpellPartUI : MonoBehaviour
     public unsafe void SpellCastPressed()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* intPtr = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpellCastPressed_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -498,9 +494,8 @@ public class SpellPartUI : MonoBehaviour
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192)]
     public unsafe SpellPartUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellPartUI>.NativeClassPtr))
     {
-        IntPtr* intPtr = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -171,8 +171,7 @@ public class Stash : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
         // Takes no arguments, so a null argument array is passed to the native invoke.
-        void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         // Rethrows any exception the native method raised. Without this check a native failure
         // would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -183,8 +182,7 @@ public class Stash : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
-        void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -197,8 +195,7 @@ public class Stash : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
-        void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -221,8 +218,7 @@ public class Stash : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
-        void* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         Il2CppSystem.Collections.Generic.List<Item> result;
         if (!(val == IntPtr.Zero))
@@ -241,8 +237,7 @@ public class Stash : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = IntPtr.Zero;
-        void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -262,8 +257,7 @@ public class Stash : MonoBehaviour
     public unsafe Stash() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stash>.NativeClassPtr))
     {
         IntPtr ptr = IntPtr.Zero;
-        void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

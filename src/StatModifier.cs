@@ -59,10 +59,9 @@ public class StatModifier : Il2CppSystem.Object
         // Managed constructor for Il2Cpp reference types
 
         System.IntPtr __exception;
-        IntPtr* __args = null;
         // A parameterless constructor passes a null argument array; the runtime reads no arguments
         // for it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         // Converts a native exception from the constructor into a managed throw, so a half-built
         // object is never returned silently.
         Il2CppException.RaiseExceptionIfNecessary(__exception);

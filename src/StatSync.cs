@@ -84,9 +84,8 @@ public partial class StatSync : MonoBehaviour
     {
         System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr __exception;
-        IntPtr* __args = null;
         // Start takes no arguments, so the argument array stays null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -116,10 +115,9 @@ public partial class StatSync : MonoBehaviour
         // Managed constructor for Il2Cpp reference types
 
         System.IntPtr __exception;
-        IntPtr* __args = null;
         // Runs the native constructor on the freshly allocated object so its field initializers
         // apply before any managed use.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     

@@ -140,7 +140,7 @@ public partial class NumberGlitch : MonoBehaviour
 		IntPtr exception;
 		// Start takes no arguments, so a null argument array is passed. A native exception comes
 		// back through the out parameter and is rethrown as a managed one on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NumberGlitch.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NumberGlitch.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -150,7 +150,7 @@ public partial class NumberGlitch : MonoBehaviour
 	{
 		IntPtr exception;
 		// A zero result means the native method returned no enumerator, and the caller gets null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NumberGlitch.NativeMethodInfoPtr_GlitchRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NumberGlitch.NativeMethodInfoPtr_GlitchRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<IEnumerator>(intPtr) : null;
 	}
@@ -175,7 +175,7 @@ public partial class NumberGlitch : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NumberGlitch>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(NumberGlitch.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NumberGlitch.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

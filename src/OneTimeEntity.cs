@@ -86,7 +86,7 @@ public class OneTimeEntity : MonoBehaviour
     // is attempted.
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
     // A native exception is captured into exc instead of unwinding across the boundary, then
     // rethrown here as a managed exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -98,7 +98,7 @@ public class OneTimeEntity : MonoBehaviour
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     IntPtr exc = new IntPtr();
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Enact_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Enact_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A zero pointer maps to null; otherwise the pool returns a wrapper for the native enumerator.
     return num == IntPtr.Zero ? (Il2CppSystem.Collections.IEnumerator) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
@@ -110,7 +110,7 @@ public class OneTimeEntity : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OneTimeEntity>.NativeClassPtr))
   {
     IntPtr exc = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -212,7 +212,7 @@ public class OneTimeEntity : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -222,7 +222,7 @@ public class OneTimeEntity : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed Boolean; it is unboxed and read as one byte, any nonzero
       // value meaning true.
@@ -237,7 +237,7 @@ public class OneTimeEntity : MonoBehaviour
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = new IntPtr();
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
       }
@@ -249,7 +249,7 @@ public class OneTimeEntity : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -261,7 +261,7 @@ public class OneTimeEntity : MonoBehaviour
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = new IntPtr();
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
       }

@@ -145,7 +145,7 @@ public class PCBackground : Il2CppSystem.Object
         // Runs the game's own parameterless constructor on the freshly allocated object, since
         // il2cpp_object_new only allocates and zeroes it; any native exception is captured in exc
         // rather than thrown.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Rethrows a native exception from the constructor as a managed one; without this a failed
         // constructor would leave a half-initialised object silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);

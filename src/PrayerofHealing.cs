@@ -35,7 +35,7 @@ public class PrayerofHealing : UnityEngine.MonoBehaviour
         IntPtr exception;
         // No arguments are passed. A null target throws before the call, and a native exception
         // comes back through the out pointer and is rethrown as a managed one.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -78,7 +78,7 @@ public class Prebuild : MonoBehaviour
 	public unsafe Prebuild() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Prebuild>.NativeClassPtr))
 	{
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -97,7 +97,7 @@ public class Prebuild : MonoBehaviour
 		nint exception;
 		// A nonzero exception pointer is turned into a managed throw by the next line, so callers
 		// see native failures as exceptions.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckStatAmount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckStatAmount_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -106,7 +106,7 @@ public class Prebuild : MonoBehaviour
 	public unsafe void DestroyASSES()
 	{
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyASSES_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyASSES_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -115,7 +115,7 @@ public class Prebuild : MonoBehaviour
 	public unsafe void SpawnASs()
 	{
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnASs_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnASs_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -124,7 +124,7 @@ public class Prebuild : MonoBehaviour
 	public unsafe void Clicked()
 	{
 		nint exception;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clicked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clicked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -133,7 +133,7 @@ public class Prebuild : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator delayAnimControl()
 	{
 		nint exception;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayAnimControl_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayAnimControl_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result means the native method returned no enumerator and is mapped to null.
 		// Otherwise the native object gets a pooled managed wrapper.
@@ -307,7 +307,7 @@ public class Prebuild : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			nint exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -316,7 +316,7 @@ public class Prebuild : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			nint exception;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// MoveNext returns its bool boxed. Unboxing happens only after the exception check, so
 			// a failed call never reaches this read.
@@ -330,7 +330,7 @@ public class Prebuild : MonoBehaviour
 			get
 			{
 				nint exception;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero result maps to null. Otherwise the native current value is wrapped from
 				// the pool.
@@ -343,7 +343,7 @@ public class Prebuild : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			nint exception;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -354,7 +354,7 @@ public class Prebuild : MonoBehaviour
 			get
 			{
 				nint exception;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 			}

@@ -48,7 +48,7 @@ public class SVonEnabled : MonoBehaviour
 		// Runs the native constructor on the freshly allocated object with no arguments; a native
 		// exception comes back through intPtr and is rethrown as a managed exception on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(SVonEnabled.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SVonEnabled.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -176,7 +176,7 @@ public class TokenMovement : MonoBehaviour
 		IntPtr intPtr;
 		// Start and LateUpdate only forward to their native implementations. Calling them by hand
 		// runs the native logic again, outside the engine's own timing.
-		IL2CPP.il2cpp_runtime_invoke(TokenMovement.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TokenMovement.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -185,7 +185,7 @@ public class TokenMovement : MonoBehaviour
 	public unsafe void LateUpdate()
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(TokenMovement.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TokenMovement.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -194,7 +194,7 @@ public class TokenMovement : MonoBehaviour
 	public unsafe TokenMovement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TokenMovement>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(TokenMovement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(TokenMovement.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

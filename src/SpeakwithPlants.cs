@@ -43,7 +43,7 @@ public class SpeakwithPlants : MonoBehaviour
       IntPtr exc;
       // No arguments are passed, hence the null argument array; any native exception comes back
       // through exc rather than being thrown.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       // Must run before the result is used, because on a native exception the returned pointer is
       // not meaningful.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ public class SpeakwithPlants : MonoBehaviour
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -124,7 +124,7 @@ public class SpeakwithPlants : MonoBehaviour
         // used.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -134,7 +134,7 @@ public class SpeakwithPlants : MonoBehaviour
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, so the result is unboxed and read directly; a null
         // box here would fault.
@@ -153,7 +153,7 @@ public class SpeakwithPlants : MonoBehaviour
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           IntPtr exc;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           Il2CppSystem.Object o;
           if (!(num == IntPtr.Zero))
@@ -170,7 +170,7 @@ public class SpeakwithPlants : MonoBehaviour
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -182,7 +182,7 @@ public class SpeakwithPlants : MonoBehaviour
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           IntPtr exc;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           Il2CppSystem.Object o;
           if (!(num == IntPtr.Zero))

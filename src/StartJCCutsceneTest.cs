@@ -16,7 +16,7 @@ public class StartJCCutsceneTest : MonoBehaviour
         IntPtr exception;
         // Start takes no arguments, so the argument array is null; a native exception comes back
         // through the out parameter instead of unwinding.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -39,7 +39,7 @@ public class StartJCCutsceneTest : MonoBehaviour
     public unsafe StartJCCutsceneTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StartJCCutsceneTest>.NativeClassPtr))
     {
         IntPtr exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

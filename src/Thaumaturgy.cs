@@ -43,7 +43,7 @@ public class Thaumaturgy : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -53,7 +53,7 @@ public class Thaumaturgy : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_ActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_ActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public class Thaumaturgy : MonoBehaviour
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -73,7 +73,7 @@ public class Thaumaturgy : MonoBehaviour
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

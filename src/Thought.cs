@@ -185,7 +185,7 @@ public class Thought : MonoBehaviour
     {
         // The method takes no arguments, so the argument array is null. A native exception comes
         // back through exc and is not thrown by the invoke call itself.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         // Rethrows any native exception as a managed one. Without this line, a failure in the
         // native body would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -196,7 +196,7 @@ public class Thought : MonoBehaviour
     public unsafe void Hovered()
     {
         // Same invoke pattern as Start: no arguments, and native exceptions are rethrown.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hovered_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hovered_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -204,7 +204,7 @@ public class Thought : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 292124, XrefRangeEnd = 292134, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void deHovered()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deHovered_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deHovered_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -212,7 +212,7 @@ public class Thought : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 292134, XrefRangeEnd = 292158, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Clicked()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clicked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clicked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -220,7 +220,7 @@ public class Thought : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void TalkTo()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TalkTo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TalkTo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -228,7 +228,7 @@ public class Thought : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 292158, XrefRangeEnd = 292164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ActivateThought()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateThought_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateThought_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -238,7 +238,7 @@ public class Thought : MonoBehaviour
     {
         // Runs the native Update body once per call. The engine also calls it on its own each
         // frame, so a direct call adds an extra run.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -251,7 +251,7 @@ public class Thought : MonoBehaviour
     public unsafe Thought()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Thought>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

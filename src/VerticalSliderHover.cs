@@ -44,7 +44,7 @@ public class VerticalSliderHover : MonoBehaviour {
         // Throws when the wrapped object is gone, before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // A native exception comes back through num rather than unwinding; this turns it into a
         // managed throw.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -55,7 +55,7 @@ public class VerticalSliderHover : MonoBehaviour {
     public unsafe void Update() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -63,7 +63,7 @@ public class VerticalSliderHover : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe VerticalSliderHover() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VerticalSliderHover>.NativeClassPtr)) {
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 }

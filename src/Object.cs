@@ -87,9 +87,9 @@ public class Object : global::UnityEngine.MonoBehaviour
 		// signature with more parameters needs a larger buffer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = intPtr;
-		IntPtr intPtr2;
-		IL2CPP.il2cpp_runtime_invoke(Object.NativeMethodInfoPtr_ActivateAnimation_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Object.NativeMethodInfoPtr_ActivateAnimation_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe TextAsset dialogAsset

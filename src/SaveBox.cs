@@ -90,7 +90,7 @@ public partial class SaveBox : MonoBehaviour
     public unsafe virtual void OnSelect(BaseEventData eventData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         void** null_ptr;
         // The native call expects an array of argument pointers. Here the array is one slot on the
         // stack, filled with the native pointer of eventData, which is zero when eventData is
@@ -99,10 +99,10 @@ public partial class SaveBox : MonoBehaviour
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Any exception thrown on the native side is reported through the out pointer, not thrown
         // across the call.
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         // This turns a native exception into a managed one. Without this call a failed native call
         // would return silently.
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
@@ -110,10 +110,10 @@ public partial class SaveBox : MonoBehaviour
     public unsafe void ChooseThisBox()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // The method takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ChooseThisBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_ChooseThisBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -121,15 +121,15 @@ public partial class SaveBox : MonoBehaviour
     public unsafe virtual void OnPointerDown(PointerEventData eventData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         void** null_ptr;
         // Same one-argument layout as OnSelect: one stack slot holding the native pointer of
         // eventData.
         void** ptr = (void**)(&null_ptr);
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
         // Native exceptions come back through the out pointer and are raised just below.
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -137,10 +137,10 @@ public partial class SaveBox : MonoBehaviour
     public unsafe void HandleDoubleClick()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // No arguments are passed, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_HandleDoubleClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr_HandleDoubleClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -171,10 +171,10 @@ public partial class SaveBox : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 322091, XrefRangeEnd = 322099, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SaveBox() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveBox>.NativeClassPtr))
     {
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // The native constructor runs here. Any exception it throws is raised right after.
-        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(SaveBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -390,9 +390,9 @@ public partial class SaveBox : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -400,9 +400,9 @@ public partial class SaveBox : MonoBehaviour
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool. It is unboxed to read the result, so the
             // pointer must be non-null, which a bool-returning method always supplies.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -415,9 +415,9 @@ public partial class SaveBox : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exc = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result;
                 // A zero pointer from Current maps to null.
                 if (intPtr != IntPtr.Zero)
@@ -437,9 +437,9 @@ public partial class SaveBox : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0
@@ -449,9 +449,9 @@ public partial class SaveBox : MonoBehaviour
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exc = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SaveBox._ResetClickCount_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result;
                 // Same null mapping as the other Current getter.
                 if (intPtr != IntPtr.Zero)

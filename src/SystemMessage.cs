@@ -40,10 +40,10 @@ public class SystemMessage : Il2CppSystem.Object
 	public unsafe SystemMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SystemMessage>.NativeClassPtr))
 	{
 		// The native object is allocated first by the chained constructor, then the native
-		// constructor runs on it; a native exception comes back in ret and is rethrown on the next
+		// constructor runs on it; a native exception comes back in exc and is rethrown on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(SystemMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(SystemMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -66,13 +66,13 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				Il2CppSystem.Object result;
 				// A zero pointer in the field means no object, so the getter returns null instead
 				// of asking the pool for a wrapper.
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
 				}
 				else
 				{
@@ -115,11 +115,11 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				NPCNavController result;
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					result = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
+					result = Il2CppObjectPool.Get<NPCNavController>(objectPtr);
 				}
 				else
 				{
@@ -297,11 +297,11 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				Il2CppSystem.Object result;
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
 				}
 				else
 				{
@@ -320,11 +320,11 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				NPCNavController result;
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					result = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
+					result = Il2CppObjectPool.Get<NPCNavController>(objectPtr);
 				}
 				else
 				{
@@ -617,11 +617,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Transform result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Transform>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Transform>(objectPtr);
 			}
 			else
 			{
@@ -631,8 +631,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -641,11 +641,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeadAimTarget));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Transform result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Transform>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Transform>(objectPtr);
 			}
 			else
 			{
@@ -655,8 +655,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeadAimTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeadAimTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -684,11 +684,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navAgent));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			NavMeshAgent result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<NavMeshAgent>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<NavMeshAgent>(objectPtr);
 			}
 			else
 			{
@@ -698,8 +698,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navAgent)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navAgent)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -708,11 +708,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterAnimator));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Animator result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Animator>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Animator>(objectPtr);
 			}
 			else
 			{
@@ -722,8 +722,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterAnimator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterAnimator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -861,11 +861,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerController));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			PC result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<PC>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<PC>(objectPtr);
 			}
 			else
 			{
@@ -875,8 +875,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -919,11 +919,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotateRoutine));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Coroutine result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			else
 			{
@@ -933,8 +933,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotateRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotateRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -946,11 +946,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reachedRoutine));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Coroutine result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			else
 			{
@@ -960,8 +960,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reachedRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reachedRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -1108,13 +1108,13 @@ public class NPCNavController : MonoBehaviour
 		{
 			// Static fields have no owning object, so the runtime copies the value into this
 			// one-pointer stack slot instead of exposing an address.
-			nint* num = stackalloc nint[1];
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, num);
-			nint num2 = *num;
+			nint* ptr = stackalloc nint[1];
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, ptr);
+			nint objectPtr = *ptr;
 			Companion result;
-			if (num2 != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Companion>(num2);
+				result = Il2CppObjectPool.Get<Companion>(objectPtr);
 			}
 			else
 			{

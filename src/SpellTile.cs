@@ -158,13 +158,13 @@ public class SpellTile : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315638, XrefRangeEnd = 315639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe SpellTile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellTile>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         // A non-zero exception pointer means the native constructor threw; the half-built native
         // object is left to the native GC.
-        bool flag = value != IntPtr.Zero;
+        bool flag = exc != IntPtr.Zero;
         if (flag)
         {
-            throw new global::Il2CppInterop.Runtime.Il2CppException(value);
+            throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
     }
 

@@ -27,10 +27,10 @@ public class OneTimeEntity : MonoBehaviour
   {
     // The field offset is looked up from the native field info on every access; the value lives in
     // native object memory, not in this wrapper.
-    get => *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_delay));
+    get => *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_delay));
     set
     {
-      *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_delay)) = value;
+      *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_delay)) = value;
     }
   }
 
@@ -38,10 +38,10 @@ public class OneTimeEntity : MonoBehaviour
   {
     // Each read converts the native string to a new managed string, so changes to the returned
     // value do not reach the object; assign the property to change it.
-    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_SFXPlayOnStart)));
+    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_SFXPlayOnStart)));
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // A reference field is written through the GC write barrier rather than a raw pointer store,
       // so the collector sees the new string; a raw store here could let it be collected while
       // still referenced.
@@ -51,10 +51,10 @@ public class OneTimeEntity : MonoBehaviour
 
   public unsafe string SVSetOnEnd
   {
-    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_SVSetOnEnd)));
+    get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_SVSetOnEnd)));
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity.NativeFieldInfoPtr_SVSetOnEnd)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
@@ -84,9 +84,9 @@ public class OneTimeEntity : MonoBehaviour
   {
     // Called for its null check: it throws if the wrapper has no native object, before any invoke
     // is attempted.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     // A native exception is captured into exc instead of unwinding across the boundary, then
     // rethrown here as a managed exception.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -96,9 +96,9 @@ public class OneTimeEntity : MonoBehaviour
   [CallerCount(0)]
   public unsafe Il2CppSystem.Collections.IEnumerator Enact()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc = new IntPtr();
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Enact_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr_Enact_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // A zero pointer maps to null; otherwise the pool returns a wrapper for the native enumerator.
     return num == IntPtr.Zero ? (Il2CppSystem.Collections.IEnumerator) null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
@@ -110,7 +110,7 @@ public class OneTimeEntity : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OneTimeEntity>.NativeClassPtr))
   {
     IntPtr exc = new IntPtr();
-    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(OneTimeEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -145,10 +145,10 @@ public class OneTimeEntity : MonoBehaviour
     /// </summary>
     public unsafe int __1__state
     {
-      get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___1__state));
+      get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___1__state));
       set
       {
-        *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___1__state)) = value;
+        *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___1__state)) = value;
       }
     }
 
@@ -160,15 +160,15 @@ public class OneTimeEntity : MonoBehaviour
     {
       get
       {
-        IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___2__current));
+        IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___2__current));
         return (Il2CppSystem.Object) (num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num));
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A null value becomes a zero pointer, clearing the field, since the non-NotNull
         // conversion is used here.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -179,13 +179,13 @@ public class OneTimeEntity : MonoBehaviour
     {
       get
       {
-        IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___4__this));
+        IntPtr num = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___4__this));
         return num == IntPtr.Zero ? (OneTimeEntity) null : Il2CppObjectPool.Get<OneTimeEntity>(num);
       }
       set
       {
-        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(OneTimeEntity._Enact_d__4.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 
@@ -210,9 +210,9 @@ public class OneTimeEntity : MonoBehaviour
     [CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void System_IDisposable_Dispose()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = new IntPtr();
-      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -220,9 +220,9 @@ public class OneTimeEntity : MonoBehaviour
     [CallerCount(0)]
     public unsafe bool MoveNext()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = new IntPtr();
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns a boxed Boolean; it is unboxed and read as one byte, any nonzero
       // value meaning true.
@@ -235,9 +235,9 @@ public class OneTimeEntity : MonoBehaviour
       [CallerCount(19)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = new IntPtr();
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
       }
@@ -247,9 +247,9 @@ public class OneTimeEntity : MonoBehaviour
     [CallerCount(0)]
     public unsafe void System_Collections_IEnumerator_Reset()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = new IntPtr();
-      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -259,9 +259,9 @@ public class OneTimeEntity : MonoBehaviour
       [CallerCount(19)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = new IntPtr();
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(OneTimeEntity._Enact_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return num == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
       }

@@ -27,7 +27,7 @@ public class ShowOnVar : MonoBehaviour
     {
         get
         {
-            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ShowOnVar.NativeFieldInfoPtr_showOn));
+            IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowOnVar.NativeFieldInfoPtr_showOn));
             IntPtr val2 = *(IntPtr*)(void*)val;
             StoryVariable result;
             if (!(val2 == IntPtr.Zero))
@@ -44,8 +44,8 @@ public class ShowOnVar : MonoBehaviour
         {
             // The setter converts null to a zero pointer, which clears the field, and goes through
             // the write barrier for the collector.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(ShowOnVar.NativeFieldInfoPtr_showOn)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(ShowOnVar.NativeFieldInfoPtr_showOn)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -53,7 +53,7 @@ public class ShowOnVar : MonoBehaviour
     public unsafe ShowOnVar() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShowOnVar>.NativeClassPtr))
     {
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

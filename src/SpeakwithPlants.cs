@@ -39,11 +39,11 @@ public class SpeakwithPlants : MonoBehaviour
     {
       // Throws on a collected or null native object before invoking, so a dead wrapper fails here
       // instead of inside native code.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       // No arguments are passed, hence the null argument array; any native exception comes back
       // through exc rather than being thrown.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       // Must run before the result is used, because on a native exception the returned pointer is
       // not meaningful.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ public class SpeakwithPlants : MonoBehaviour
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpeakwithPlants>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -122,9 +122,9 @@ public class SpeakwithPlants : MonoBehaviour
       {
         // Validates the wrapper before the call; the return value of the native Dispose is not
         // used.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -132,9 +132,9 @@ public class SpeakwithPlants : MonoBehaviour
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315138, XrefRangeEnd = 315148, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe bool MoveNext()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, so the result is unboxed and read directly; a null
         // box here would fault.
@@ -151,9 +151,9 @@ public class SpeakwithPlants : MonoBehaviour
         [CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exc;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           Il2CppSystem.Object o;
           if (!(num == IntPtr.Zero))
@@ -168,9 +168,9 @@ public class SpeakwithPlants : MonoBehaviour
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 315148, XrefRangeEnd = 315153, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe void System_Collections_IEnumerator_Reset()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -180,9 +180,9 @@ public class SpeakwithPlants : MonoBehaviour
         [CachedScanResults(RefRangeStart = 11331, RefRangeEnd = 11350, XrefRangeStart = 11331, XrefRangeEnd = 11350, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exc;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(SpeakwithPlants._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           Il2CppSystem.Object o;
           if (!(num == IntPtr.Zero))
@@ -206,11 +206,11 @@ public class SpeakwithPlants : MonoBehaviour
       {
         get
         {
-          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___1__state));
+          return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___1__state));
         }
         set
         {
-          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___1__state)) = value;
+          *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___1__state)) = value;
         }
       }
 
@@ -222,17 +222,17 @@ public class SpeakwithPlants : MonoBehaviour
       {
         get
         {
-          IntPtr ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___2__current));
+          IntPtr ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___2__current));
           if (ptr == IntPtr.Zero)
             return (Il2CppSystem.Object) null;
           return Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
         }
         set
         {
-          IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // A raw pointer store here would skip the write barrier and could let the collector miss
           // or free the referenced object.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -244,15 +244,15 @@ public class SpeakwithPlants : MonoBehaviour
       {
         get
         {
-          IntPtr ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___4__this));
+          IntPtr ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___4__this));
           if (ptr == IntPtr.Zero)
             return (SpeakwithPlants) null;
           return Il2CppObjectPool.Get<SpeakwithPlants>(ptr);
         }
         set
         {
-          IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(SpeakwithPlants._Cast_d__0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
     }

@@ -54,12 +54,12 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeleteAfterEmpty));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeleteAfterEmpty));
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeleteAfterEmpty)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeleteAfterEmpty)) = value;
         }
     }
 
@@ -67,12 +67,12 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TurnOffEntityAfterEmpty));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TurnOffEntityAfterEmpty));
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TurnOffEntityAfterEmpty)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TurnOffEntityAfterEmpty)) = value;
         }
     }
 
@@ -80,12 +80,12 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Empty));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Empty));
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Empty)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Empty)) = value;
         }
     }
 
@@ -93,12 +93,12 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnLootable));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnLootable));
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnLootable)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UnLootable)) = value;
         }
     }
 
@@ -106,12 +106,12 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RangeLooting));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RangeLooting));
             return *(bool*)(void*)ptr;
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RangeLooting)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RangeLooting)) = value;
         }
     }
 
@@ -123,7 +123,7 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemsInStash));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemsInStash));
             IntPtr val = *(IntPtr*)(void*)ptr;
             Il2CppSystem.Collections.Generic.List<Item> result;
             if (!(val == IntPtr.Zero))
@@ -138,8 +138,8 @@ public class Stash : MonoBehaviour
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemsInStash)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItemsInStash)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -151,12 +151,12 @@ public class Stash : MonoBehaviour
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalTag));
+            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalTag));
             return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalTag)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -168,10 +168,10 @@ public class Stash : MonoBehaviour
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 283998, XrefRangeEnd = 284002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
         // Takes no arguments, so a null argument array is passed to the native invoke.
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // Rethrows any exception the native method raised. Without this check a native failure
         // would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -180,9 +180,9 @@ public class Stash : MonoBehaviour
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284002, XrefRangeEnd = 284003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -193,20 +193,20 @@ public class Stash : MonoBehaviour
     [CallerCount(1), CachedScanResults(RefRangeStart = 284008, RefRangeEnd = 284009, XrefRangeStart = 284003, XrefRangeEnd = 284008, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OpenStash()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
     [CallerCount(2), CachedScanResults(RefRangeStart = 284020, RefRangeEnd = 284022, XrefRangeStart = 284009, XrefRangeEnd = 284020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool CheckItem(Item i)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
         void** ptr2 = stackalloc void*[1];
-        *(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)i);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_CheckItem_Private_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr2, out ptr);
+        *(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(i);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_CheckItem_Private_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The native call returns a boxed bool, which is unboxed here. This assumes the native
         // method always returns a value when it raises no exception.
@@ -216,9 +216,9 @@ public class Stash : MonoBehaviour
     [CallerCount(3), CachedScanResults(RefRangeStart = 284086, RefRangeEnd = 284089, XrefRangeStart = 284022, XrefRangeEnd = 284086, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.Generic.List<Item> GetItems()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         Il2CppSystem.Collections.Generic.List<Item> result;
         if (!(val == IntPtr.Zero))
@@ -235,20 +235,20 @@ public class Stash : MonoBehaviour
     [CallerCount(4), CachedScanResults(RefRangeStart = 284099, RefRangeEnd = 284103, XrefRangeStart = 284089, XrefRangeEnd = 284099, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UpdateStash()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
     [CallerCount(3), CachedScanResults(RefRangeStart = 284112, RefRangeEnd = 284115, XrefRangeStart = 284103, XrefRangeEnd = 284112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool UpdateStashState(Entity connectedEntity)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IntPtr.Zero;
         void** ptr2 = stackalloc void*[1];
-        *(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)connectedEntity);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStashState_Public_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr2, out ptr);
+        *(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(connectedEntity);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStashState_Public_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
     }
@@ -257,7 +257,7 @@ public class Stash : MonoBehaviour
     public unsafe Stash() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stash>.NativeClassPtr))
     {
         IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -41,9 +41,9 @@ public class Thaumaturgy : MonoBehaviour
     [CachedScanResults(RefRangeStart = 314724, RefRangeEnd = 314725, XrefRangeStart = 314724, XrefRangeEnd = 314725, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Start()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -51,9 +51,9 @@ public class Thaumaturgy : MonoBehaviour
     [CachedScanResults(RefRangeStart = 315175, RefRangeEnd = 315176, XrefRangeStart = 315159, XrefRangeEnd = 315175, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void ActivateCantrip()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_ActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_ActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -61,9 +61,9 @@ public class Thaumaturgy : MonoBehaviour
     [CachedScanResults(RefRangeStart = 314724, RefRangeEnd = 314725, XrefRangeStart = 314724, XrefRangeEnd = 314725, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void DeActivateCantrip()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -73,7 +73,7 @@ public class Thaumaturgy : MonoBehaviour
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Thaumaturgy>.NativeClassPtr))
     {
       IntPtr exc;
-      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, out exc);
+      IL2CPP.il2cpp_runtime_invoke(Thaumaturgy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -93,15 +93,15 @@ public class Thaumaturgy : MonoBehaviour
     {
       get
       {
-        IntPtr ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(Thaumaturgy.NativeFieldInfoPtr_ThaumaturgyVFX));
+        IntPtr ptr = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Thaumaturgy.NativeFieldInfoPtr_ThaumaturgyVFX));
         if (ptr == IntPtr.Zero)
           return (ParticleSystem) null;
         return Il2CppObjectPool.Get<ParticleSystem>(ptr);
       }
       set
       {
-        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(Thaumaturgy.NativeFieldInfoPtr_ThaumaturgyVFX)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(Thaumaturgy.NativeFieldInfoPtr_ThaumaturgyVFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 }

@@ -52,9 +52,9 @@ public class ShowOnVar : MonoBehaviour
     [CallerCount(22), CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ShowOnVar() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShowOnVar>.NativeClassPtr))
     {
-        IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(ShowOnVar.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -169,21 +169,21 @@ public class Stash : MonoBehaviour
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // Takes no arguments, so a null argument array is passed to the native invoke.
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows any exception the native method raised. Without this check a native failure
         // would pass silently.
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284002, XrefRangeEnd = 284003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
@@ -194,20 +194,20 @@ public class Stash : MonoBehaviour
     public unsafe void OpenStash()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_OpenStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2), CachedScanResults(RefRangeStart = 284020, RefRangeEnd = 284022, XrefRangeStart = 284009, XrefRangeEnd = 284020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool CheckItem(Item i)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         void** ptr2 = stackalloc void*[1];
         *(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(i);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_CheckItem_Private_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_CheckItem_Private_Boolean_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, which is unboxed here. This assumes the native
         // method always returns a value when it raises no exception.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
@@ -217,9 +217,9 @@ public class Stash : MonoBehaviour
     public unsafe Il2CppSystem.Collections.Generic.List<Item> GetItems()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_GetItems_Public_List_1_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Collections.Generic.List<Item> result;
         if (!(val == IntPtr.Zero))
         {
@@ -236,29 +236,29 @@ public class Stash : MonoBehaviour
     public unsafe void UpdateStash()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(3), CachedScanResults(RefRangeStart = 284112, RefRangeEnd = 284115, XrefRangeStart = 284103, XrefRangeEnd = 284112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool UpdateStashState(Entity connectedEntity)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         void** ptr2 = stackalloc void*[1];
         *(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(connectedEntity);
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStashState_Public_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr_UpdateStashState_Public_Boolean_Entity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 284115, XrefRangeEnd = 284123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Stash() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stash>.NativeClassPtr))
     {
-        IntPtr ptr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr exc = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(Stash.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -134,13 +134,13 @@ public partial class StatSync : MonoBehaviour
 		get 
 		{
 			// Reads the raw reference stored in the native field.
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templateStatBox));
-			GameObject __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_templateStatBox));
+			GameObject result;
 			// A zero pointer means the native field is null; otherwise the pool returns a proxy
 			// for that pointer.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<GameObject>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<GameObject>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -157,13 +157,13 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instatiatedStatBoxes));
-			Il2CppSystem.Collections.Generic.List<GameObject> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instatiatedStatBoxes));
+			Il2CppSystem.Collections.Generic.List<GameObject> result;
 			// The list is the native list object, not a copy, so changes made through it change
 			// the panel's own list.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -178,12 +178,12 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASnumbers));
-			Il2CppSystem.Collections.Generic.List<TextMeshProUGUI> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASnumbers));
+			Il2CppSystem.Collections.Generic.List<TextMeshProUGUI> result;
 			// Returns the live native list, so edits apply to the component directly.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TextMeshProUGUI>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TextMeshProUGUI>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -198,13 +198,13 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASmodifiers));
-			Il2CppSystem.Collections.Generic.List<TextMeshProUGUI> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASmodifiers));
+			Il2CppSystem.Collections.Generic.List<TextMeshProUGUI> result;
 			// Same pattern as the other lists: null pointer maps to null, otherwise the live
 			// native list.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TextMeshProUGUI>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<TextMeshProUGUI>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -219,12 +219,12 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASImage));
-			Il2CppSystem.Collections.Generic.List<Image> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASImage));
+			Il2CppSystem.Collections.Generic.List<Image> result;
 			// Returns the live native image list, or null when the field is unset.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Image>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Image>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -239,12 +239,12 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASs));
-			Il2CppSystem.Collections.Generic.List<AbilityScoreOBJ> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASs));
+			Il2CppSystem.Collections.Generic.List<AbilityScoreOBJ> result;
 			// Returns the live native ability-score list, or null when the field is unset.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AbilityScoreOBJ>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<AbilityScoreOBJ>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -259,12 +259,12 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statBoxList));
-			Il2CppSystem.Collections.Generic.List<GameObject> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statBoxList));
+			Il2CppSystem.Collections.Generic.List<GameObject> result;
 			// Returns the live native list, or null when the field is unset.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{
@@ -279,12 +279,12 @@ public partial class StatSync : MonoBehaviour
 	{
 		get 
 		{
-			System.IntPtr __1 = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_proficiencyMarkers));
-			Il2CppSystem.Collections.Generic.List<GameObject> __0;
+			System.IntPtr fieldPtr = *(System.IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_proficiencyMarkers));
+			Il2CppSystem.Collections.Generic.List<GameObject> result;
 			// Returns the live native marker list, or null when the field is unset.
-			if (__1 != IntPtr.Zero) __0 = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(__1);
-			else __0 = null;
-			return __0;
+			if (fieldPtr != IntPtr.Zero) result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(fieldPtr);
+			else result = null;
+			return result;
 		}
 		set
 		{

@@ -66,14 +66,13 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				Il2CppSystem.Object result;
 				// A zero pointer in the field means no object, so the getter returns null instead
 				// of asking the pool for a wrapper.
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
 				}
 				else
 				{
@@ -116,12 +115,11 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				NPCNavController result;
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					NPCNavController nPCNavController = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
-					result = nPCNavController;
+					result = Il2CppObjectPool.Get<NPCNavController>(objectPtr);
 				}
 				else
 				{
@@ -142,9 +140,8 @@ public class NPCNavController : MonoBehaviour
 			// This first conversion throws for a wrapper that has no native object, before
 			// anything is invoked. Its result is discarded, and the call below converts again.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint* intPtr = null;
 			// The null argument array matches a native method that takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 			// An exception thrown inside the runtime comes back through exc and is raised here as
 			// a managed exception. Callers see it only after the native call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -155,8 +152,7 @@ public class NPCNavController : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint* intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the result boxed, and unboxing gives a pointer to its single
 			// byte. False means the iterator has no further step.
@@ -170,15 +166,12 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				nint* intPtr = null;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -193,10 +186,9 @@ public class NPCNavController : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint* intPtr = null;
 			// C# iterators throw NotSupportedException from Reset, so expect that to arrive here
 			// as a raised exception rather than a rewind.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -207,15 +199,12 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				nint* intPtr = null;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -308,12 +297,11 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				Il2CppSystem.Object result;
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
 				}
 				else
 				{
@@ -332,12 +320,11 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint nativeClassPtr = *ptr;
+				nint objectPtr = *ptr;
 				NPCNavController result;
-				if (nativeClassPtr != (nint)0)
+				if (objectPtr != (nint)0)
 				{
-					NPCNavController nPCNavController = Il2CppObjectPool.Get<NPCNavController>(nativeClassPtr);
-					result = nPCNavController;
+					result = Il2CppObjectPool.Get<NPCNavController>(objectPtr);
 				}
 				else
 				{
@@ -403,8 +390,7 @@ public class NPCNavController : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -413,8 +399,7 @@ public class NPCNavController : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint* intPtr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -426,15 +411,12 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				nint* intPtr = null;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -449,8 +431,7 @@ public class NPCNavController : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -461,15 +442,12 @@ public class NPCNavController : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				nint* intPtr = null;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint nativeClassPtr = value;
 				Il2CppSystem.Object result;
 				if (value != (nint)0)
 				{
-					Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(nativeClassPtr);
-					result = @object;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -639,11 +617,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Transform result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Transform>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Transform>(objectPtr);
 			}
 			else
 			{
@@ -653,8 +631,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -663,11 +641,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeadAimTarget));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Transform result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Transform>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Transform>(objectPtr);
 			}
 			else
 			{
@@ -677,8 +655,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeadAimTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HeadAimTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -706,11 +684,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navAgent));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			NavMeshAgent result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<NavMeshAgent>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<NavMeshAgent>(objectPtr);
 			}
 			else
 			{
@@ -720,8 +698,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navAgent)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_navAgent)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -730,11 +708,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterAnimator));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Animator result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Animator>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Animator>(objectPtr);
 			}
 			else
 			{
@@ -744,8 +722,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterAnimator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterAnimator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -883,11 +861,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerController));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			PC result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<PC>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<PC>(objectPtr);
 			}
 			else
 			{
@@ -897,8 +875,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -941,11 +919,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotateRoutine));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Coroutine result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			else
 			{
@@ -955,8 +933,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotateRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rotateRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -968,11 +946,11 @@ public class NPCNavController : MonoBehaviour
 		get
 		{
 			nint* ptr = (nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reachedRoutine));
-			nint nativeClassPtr = *ptr;
+			nint objectPtr = *ptr;
 			Coroutine result;
-			if (nativeClassPtr != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				result = Il2CppObjectPool.Get<Coroutine>(nativeClassPtr);
+				result = Il2CppObjectPool.Get<Coroutine>(objectPtr);
 			}
 			else
 			{
@@ -982,8 +960,8 @@ public class NPCNavController : MonoBehaviour
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reachedRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(nint)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reachedRoutine)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
 
@@ -1042,8 +1020,7 @@ public class NPCNavController : MonoBehaviour
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1056,8 +1033,7 @@ public class NPCNavController : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1070,8 +1046,7 @@ public class NPCNavController : MonoBehaviour
 	public unsafe void NPCStop()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NPCStop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NPCStop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1084,8 +1059,7 @@ public class NPCNavController : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1098,8 +1072,7 @@ public class NPCNavController : MonoBehaviour
 	public unsafe void StopHeadTarget()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopHeadTarget_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopHeadTarget_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1112,8 +1085,7 @@ public class NPCNavController : MonoBehaviour
 	public unsafe NPCNavController()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCNavController>.NativeClassPtr))
 	{
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1136,14 +1108,13 @@ public class NPCNavController : MonoBehaviour
 		{
 			// Static fields have no owning object, so the runtime copies the value into this
 			// one-pointer stack slot instead of exposing an address.
-			nint* num = stackalloc nint[1];
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, num);
-			nint num2 = *num;
+			nint* ptr = stackalloc nint[1];
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, ptr);
+			nint objectPtr = *ptr;
 			Companion result;
-			if (num2 != (nint)0)
+			if (objectPtr != (nint)0)
 			{
-				Companion companion = Il2CppObjectPool.Get<Companion>(num2);
-				result = companion;
+				result = Il2CppObjectPool.Get<Companion>(objectPtr);
 			}
 			else
 			{

@@ -50,7 +50,7 @@ public class ASPortrait : MonoBehaviour
         // component fails here before the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         // A native exception comes back through the out parameter rather than being thrown, so
         // this line is what turns it into a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -64,7 +64,7 @@ public class ASPortrait : MonoBehaviour
         IntPtr ex;
         // The native LateUpdate runs after all Update calls in the frame, so the portrait is
         // placed against the text area once its layout for that frame is settled.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -78,7 +78,7 @@ public class ASPortrait : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ASPortrait>.NativeClassPtr))
     {
         IntPtr ex;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

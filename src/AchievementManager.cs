@@ -33,7 +33,7 @@ public abstract class AchievementManager : Il2CppSystem.Object
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(achievementName);
 		// The call is static, so the instance pointer is zero; a native exception is rethrown in
 		// managed code.
-		IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AchievementManager.NativeMethodInfoPtr_UnlockAchievement_Public_Static_Void_String_0, IntPtr.Zero, ptr, out intPtr);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AchievementManager.NativeMethodInfoPtr_UnlockAchievement_Public_Static_Void_String_0, IntPtr.Zero, ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -213,7 +213,7 @@ public class CantripChecker : MonoBehaviour
         // The native object is allocated by the base-constructor chain before this body runs. Only
         // then is the native parameterless constructor invoked on it, so field initialisation on
         // the native side happens after the wrapper is already bound to the pointer.
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
         // Turns a native exception into a managed one. Without this check, a failure inside the
         // native constructor would pass silently and leave a half-initialised object.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -294,7 +294,7 @@ public class CantripChecker : MonoBehaviour
         void** args_ = null;
         // Invokes the native implementation on this instance. The call requires a live native
         // object, so using it on a null wrapper throws before anything reaches native code.
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -305,7 +305,7 @@ public class CantripChecker : MonoBehaviour
     {
         System.IntPtr exc;
         void** args_ = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
         // Rethrows any native exception from the frame update. Because Update can run every frame,
         // a persistent fault will throw repeatedly.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -349,7 +349,7 @@ public class CantripChecker : MonoBehaviour
         void** args_ = null;
         // This is the single public action entry point. Whatever story, sound and dissolve effects
         // it triggers all run inside the native method.
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_ActivateEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_ActivateEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -417,7 +417,7 @@ public class CantripChecker : MonoBehaviour
             void** args_ = null;
             // Disposing ends the native iterator. Afterwards, MoveNext is not expected to resume
             // it.
-            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -461,7 +461,7 @@ public class CantripChecker : MonoBehaviour
             void** args_ = null;
             // Any exception from the native Reset is surfaced here. Do not rely on resetting this
             // iterator to restart it.
-            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -605,7 +605,7 @@ public class CantripChecker : MonoBehaviour
         {
             System.IntPtr exc;
             void** args_ = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -646,7 +646,7 @@ public class CantripChecker : MonoBehaviour
         {
             System.IntPtr exc;
             void** args_ = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

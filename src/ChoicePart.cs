@@ -62,7 +62,7 @@ public class ChoicePart : MonoBehaviour
 		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(pointerEventData);
 		// Runs the native override; the returned object pointer is unused because the method
 		// returns void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChoicePart.NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ChoicePart.NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 		// Any native exception comes back through the out pointer and is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -76,7 +76,7 @@ public class ChoicePart : MonoBehaviour
 		IntPtr intPtr;
 		void** parameters = stackalloc void*[1];
 		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChoicePart.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ChoicePart.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

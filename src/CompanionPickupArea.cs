@@ -32,7 +32,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         // Fails early if this wrapper has no native object behind it, before anything is invoked.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint __exception;
-        var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
         // Any exception thrown inside the native method is surfaced here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -59,7 +59,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
     public unsafe CompanionPickupArea() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompanionPickupArea>.NativeClassPtr))
     {
         nint __exception;
-        var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -172,7 +172,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exception;
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -210,7 +210,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exception;
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

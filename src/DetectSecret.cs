@@ -27,7 +27,7 @@ public class DetectSecret : MonoBehaviour
 		IntPtr intPtr;
 		// Calls the native method with no arguments. Any native exception comes back through
 		// intPtr rather than being thrown here.
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, out intPtr);
 		// Must come right after the invoke. Without it, a failure in native code would be silently
 		// ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -39,7 +39,7 @@ public class DetectSecret : MonoBehaviour
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +77,7 @@ public class DetectSecret : MonoBehaviour
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -91,7 +91,7 @@ public class DetectSecret : MonoBehaviour
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_TurnOff_Public_Void_0, this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr_TurnOff_Public_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -100,7 +100,7 @@ public class DetectSecret : MonoBehaviour
 	public unsafe DetectSecret() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DetectSecret>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectSecret.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -372,7 +372,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._Cast_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._Cast_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -428,7 +428,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._Cast_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._Cast_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -580,7 +580,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnDotsToAim_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnDotsToAim_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -624,7 +624,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnDotsToAim_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnDotsToAim_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -835,7 +835,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnThenDestroyTrailDot_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnThenDestroyTrailDot_d__13.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -879,7 +879,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnThenDestroyTrailDot_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnThenDestroyTrailDot_d__13.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1083,7 +1083,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnTrailDotsAlongLine_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnTrailDotsAlongLine_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1127,7 +1127,7 @@ public class DetectSecret : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void* ptr = (void*)IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnTrailDotsAlongLine_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectSecret._SpawnTrailDotsAlongLine_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

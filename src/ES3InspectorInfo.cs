@@ -19,7 +19,7 @@ public class ES3InspectorInfo : MonoBehaviour
 		IntPtr intPtr;
 		// Allocating the object does not run its native constructor, so it is invoked here on the
 		// new pointer; the return value is unused.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ES3InspectorInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ES3InspectorInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Turns a native exception reported through intPtr into a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -18,7 +18,7 @@ public class ES3ReferenceMgr : ES3ReferenceMgrBase
 		IntPtr intPtr;
 		// The native constructor must run after allocation, since il2cpp_object_new only reserves
 		// the object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ES3ReferenceMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ES3ReferenceMgr.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Rethrows any native exception captured in intPtr.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

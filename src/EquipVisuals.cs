@@ -36,7 +36,7 @@ public class EquipVisuals : MonoBehaviour
         System.IntPtr* param = default;
         // The constructor takes no arguments, so the argument array stays null. The call runs on
         // the object just allocated by il2cpp_object_new.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EquipVisuals.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EquipVisuals.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // A native exception is turned into a managed one here, after the allocation has already
         // happened.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -32,7 +32,7 @@ public class Equipment : MonoBehaviour
     {
         System.IntPtr exc = default;
         System.IntPtr* param = default;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Equipment.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Equipment.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // A native exception thrown by the constructor is rethrown here as a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

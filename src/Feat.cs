@@ -45,7 +45,7 @@ using Il2CppInterop.Runtime;
 		{
 			IntPtr intPtr;
 			IntPtr* in__this = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Feat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Feat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)in__this, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -41,7 +41,7 @@ public class Food : MonoBehaviour
     {
         System.IntPtr exc = default;
         System.IntPtr* param = default;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Food.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Food.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         // A native exception from the constructor surfaces here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -27,7 +27,7 @@ public class Gear : MonoBehaviour
         System.IntPtr* param = default;
         // The native constructor runs with a null argument array on the freshly allocated object.
         // Any exception it throws is rethrown on the next line.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Gear.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Gear.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -986,7 +986,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 		// Parameterless native methods are invoked with a null argument array. A native exception
 		// does not unwind here; it comes back through the out parameter instead. The return
 		// pointer carries nothing for a void method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_UpdateLevelUpPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_UpdateLevelUpPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		// Turns a native exception reported through the out parameter into a managed one. Without
 		// this line, failures inside the native method would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -998,7 +998,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_CloseLevelUpPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_CloseLevelUpPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1008,7 +1008,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_CycleInfoBox_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_CycleInfoBox_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1018,7 +1018,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_SelectTopButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_SelectTopButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1028,7 +1028,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_LevellingUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_LevellingUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1070,7 +1070,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(AS);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_ToggleInfoBoxes_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_ToggleInfoBoxes_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1096,7 +1096,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_UpdateNumbers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_UpdateNumbers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1108,7 +1108,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(AS);
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_UpdateBoxes_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr_UpdateBoxes_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1117,7 +1117,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 	public unsafe LevelUpPage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevelUpPage>.NativeClassPtr))
 	{
 		IntPtr arg;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+		IL2CPP.il2cpp_runtime_invoke(LevelUpPage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -1220,7 +1220,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 			// Disposes the native iterator. After this, the iterator should not be advanced again.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage._DelaySpellSlotsUpdate_d__44.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+			IL2CPP.il2cpp_runtime_invoke(LevelUpPage._DelaySpellSlotsUpdate_d__44.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -1301,7 +1301,7 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 			IntPtr arg;
 			// Iterators written with yield do not support Reset. Expect the native call to fail,
 			// and that failure then surfaces here as a managed exception.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage._DelaySpellSlotsUpdate_d__44.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+			IL2CPP.il2cpp_runtime_invoke(LevelUpPage._DelaySpellSlotsUpdate_d__44.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 

@@ -106,7 +106,7 @@ public class ASInfoBox : MonoBehaviour
         {
             // The field offset is queried from the runtime on every access rather than cached, so
             // it always matches the loaded class layout.
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_LorePage);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_LorePage);
             IntPtr pointer = *(IntPtr *) objectPointer;
             // A zero native pointer maps to a managed null; otherwise the object pool returns the
             // wrapper for that native object.
@@ -114,11 +114,11 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier instead of a raw pointer
             // store, so the native collector sees the new reference; a null value stores a null
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_LorePage), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_LorePage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -126,14 +126,14 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage);
             IntPtr pointer = *(IntPtr *) objectPointer;
             return pointer == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(pointer);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -141,14 +141,14 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage);
             IntPtr pointer = *(IntPtr *) objectPointer;
             return pointer == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(pointer);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -156,14 +156,14 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1);
             IntPtr pointer = *(IntPtr *) objectPointer;
             return pointer == IntPtr.Zero ? (ASInfoBoxTab) null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -171,14 +171,14 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2);
             IntPtr pointer = *(IntPtr *) objectPointer;
             return pointer == IntPtr.Zero ? (ASInfoBoxTab) null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -186,14 +186,14 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3);
             IntPtr pointer = *(IntPtr *) objectPointer;
             return pointer == IntPtr.Zero ? (ASInfoBoxTab) null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -201,14 +201,14 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_PageIndex);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_PageIndex);
             // The value is read straight from native memory, so it reflects changes made by native
             // code such as the button handlers.
             return *(int *) num;
         }
         // An int field is stored inline in the native object, so it is read and written directly
         // at the field offset with no write barrier.
-        set => *(int *) (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_PageIndex)) = value;
+        set => *(int *) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_PageIndex)) = value;
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_LorePage;

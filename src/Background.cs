@@ -39,11 +39,11 @@ public class Background : MonoBehaviour
     public unsafe void Start()
     {
         IntPtr il2cppMethodPointer = Background.NativeMethodInfoPtr_Start_Private_Void_0;
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // The native Start takes no arguments, so the argument array is null; the receiver pointer
         // is checked for null before the call.
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // A managed exception thrown in native code comes back only through exc; this line
         // rethrows it on the managed side, and without it the failure would be silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ public class Background : MonoBehaviour
     {
         IntPtr il2cppMethodPointer = Background.NativeMethodInfoPtr__ctor_Public_Void_0;
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -64,14 +64,14 @@ public class Background : MonoBehaviour
         {
             // Field offsets are read from the runtime on each access rather than cached, so the
             // address is always the object pointer plus the current offset of this field.
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundTitle));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundTitle));
             // The native string is converted to a new managed string on every read, so changing
             // the returned value does not change the field.
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the garbage collector write barrier so the
             // collector sees the new reference; a plain pointer store would skip that.
             IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundTitle)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -81,17 +81,17 @@ public class Background : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundProficiencies));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundProficiencies));
             // A zero pointer maps to null; any other pointer goes through the object pool, which
             // hands back a managed wrapper for that native list.
             return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Il2CppObjectBaseToPtr is used rather than the NotNull form, so assigning null stores
             // a zero pointer and clears the list.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundProficiencies)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundProficiencies)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe int ExtraProficiencies
@@ -100,11 +100,11 @@ public class Background : MonoBehaviour
         {
             // Value-type fields are read and written directly in object memory, with no write
             // barrier, because they hold no references.
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_ExtraProficiencies));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_ExtraProficiencies));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_ExtraProficiencies)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_ExtraProficiencies)) = value;
         }
     }
     /// <summary>
@@ -115,13 +115,13 @@ public class Background : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_genders));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_genders));
             return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<bool>>(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_genders)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_genders)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -132,24 +132,24 @@ public class Background : MonoBehaviour
     {
         get
         {
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingCash));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingCash));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingCash)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingCash)) = value;
         }
     }
     public unsafe Il2CppSystem.Collections.Generic.List<Item> StartingItems
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingItems));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingItems));
             return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingItems)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingItems)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
@@ -202,39 +202,39 @@ public class CharacterCreation : MonoBehaviour
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_character));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_character));
             return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Sheet>(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_character)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_character)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite> portraits
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraits));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraits));
             return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>>(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraits)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraits)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe UnityEngine.UI.Image focusedPortrait
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_focusedPortrait));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_focusedPortrait));
             return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_focusedPortrait)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_focusedPortrait)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -244,23 +244,23 @@ public class CharacterCreation : MonoBehaviour
     {
         get
         {
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraitIndex));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraitIndex));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraitIndex)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraitIndex)) = value;
         }
     }
     public unsafe string Name
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_Name));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_Name));
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
         set
         {
-            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_Name)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -270,11 +270,11 @@ public class CharacterCreation : MonoBehaviour
         {
             // Race is read in place as a value of its own type at the field offset, so its managed
             // layout must match the native field exactly.
-            return *(Race*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_chosenRace));
+            return *(Race*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_chosenRace));
         }
         set
         {
-            *(Race*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_chosenRace)) = value;
+            *(Race*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_chosenRace)) = value;
         }
     }
     [CallerCount(10980), CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -283,9 +283,9 @@ public class CharacterCreation : MonoBehaviour
         IntPtr il2cppMethodPointer = CharacterCreation.NativeMethodInfoPtr_Start_Private_Void_0;
         // This call only throws if the wrapper has no native object; its result is discarded, and
         // the pointer is fetched again for the invoke.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -293,13 +293,13 @@ public class CharacterCreation : MonoBehaviour
     public unsafe void NameChange(TMPro.TMP_InputField inputField)
     {
         IntPtr il2cppMethodPointer = CharacterCreation.NativeMethodInfoPtr_NameChange_Public_Void_TMP_InputField_0;
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // One argument slot holding the object pointer of the input field; native invoke takes an
         // array of pointers to the arguments.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)inputField);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(inputField);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Exceptions raised in the native handler are rethrown here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -310,9 +310,9 @@ public class CharacterCreation : MonoBehaviour
         IntPtr il2cppMethodPointer = CharacterCreation.NativeMethodInfoPtr__ctor_Public_Void_0;
         // Checks that the newly allocated native object is not null before its native constructor
         // is invoked.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -26,7 +26,7 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			System.IntPtr intPtr = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeAS));
+			System.IntPtr intPtr = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeAS));
 			// Reads the raw object reference stored in the native field; zero means the field
 			// holds no object, so the getter returns null instead of wrapping it.
 			System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
@@ -41,11 +41,11 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the garbage collector's write barrier rather than a plain pointer store
 			// so the native collector tracks the new reference; a null value stores zero and
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, System.IntPtr.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeAS)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, System.IntPtr.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeAS)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -53,7 +53,7 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			System.IntPtr intPtr = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeCharacter));
+			System.IntPtr intPtr = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeCharacter));
 			System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
 			Sheet result;
 			if (!(intPtr2 == System.IntPtr.Zero))
@@ -66,8 +66,8 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 		}
 		set
 		{
-			System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, System.IntPtr.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeCharacter)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, System.IntPtr.Add(pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeCharacter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -77,11 +77,11 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 		{
 			// The native field is a single byte; any nonzero value reads as true, and the setter
 			// writes only 0 or 1.
-			return *(byte*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCCheck)).ToPointer() != 0;
+			return *(byte*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCCheck)).ToPointer() != 0;
 		}
 		set
 		{
-			*(sbyte*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCCheck)).ToPointer() = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DCCheck)).ToPointer() = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -92,11 +92,11 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 			// The Vector2 is copied by value straight out of native memory, so changing the
 			// returned struct does not change the field; assign the whole value back through the
 			// setter.
-			return *(UnityEngine.Vector2*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri)).ToPointer();
+			return *(UnityEngine.Vector2*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri)).ToPointer();
 		}
 		set
 		{
-			*(UnityEngine.Vector2*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri)).ToPointer() = value;
+			*(UnityEngine.Vector2*)((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri)).ToPointer() = value;
 		}
 	}
 
@@ -137,13 +137,13 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 	{
 		// Fails early if this wrapper no longer points at a native object, before the argument
 		// block is built.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr val = default(System.IntPtr);
 		// The native invoke takes an array of argument pointers; this one slot holds the event
 		// data, which may be zero when eventData is null.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		// Turns a native exception reported through val into a managed exception, so failures in
 		// the game's handler surface here instead of being lost.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -153,11 +153,11 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 316935, XrefRangeEnd = 316945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void OnPointerExit(UnityEngine.EventSystems.PointerEventData eventData)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr val = default(System.IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -169,11 +169,11 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 	[CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void OnPointerDown(UnityEngine.EventSystems.PointerEventData eventData)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr val = default(System.IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -181,11 +181,11 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 	[CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void OnPointerUp(UnityEngine.EventSystems.PointerEventData eventData)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr val = default(System.IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)eventData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out val);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -195,7 +195,7 @@ public class DialogInfoButton : UnityEngine.MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogInfoButton>.NativeClassPtr))
 	{
 		System.IntPtr val = default(System.IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(DialogInfoButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
+		IL2CPP.il2cpp_runtime_invoke(DialogInfoButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 }

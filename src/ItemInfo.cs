@@ -21,10 +21,10 @@ public class ItemInfo : Il2CppSystem.Object
     {
         // The field offset is fetched from the runtime on every access rather than cached, and the
         // object pointer must not be null or the call throws.
-        get => Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_itemName)));
+        get => Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_itemName)));
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Strings are native references, so the store goes through the GC write barrier rather
             // than a raw pointer write; a plain write could let the collector miss the new string.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_itemName)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
@@ -34,18 +34,18 @@ public class ItemInfo : Il2CppSystem.Object
     private static readonly nint NativeFieldInfoPtr_Amount;
     public unsafe int Amount
     {
-        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_Amount));
+        get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_Amount));
         // Amount is a value field, so it is written in place with no write barrier.
-        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_Amount)) = value;
+        set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_Amount)) = value;
     }
 
     private static readonly nint NativeFieldInfoPtr_nameOfCurrentBagSpace;
     public unsafe string nameOfCurrentBagSpace
     {
-        get => Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_nameOfCurrentBagSpace)));
+        get => Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_nameOfCurrentBagSpace)));
         set
         {
-            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemInfo.NativeFieldInfoPtr_nameOfCurrentBagSpace)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -58,7 +58,7 @@ public class ItemInfo : Il2CppSystem.Object
     {
         // The native object is allocated first, then its parameterless native constructor runs on
         // it; any native exception is rethrown as managed.
-        IL2CPP.il2cpp_runtime_invoke(ItemInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ItemInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -34,7 +34,7 @@ public class AnalyticsInitialization : MonoBehaviour {
     public unsafe void Awake() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Rethrows any exception the native Awake reported through num.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -43,7 +43,7 @@ public class AnalyticsInitialization : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe AnalyticsInitialization() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnalyticsInitialization>.NativeClassPtr)) {
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 }

@@ -65,7 +65,7 @@ public class AnimationTrigger : MonoBehaviour
         IntPtr exc;
         // Start has no arguments, so the argument array is null. The game logic runs natively, and
         // this wrapper only forwards the call.
-        IL2CPP.il2cpp_runtime_invoke(AnimationTrigger.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(AnimationTrigger.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A native exception comes back through exc rather than being thrown, so it must be
         // rethrown here or it would be lost silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public class AnimationTrigger : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(AnimationTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(AnimationTrigger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -87,7 +87,7 @@ public class AnimationTrigger : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTrigger>.NativeClassPtr))
     {
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(AnimationTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(AnimationTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -43,7 +43,7 @@ public class Background : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // The native Start takes no arguments, so the argument array is null; the receiver pointer
         // is checked for null before the call.
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // A managed exception thrown in native code comes back only through exc; this line
         // rethrows it on the managed side, and without it the failure would be silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ public class Background : MonoBehaviour
     {
         IntPtr il2cppMethodPointer = Background.NativeMethodInfoPtr__ctor_Public_Void_0;
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -285,7 +285,7 @@ public class CharacterCreation : MonoBehaviour
         // the pointer is fetched again for the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -312,7 +312,7 @@ public class CharacterCreation : MonoBehaviour
         // is invoked.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

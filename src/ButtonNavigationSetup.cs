@@ -69,7 +69,7 @@ public class ButtonNavigationSetup : MonoBehaviour {
     public unsafe void SetupButtons() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // Native exceptions raised during layout surface here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -78,7 +78,7 @@ public class ButtonNavigationSetup : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe ButtonNavigationSetup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonNavigationSetup>.NativeClassPtr)) {
         IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 }

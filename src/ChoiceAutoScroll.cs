@@ -50,7 +50,7 @@ public partial class ChoiceAutoScroll : MonoBehaviour
         // The base call has already allocated the native object; this runs the native constructor
         // on it so its fields are initialized.
         nint exception;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -60,7 +60,7 @@ public partial class ChoiceAutoScroll : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChoiceScrollDelay_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChoiceScrollDelay_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null rather than a wrapper around nothing, so callers must handle
         // a null enumerator.

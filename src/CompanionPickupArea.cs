@@ -32,7 +32,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         // Fails early if this wrapper has no native object behind it, before anything is invoked.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint __exception;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         // Any exception thrown inside the native method is surfaced here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
@@ -45,7 +45,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         nint __exception;
         // Invokes the native Pickup with no arguments. The enumerator it returns is the coroutine
         // that picks a random line, and it does nothing until it is driven step by step.
-        var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Pickup_Public_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Pickup_Public_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         var __returnValue = __result0;
         // A zero result means the native method returned no enumerator; otherwise the pointer is
@@ -59,7 +59,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
     public unsafe CompanionPickupArea() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompanionPickupArea>.NativeClassPtr))
     {
         nint __exception;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -172,7 +172,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exception;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -182,7 +182,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exception;
-            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native call returns a boxed boolean, so the result has to be unboxed and read as
             // a bool; true means the coroutine has another step, false means it has finished.
@@ -197,7 +197,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exception;
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var __returnValue = __result0;
                 return __returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__returnValue);
@@ -210,7 +210,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint __exception;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -222,7 +222,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint __exception;
-                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+                var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 var __returnValue = __result0;
                 return __returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__returnValue);

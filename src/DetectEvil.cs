@@ -46,7 +46,7 @@ public class DetectEvil : MonoBehaviour
 		IntPtr intPtr;
 		// No arguments are passed, so the argument array is null; the out pointer receives any
 		// native exception instead of it unwinding through native code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_CastDetectEvil_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_CastDetectEvil_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// This check must come before the return value is used, because on a native exception the
 		// returned pointer is not a valid object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -69,7 +69,7 @@ public class DetectEvil : MonoBehaviour
 	public unsafe void TurnOff()
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +77,7 @@ public class DetectEvil : MonoBehaviour
 	public unsafe DetectEvil() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DetectEvil>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -210,7 +210,7 @@ public class DetectEvil : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -218,7 +218,7 @@ public class DetectEvil : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxing assumes a non-null result, which holds only when no native exception was
 			// raised, hence the check above.
@@ -233,7 +233,7 @@ public class DetectEvil : MonoBehaviour
 			get
 			{
 				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -253,7 +253,7 @@ public class DetectEvil : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -263,7 +263,7 @@ public class DetectEvil : MonoBehaviour
 			get
 			{
 				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;

@@ -45,7 +45,7 @@ public class DicePart : MonoBehaviour
 	public unsafe DicePart() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DicePart>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(DicePart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DicePart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Any exception thrown inside the native constructor is rethrown here as a managed
 		// exception instead of being lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -43,7 +43,7 @@ public class Druidcraft : MonoBehaviour
     [CachedScanResults(RefRangeStart = 314724, RefRangeEnd = 314725, XrefRangeStart = 314722, XrefRangeEnd = 314724, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Any native exception from the call is rethrown here as a managed exception, so callers
         // see it after the native method has returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ public class Druidcraft : MonoBehaviour
     [CachedScanResults(RefRangeStart = 314767, RefRangeEnd = 314768, XrefRangeStart = 314725, XrefRangeEnd = 314767, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ActivateCantrip()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -61,7 +61,7 @@ public class Druidcraft : MonoBehaviour
     [CachedScanResults(RefRangeStart = 314798, RefRangeEnd = 314799, XrefRangeStart = 314768, XrefRangeEnd = 314798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void DeActivateCantrip()
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeActivateCantrip_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -72,7 +72,7 @@ public class Druidcraft : MonoBehaviour
     {
         // A native object is allocated first by the chained constructor, then its own constructor
         // runs on it.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -124,7 +124,7 @@ public class FeatBox : MonoBehaviour
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;
 		// A null argument array is passed because the target method takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -138,7 +138,7 @@ public class FeatBox : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FeatBox>.NativeClassPtr))
 	{
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(FeatBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(FeatBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -317,7 +317,7 @@ public class FeatBox : MonoBehaviour
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(target);
 		IntPtr exception;
-		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -365,7 +365,7 @@ public class FeatBox : MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FeatBox.UnequipConfirmationClosure>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(FeatBox.UnequipConfirmationClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(FeatBox.UnequipConfirmationClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -471,7 +471,7 @@ public class FeatBox : MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FeatBox.EquipConfirmationClosure>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(FeatBox.EquipConfirmationClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(FeatBox.EquipConfirmationClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

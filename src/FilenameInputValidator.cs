@@ -33,7 +33,7 @@ public class FilenameInputValidator : MonoBehaviour {
     public unsafe void Awake() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint arg1;
-        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg1);
+        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
         Il2CppException.RaiseExceptionIfNecessary(arg1);
     }
     [CallerCount(0)]
@@ -54,7 +54,7 @@ public class FilenameInputValidator : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 318437, XrefRangeEnd = 318442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FilenameInputValidator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FilenameInputValidator>.NativeClassPtr)) {
         nint arg1;
-        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg1);
+        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
         Il2CppException.RaiseExceptionIfNecessary(arg1);
     }
     /// <summary>

@@ -24,7 +24,7 @@ public class HPSegment : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe HPSegment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HPSegment>.NativeClassPtr)) {
         nint arg1;
-        IL2CPP.il2cpp_runtime_invoke(HPSegment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg1);
+        IL2CPP.il2cpp_runtime_invoke(HPSegment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
         Il2CppException.RaiseExceptionIfNecessary(arg1);
     }
     /// <summary>

@@ -29,7 +29,7 @@ public class HeldEntity : Il2CppSystem.Object {
 		nint num;
 		// The object is already allocated by the pointer constructor; this runs the native
 		// constructor on it. A native exception is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(HeldEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+		IL2CPP.il2cpp_runtime_invoke(HeldEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 	public HeldEntity(nint pointer) : base(pointer) {

@@ -58,7 +58,7 @@ public class ItemInfo : Il2CppSystem.Object
     {
         // The native object is allocated first, then its parameterless native constructor runs on
         // it; any native exception is rethrown as managed.
-        IL2CPP.il2cpp_runtime_invoke(ItemInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ItemInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

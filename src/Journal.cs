@@ -527,7 +527,7 @@ public class Journal : MonoBehaviour
 		IntPtr intPtr;
 		// Runs the native Update once, in addition to whatever per-frame calls the engine makes on
 		// the same object. The method takes no arguments, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception comes back through the out pointer, and this call turns it into a
 		// managed throw. A failing native call therefore never returns normally to the caller.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -539,7 +539,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_HandleZoomLogic_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_HandleZoomLogic_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -549,7 +549,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_ZoomCycle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_ZoomCycle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -559,7 +559,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_ZoomCycleForward_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_ZoomCycleForward_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -569,7 +569,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_ZoomCycleBackward_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_ZoomCycleBackward_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -579,7 +579,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_UpdateRightStickScroll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_UpdateRightStickScroll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -607,7 +607,7 @@ public class Journal : MonoBehaviour
 		IntPtr intPtr;
 		// Calling this runs the native Start body directly, apart from the engine's own scheduling
 		// of Start.
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -617,7 +617,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_UpdateJournal_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_UpdateJournal_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -627,7 +627,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_UnlockAllMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_UnlockAllMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -637,7 +637,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_SwitchToGlossaryList_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_SwitchToGlossaryList_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -647,7 +647,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_JournalSortRight_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_JournalSortRight_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -657,7 +657,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_JournalSortLeft_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_JournalSortLeft_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -667,7 +667,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_SwitchToJournalText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_SwitchToJournalText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -677,7 +677,7 @@ public class Journal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_HideAllGlossaryButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr_HideAllGlossaryButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -692,7 +692,7 @@ public class Journal : MonoBehaviour
 		IntPtr intPtr;
 		// Runs only after allocation, so any field the native constructor sets is in place when
 		// this returns.
-		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Journal.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -803,7 +803,7 @@ public class Journal : MonoBehaviour
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Journal.__c>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(Journal.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Journal.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -897,7 +897,7 @@ public class Journal : MonoBehaviour
 		public unsafe __c__DisplayClass38_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Journal.__c__DisplayClass38_0>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(Journal.__c__DisplayClass38_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Journal.__c__DisplayClass38_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -966,7 +966,7 @@ public class Journal : MonoBehaviour
 		public unsafe __c__DisplayClass38_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Journal.__c__DisplayClass38_1>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(Journal.__c__DisplayClass38_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Journal.__c__DisplayClass38_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -979,7 +979,7 @@ public class Journal : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(Journal.__c__DisplayClass38_1.NativeMethodInfoPtr__SwitchToGlossaryList_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Journal.__c__DisplayClass38_1.NativeMethodInfoPtr__SwitchToGlossaryList_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -27,7 +27,7 @@ public class Knock : MonoBehaviour
 		IntPtr exception;
 		// Null arguments are passed because every method invoked here takes no parameters; the
 		// target must be non-null or this throws before invoking.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), (void**)null, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), null, out exception);
 		// A native exception is rethrown on the managed side; without this call, failures would
 		// surface only as a zero result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -22,7 +22,7 @@ public class LoadingScreen : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = default(IntPtr);
         // val receives the native exception pointer, if any, and stays zero on success.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLoadingScreen_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLoadingScreen_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         // Rethrows a native exception as a managed one. Keep it directly after the invoke so that
         // no result from a failed call is used.
         Il2CppException.RaiseExceptionIfNecessary(val);
@@ -34,7 +34,7 @@ public class LoadingScreen : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterToFreshScene_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterToFreshScene_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -48,7 +48,7 @@ public class LoadingScreen : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_blockChoicesAtStart_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_blockChoicesAtStart_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
         // A zero pointer maps to null. Otherwise the pool hands back a wrapper for the native
         // enumerator.
@@ -64,7 +64,7 @@ public class LoadingScreen : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomizeMessage_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomizeMessage_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
         // The native call returns the int boxed, so it is unboxed and read in place. The exception
         // check above must come first, because a failed call gives no box to read.
@@ -77,7 +77,7 @@ public class LoadingScreen : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitLoadingScreen_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitLoadingScreen_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -87,7 +87,7 @@ public class LoadingScreen : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitFromMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitFromMenu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -101,7 +101,7 @@ public class LoadingScreen : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoadingScreen>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -118,7 +118,7 @@ public class LoadingScreen : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -128,7 +128,7 @@ public class LoadingScreen : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // Unboxed the same way as RandomizeMessage. A false result means the coroutine has
             // finished.
@@ -155,7 +155,7 @@ public class LoadingScreen : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default(IntPtr);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
             }
@@ -167,7 +167,7 @@ public class LoadingScreen : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -179,7 +179,7 @@ public class LoadingScreen : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr val = default(IntPtr);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
             }

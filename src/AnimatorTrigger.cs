@@ -74,7 +74,7 @@ public class AnimatorTrigger(nint pointer) : MonoBehaviour(pointer)
 			// zero slot yields null rather than a wrapper.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AnimatorTrigger.NativeFieldInfoPtr_triggers));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (intPtr2 == (nint)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}
@@ -97,7 +97,7 @@ public class AnimatorTrigger(nint pointer) : MonoBehaviour(pointer)
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AnimatorTrigger.NativeFieldInfoPtr__animator));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (intPtr2 == (nint)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}

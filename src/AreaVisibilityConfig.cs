@@ -37,7 +37,7 @@ public class AreaVisibilityConfig(nint pointer) : Il2CppSystem.Object(pointer)
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(AreaVisibilityConfig.NativeFieldInfoPtr_areaPart));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			if (intPtr2 == (nint)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				return null;
 			}

@@ -84,7 +84,7 @@ public class Background : MonoBehaviour
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_BackgroundProficiencies));
             // A zero pointer maps to null; any other pointer goes through the object pool, which
             // hands back a managed wrapper for that native list.
-            return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
         }
         set
         {
@@ -116,7 +116,7 @@ public class Background : MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_genders));
-            return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<bool>>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<bool>>(intPtr);
         }
         set
         {
@@ -144,7 +144,7 @@ public class Background : MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Background.NativeFieldInfoPtr_StartingItems));
-            return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Item>>(intPtr);
         }
         set
         {
@@ -203,7 +203,7 @@ public class CharacterCreation : MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_character));
-            return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Sheet>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Sheet>(intPtr);
         }
         set
         {
@@ -216,7 +216,7 @@ public class CharacterCreation : MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_portraits));
-            return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Sprite>>(intPtr);
         }
         set
         {
@@ -229,7 +229,7 @@ public class CharacterCreation : MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CharacterCreation.NativeFieldInfoPtr_focusedPortrait));
-            return (intPtr == ((System.IntPtr)0)) ? null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(intPtr);
         }
         set
         {

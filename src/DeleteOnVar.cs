@@ -43,7 +43,7 @@ public class DeleteOnVar : MonoBehaviour
 			StoryVariable result;
 			// The field offset is looked up from the runtime each time; a zero native pointer
 			// yields null instead of a wrapper.
-			if (*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)) != (IntPtr)0)
+			if (*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)) != IntPtr.Zero)
 			{
 				result = Il2CppObjectPool.Get<StoryVariable>(*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)));
 			}

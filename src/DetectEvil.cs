@@ -54,7 +54,7 @@ public class DetectEvil : MonoBehaviour
 		IEnumerator enumerator;
 		// A zero pointer from the native call maps to a managed null; Il2CppObjectPool.Get is only
 		// called with a non-zero pointer.
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == IntPtr.Zero)
 		{
 			enumerator = null;
 		}
@@ -98,7 +98,7 @@ public class DetectEvil : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil.NativeFieldInfoPtr_ScreenSFX)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject gameObject;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -128,7 +128,7 @@ public class DetectEvil : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil.NativeFieldInfoPtr_effectedEntities)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<Entity> result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -155,7 +155,7 @@ public class DetectEvil : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil.NativeFieldInfoPtr_FXroutine)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Coroutine result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -237,7 +237,7 @@ public class DetectEvil : MonoBehaviour
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -267,7 +267,7 @@ public class DetectEvil : MonoBehaviour
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -310,7 +310,7 @@ public class DetectEvil : MonoBehaviour
 				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil._CastDetectEvil_d__3.NativeFieldInfoPtr___2__current)));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -338,7 +338,7 @@ public class DetectEvil : MonoBehaviour
 				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil._CastDetectEvil_d__3.NativeFieldInfoPtr___4__this)));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				DetectEvil result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

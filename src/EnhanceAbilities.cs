@@ -199,7 +199,7 @@ public class EnhanceAbilities : MonoBehaviour
 				// otherwise a pooled wrapper for that native object.
 				IntPtr intPtr = (IntPtr)((ulong)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (ulong)IL2CPP.il2cpp_field_get_offset(EnhanceAbilities._Cast_d__0.NativeFieldInfoPtr___2__current));
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					return null;
 				}

@@ -110,7 +110,7 @@ public class ASInfoBox : MonoBehaviour
             IntPtr pointer = *(IntPtr *) objectPointer;
             // A zero native pointer maps to a managed null; otherwise the object pool returns the
             // wrapper for that native object.
-            return pointer == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(pointer);
         }
         set
         {
@@ -128,7 +128,7 @@ public class ASInfoBox : MonoBehaviour
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage);
             IntPtr pointer = *(IntPtr *) objectPointer;
-            return pointer == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(pointer);
         }
         set
         {
@@ -143,7 +143,7 @@ public class ASInfoBox : MonoBehaviour
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage);
             IntPtr pointer = *(IntPtr *) objectPointer;
-            return pointer == IntPtr.Zero ? (GameObject) null : Il2CppObjectPool.Get<GameObject>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(pointer);
         }
         set
         {
@@ -158,7 +158,7 @@ public class ASInfoBox : MonoBehaviour
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1);
             IntPtr pointer = *(IntPtr *) objectPointer;
-            return pointer == IntPtr.Zero ? (ASInfoBoxTab) null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
         }
         set
         {
@@ -173,7 +173,7 @@ public class ASInfoBox : MonoBehaviour
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2);
             IntPtr pointer = *(IntPtr *) objectPointer;
-            return pointer == IntPtr.Zero ? (ASInfoBoxTab) null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
         }
         set
         {
@@ -188,7 +188,7 @@ public class ASInfoBox : MonoBehaviour
         {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3);
             IntPtr pointer = *(IntPtr *) objectPointer;
-            return pointer == IntPtr.Zero ? (ASInfoBoxTab) null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
+            return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ASInfoBoxTab>(pointer);
         }
         set
         {

@@ -85,7 +85,7 @@ public class CureWounds : MonoBehaviour
 
     public IEnumerator CastCureWounds()
     {
-        int num = Mathf.RoundToInt((float)this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().multDice[0].Roll());
+        int num = Mathf.RoundToInt(this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().multDice[0].Roll());
         int num2 = this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().singleDice[8].Roll();
         this.cureWoundsLight.color = new Color32(154, 205, 50, byte.MaxValue);
         this.cureWoundsLight.intensity = 3f;
@@ -141,7 +141,7 @@ public class CureWounds : MonoBehaviour
         else
         {
             // The wait grows with the number healed: three PCs give 1.4 + 1.5 = 2.9 s.
-            yield return new WaitForSeconds(1.4f + (0.5f * (float)list.Count));
+            yield return new WaitForSeconds(1.4f + (0.5f * list.Count));
         }
         Debug.Log("Regain HP cast complete");
         yield return new WaitForSeconds(2f);

@@ -43,9 +43,9 @@ public class DeleteOnVar : MonoBehaviour
 			StoryVariable result;
 			// The field offset is looked up from the runtime each time; a zero native pointer
 			// yields null instead of a wrapper.
-			if (*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)) != IntPtr.Zero)
+			if (*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)) != IntPtr.Zero)
 			{
-				result = Il2CppObjectPool.Get<StoryVariable>(*(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)));
+				result = Il2CppObjectPool.Get<StoryVariable>(*(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)));
 			}
 			else
 			{
@@ -58,7 +58,7 @@ public class DeleteOnVar : MonoBehaviour
 			IntPtr pointer = this.Pointer;
 			// Writes go through the runtime's GC write barrier rather than a raw pointer store, so
 			// the native collector sees the new reference; a null value clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(DeleteOnVar.NativeFieldInfoPtr_deleteOn), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -758,7 +758,7 @@ public class EntityFollower : MonoBehaviour
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_delayStart_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
-		return (Il2CppSystem.Collections.IEnumerator)((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2));
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 	}
 
 	[CallerCount(0)]
@@ -821,7 +821,7 @@ public class EntityFollower : MonoBehaviour
 		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null, so callers must check the result before starting it as a
 		// coroutine.
-		return (Il2CppSystem.Collections.IEnumerator)((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2));
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 	}
 
 	[CallerCount(1)]

@@ -197,12 +197,12 @@ public unsafe class HoverDice : MonoBehaviour
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field is one byte. Any nonzero byte reads as true, and the setter only ever
                 // writes 0 or 1.
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnemyDice)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnemyDice)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnemyDice)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EnemyDice)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -213,12 +213,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceAdvantage)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceAdvantage)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceAdvantage)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ForceAdvantage)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -255,12 +255,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlwaysOver10)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlwaysOver10)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlwaysOver10)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AlwaysOver10)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -298,12 +298,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noNat1)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noNat1)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noNat1)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noNat1)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -314,12 +314,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alwaysNat20)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alwaysNat20)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alwaysNat20)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_alwaysNat20)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -330,12 +330,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiddenAdvantage)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiddenAdvantage)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiddenAdvantage)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HiddenAdvantage)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -345,12 +345,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuickAnimation)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuickAnimation)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuickAnimation)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QuickAnimation)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -430,12 +430,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__adv_5__6)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__adv_5__6)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__adv_5__6)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__adv_5__6)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 
@@ -446,12 +446,12 @@ public unsafe class HoverDice : MonoBehaviour
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dis_5__7)) != 0;
+                return *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dis_5__7)) != 0;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(byte*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dis_5__7)) = (value ? ((byte)1) : ((byte)0));
+                *((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dis_5__7)) = (value ? ((byte)1) : ((byte)0));
             }
         }
 

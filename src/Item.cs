@@ -444,7 +444,7 @@ public class Item : MonoBehaviour
 		{
 			IntPtr value;
 			// The runtime copies the field's string pointer into the local variable.
-			IL2CPP.il2cpp_field_static_get_value(Item.NativeFieldInfoPtr_DeepStorageBagSpaceName, (void*)(&value));
+			IL2CPP.il2cpp_field_static_get_value(Item.NativeFieldInfoPtr_DeepStorageBagSpaceName, &value);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
 		set

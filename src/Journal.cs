@@ -835,7 +835,7 @@ public class Journal : MonoBehaviour
 				IntPtr intPtr;
 				// The runtime writes the field's pointer-sized value into intPtr. For this
 				// reference field, that value is the object pointer itself.
-				IL2CPP.il2cpp_field_static_get_value(Journal.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Journal.__c.NativeFieldInfoPtr___9, &intPtr);
 				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<__c>(intPtr) : null;
 			}
 			set
@@ -855,7 +855,7 @@ public class Journal : MonoBehaviour
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(Journal.__c.NativeFieldInfoPtr___9__45_0, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(Journal.__c.NativeFieldInfoPtr___9__45_0, &intPtr);
 				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Func<CachedGlossaryButton, GlossaryButton>>(intPtr) : null;
 			}
 			set

@@ -35,10 +35,9 @@ public class Barkskin : MonoBehaviour
 		// Cast takes no arguments, so a null argument array is passed.
 		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		IntPtr intPtr = num2;
 		// A zero native result maps to null; otherwise the pool returns a wrapper for the native
 		// enumerator.
-		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr);
+		return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(num2);
 	}
 
 	[CallerCount(0)]
@@ -167,9 +166,8 @@ public class Barkskin : MonoBehaviour
 				IntPtr arg;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr = num;
 				// Both Current accessors map a zero pointer to null rather than wrapping it.
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
 			}
 		}
 
@@ -195,8 +193,7 @@ public class Barkskin : MonoBehaviour
 				IntPtr arg;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr = num;
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
 			}
 		}
 

@@ -364,9 +364,8 @@ public class CantripChecker : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native method only creates and returns an iterator. Nothing dissolves until that
         // iterator is advanced, normally by handing it to a coroutine runner.
-        System.IntPtr ptr_ = ret;
         // A zero return maps to null, so callers should check the result before starting it.
-        return ptr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(ptr_);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(ret);
     }
 
     // Nested Types
@@ -445,10 +444,9 @@ public class CantripChecker : MonoBehaviour
                 void** args_ = null;
                 var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr ptr_ = ret;
                 // Returns whatever the iterator last yielded, wrapped as a general object. The
                 // value is null before the first MoveNext and whenever nothing was yielded.
-                return ptr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ptr_);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }
         }
 
@@ -475,8 +473,7 @@ public class CantripChecker : MonoBehaviour
                 void** args_ = null;
                 var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr ptr_ = ret;
-                return ptr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ptr_);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }
         }
 
@@ -634,8 +631,7 @@ public class CantripChecker : MonoBehaviour
                 void** args_ = null;
                 var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr ptr_ = ret;
-                return ptr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ptr_);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }
         }
 
@@ -660,8 +656,7 @@ public class CantripChecker : MonoBehaviour
                 void** args_ = null;
                 var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr ptr_ = ret;
-                return ptr_ == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ptr_);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }
         }
 

@@ -47,11 +47,10 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
         // that picks a random line, and it does nothing until it is driven step by step.
         var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CompanionPickupArea.NativeMethodInfoPtr_Pickup_Public_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-        var __returnValue = __result0;
         // A zero result means the native method returned no enumerator; otherwise the pointer is
         // wrapped through the object pool, so repeated calls for the same native object can share
         // one managed wrapper.
-        return __returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__returnValue);
+        return __result0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result0);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -199,8 +198,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
                 nint __exception;
                 var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-                var __returnValue = __result0;
-                return __returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__returnValue);
+                return __result0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result0);
             }
         }
 
@@ -224,8 +222,7 @@ public class CompanionPickupArea : UnityEngine.MonoBehaviour
                 nint __exception;
                 var __result0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Pickup_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-                var __returnValue = __result0;
-                return __returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__returnValue);
+                return __result0 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(__result0);
             }
         }
 

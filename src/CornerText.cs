@@ -111,10 +111,9 @@ public class CornerText : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = ret;
 				// Current is the last value the native iterator yielded. It is null before the
 				// first MoveNext or when the iterator yielded null.
-				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+				return (ret != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ret) : null;
 			}
 		}
 
@@ -136,8 +135,7 @@ public class CornerText : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = ret;
-				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+				return (ret != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ret) : null;
 			}
 		}
 

@@ -50,7 +50,6 @@ public class DetectEvil : MonoBehaviour
 		// This check must come before the return value is used, because on a native exception the
 		// returned pointer is not a valid object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		IEnumerator enumerator;
 		// A zero pointer from the native call maps to a managed null; Il2CppObjectPool.Get is only
 		// called with a non-zero pointer.
@@ -60,7 +59,7 @@ public class DetectEvil : MonoBehaviour
 		}
 		else
 		{
-			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr3);
+			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
 		}
 		return enumerator;
 	}
@@ -235,7 +234,6 @@ public class DetectEvil : MonoBehaviour
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -243,7 +241,7 @@ public class DetectEvil : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}
@@ -265,7 +263,6 @@ public class DetectEvil : MonoBehaviour
 				IntPtr intPtr;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -273,7 +270,7 @@ public class DetectEvil : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}

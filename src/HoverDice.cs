@@ -58,8 +58,7 @@ public unsafe class HoverDice : MonoBehaviour
                 // check for null before use.
                 if (intPtr2 == IntPtr.Zero)
                 {
-                    Il2CppSystem.Object obj = null;
-                    result = (object)obj;
+                    result = null;
                 }
                 else
                 {
@@ -95,17 +94,15 @@ public unsafe class HoverDice : MonoBehaviour
                 // a managed exception on the next line, before the result is used.
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr = obj;
                 object result;
                 // A zero result comes back as null; any other pointer is wrapped.
                 if (obj == IntPtr.Zero)
                 {
-                    object obj2 = null;
-                    result = (object)obj2;
+                    result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
                 }
                 return (Il2CppSystem.Object)result;
             }
@@ -132,8 +129,7 @@ public unsafe class HoverDice : MonoBehaviour
                 }
                 else
                 {
-                    HoverDice obj = Il2CppObjectPool.Get<global::HoverDice>(intPtr2);
-                    result = (object)obj;
+                    result = Il2CppObjectPool.Get<global::HoverDice>(intPtr2);
                 }
                 return (HoverDice)result;
             }
@@ -237,8 +233,7 @@ public unsafe class HoverDice : MonoBehaviour
                 }
                 else
                 {
-                    Entity obj = Il2CppObjectPool.Get<Entity>(intPtr2);
-                    result = (object)obj;
+                    result = Il2CppObjectPool.Get<Entity>(intPtr2);
                 }
                 return (Entity)result;
             }
@@ -279,8 +274,7 @@ public unsafe class HoverDice : MonoBehaviour
                 }
                 else
                 {
-                    AbilityScoreOBJ obj = Il2CppObjectPool.Get<AbilityScoreOBJ>(intPtr2);
-                    result = (object)obj;
+                    result = Il2CppObjectPool.Get<AbilityScoreOBJ>(intPtr2);
                 }
                 return (AbilityScoreOBJ)result;
             }
@@ -475,8 +469,7 @@ public unsafe class HoverDice : MonoBehaviour
                 }
                 else
                 {
-                    Image obj = Il2CppObjectPool.Get<Image>(intPtr2);
-                    result = (object)obj;
+                    result = Il2CppObjectPool.Get<Image>(intPtr2);
                 }
                 return (Image)result;
             }
@@ -502,8 +495,7 @@ public unsafe class HoverDice : MonoBehaviour
                 }
                 else
                 {
-                    TextMeshProUGUI obj = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
-                    result = (object)obj;
+                    result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
                 }
                 return (TextMeshProUGUI)result;
             }
@@ -528,8 +520,7 @@ public unsafe class HoverDice : MonoBehaviour
                 }
                 else
                 {
-                    TextMeshProUGUI obj = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
-                    result = (object)obj;
+                    result = Il2CppObjectPool.Get<TextMeshProUGUI>(intPtr2);
                 }
                 return (TextMeshProUGUI)result;
             }
@@ -603,16 +594,14 @@ public unsafe class HoverDice : MonoBehaviour
                 // wrap the pointer, or return null when it is zero.
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr = obj;
                 object result;
                 if (obj == IntPtr.Zero)
                 {
-                    object obj2 = null;
-                    result = (object)obj2;
+                    result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
                 }
                 return (Il2CppSystem.Object)result;
             }
@@ -974,7 +963,6 @@ public unsafe class HoverDice : MonoBehaviour
             IntPtr obj;
             // The runtime copies the static field's pointer value into the local.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &obj);
-            IntPtr intPtr = obj;
             HoverDice result;
             if (obj == IntPtr.Zero)
             {
@@ -982,7 +970,7 @@ public unsafe class HoverDice : MonoBehaviour
             }
             else
             {
-                result = Il2CppObjectPool.Get<global::HoverDice>(intPtr);
+                result = Il2CppObjectPool.Get<global::HoverDice>(obj);
             }
             return result;
         }

@@ -1237,11 +1237,10 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 				IntPtr arg;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage._DelaySpellSlotsUpdate_d__44.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object @object;
 				if (intPtr != IntPtr.Zero)
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				else
 				{
@@ -1279,11 +1278,10 @@ public class LevelUpPage : global::UnityEngine.MonoBehaviour
 				IntPtr arg;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LevelUpPage._DelaySpellSlotsUpdate_d__44.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object @object;
 				if (intPtr != IntPtr.Zero)
 				{
-					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					@object = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				else
 				{

@@ -18,27 +18,27 @@ public class ASInfoBox : MonoBehaviour
     public unsafe void LOREBUTTON()
     {
         // The native method takes no arguments, so a null argument array is passed; any native
-        // exception comes back through obj.
-        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_LOREBUTTON_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
+        // exception comes back through exc.
+        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_LOREBUTTON_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Rethrows a native exception as a managed one; without this check a failure inside the
         // native handler would go unnoticed.
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 316244, XrefRangeEnd = 316250, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void USESBUTTON()
     {
-        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_USESBUTTON_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_USESBUTTON_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 316250, XrefRangeEnd = 316256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ROLEBUTTON()
     {
-        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_ROLEBUTTON_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_ROLEBUTTON_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(6)]
@@ -47,8 +47,8 @@ public class ASInfoBox : MonoBehaviour
     {
         // Runs the native OnSelect on this instance; the managed side keeps no page state of its
         // own, since all state lives in the native fields.
-        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_OnSelect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr_OnSelect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static ASInfoBox()
@@ -87,8 +87,8 @@ public class ASInfoBox : MonoBehaviour
     {
         // Runs the native parameterless constructor on the newly allocated object; without it the
         // native fields keep their zeroed defaults.
-        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(ASInfoBox.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

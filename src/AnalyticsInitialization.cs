@@ -33,17 +33,17 @@ public class AnalyticsInitialization : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Awake() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        // Rethrows any exception the native Awake reported through num.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        // Rethrows any exception the native Awake reported through exc.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(22)]
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe AnalyticsInitialization() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnalyticsInitialization>.NativeClassPtr)) {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

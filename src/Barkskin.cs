@@ -31,10 +31,10 @@ public class Barkskin : MonoBehaviour
 		// attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = null;
-		IntPtr num;
+		IntPtr exc;
 		// Cast takes no arguments, so a null argument array is passed.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result maps to null; otherwise the pool returns a wrapper for the native
 		// enumerator.
 		return (num2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(num2);

@@ -68,17 +68,17 @@ public class ButtonNavigationSetup : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 123450, RefRangeEnd = 123460, XrefRangeStart = 123450, XrefRangeEnd = 123460, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void SetupButtons() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupButtons_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Native exceptions raised during layout surface here as managed exceptions.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(22)]
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe ButtonNavigationSetup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonNavigationSetup>.NativeClassPtr)) {
-        IntPtr num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

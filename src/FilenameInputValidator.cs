@@ -32,9 +32,9 @@ public class FilenameInputValidator : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 318413, XrefRangeEnd = 318433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint arg1;
-        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
-        Il2CppException.RaiseExceptionIfNecessary(arg1);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 318433, XrefRangeEnd = 318436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -43,9 +43,9 @@ public class FilenameInputValidator : MonoBehaviour {
         // The text is converted to a native string, and its address is passed because
         // runtime_invoke takes an array of pointers to the arguments.
         IntPtr obj = IL2CPP.ManagedStringToIl2Cpp(text);
-        nint arg2;
-        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr_ValueChanged_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), out arg2);
-        Il2CppException.RaiseExceptionIfNecessary(arg2);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr_ValueChanged_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&obj), out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
     /// Allocates the native object first, then runs its native constructor on it.
@@ -53,9 +53,9 @@ public class FilenameInputValidator : MonoBehaviour {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 318437, XrefRangeEnd = 318442, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FilenameInputValidator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FilenameInputValidator>.NativeClassPtr)) {
-        nint arg1;
-        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
-        Il2CppException.RaiseExceptionIfNecessary(arg1);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(FilenameInputValidator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
     /// Wraps an existing native object by pointer without running the native constructor.

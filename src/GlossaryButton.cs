@@ -47,16 +47,16 @@ public class GlossaryButton : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 317902, XrefRangeEnd = 317906, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void CloseGlossaryButton()
 	{
-		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr_CloseGlossaryButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr_CloseGlossaryButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 317950, RefRangeEnd = 317951, XrefRangeStart = 317906, XrefRangeEnd = 317950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void ToggleGlossaryButton()
 	{
-		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr_ToggleGlossaryButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr_ToggleGlossaryButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -76,16 +76,16 @@ public class GlossaryButton : MonoBehaviour
 		// the single parameter and needs no cleanup.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
-		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 317968, XrefRangeEnd = 317976, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe GlossaryButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlossaryButton>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(GlossaryButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -322,8 +322,8 @@ public class GlossaryButton : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 185, RefRangeEnd = 11165, XrefRangeStart = 185, XrefRangeEnd = 11165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.il2cpp_runtime_invoke(GlossaryButton._DoubleClickDefense_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IL2CPP.il2cpp_runtime_invoke(GlossaryButton._DoubleClickDefense_d__14.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -356,8 +356,8 @@ public class GlossaryButton : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 317897, XrefRangeEnd = 317902, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.il2cpp_runtime_invoke(GlossaryButton._DoubleClickDefense_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IL2CPP.il2cpp_runtime_invoke(GlossaryButton._DoubleClickDefense_d__14.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

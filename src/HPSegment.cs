@@ -23,9 +23,9 @@ public class HPSegment : MonoBehaviour {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe HPSegment() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HPSegment>.NativeClassPtr)) {
-        nint arg1;
-        IL2CPP.il2cpp_runtime_invoke(HPSegment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
-        Il2CppException.RaiseExceptionIfNecessary(arg1);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(HPSegment.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
     /// Wraps an existing native object by pointer without running the native constructor.

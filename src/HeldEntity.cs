@@ -26,11 +26,11 @@ public class HeldEntity : Il2CppSystem.Object {
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 277516, XrefRangeEnd = 277517, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	[CallerCount(0)]
 	public unsafe HeldEntity() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HeldEntity>.NativeClassPtr)) {
-		nint num;
+		nint exc;
 		// The object is already allocated by the pointer constructor; this runs the native
 		// constructor on it. A native exception is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(HeldEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(HeldEntity.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	public HeldEntity(nint pointer) : base(pointer) {
 	}

@@ -30,10 +30,9 @@ public class Barkskin : MonoBehaviour
 		// This call fails early on a wrapper whose native object is gone, before any invoke is
 		// attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = null;
 		IntPtr exc;
 		// Cast takes no arguments, so a null argument array is passed.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_Cast_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result maps to null; otherwise the pool returns a wrapper for the native
 		// enumerator.
@@ -45,10 +44,9 @@ public class Barkskin : MonoBehaviour
 	public unsafe void TurnOff()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = null;
 		IntPtr arg;
 		// TurnOff returns nothing; only the exception slot is checked.
-		IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+		IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -56,9 +54,8 @@ public class Barkskin : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Barkskin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Barkskin>.NativeClassPtr))
 	{
-		void** ptr = null;
 		IntPtr arg;
-		IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+		IL2CPP.il2cpp_runtime_invoke(Barkskin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -133,9 +130,8 @@ public class Barkskin : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** ptr = null;
 			IntPtr arg;
-			IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+			IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -144,11 +140,10 @@ public class Barkskin : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** ptr = null;
 			IntPtr arg;
 			// MoveNext returns a boxed bool from the native call; it is unboxed and read directly
 			// below.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// A null result here would fault, since the native call must always return a boxed
 			// value.
@@ -162,9 +157,8 @@ public class Barkskin : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void** ptr = null;
 				IntPtr arg;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// Both Current accessors map a zero pointer to null rather than wrapping it.
 				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
@@ -176,9 +170,8 @@ public class Barkskin : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** ptr = null;
 			IntPtr arg;
-			IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+			IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -189,9 +182,8 @@ public class Barkskin : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void** ptr = null;
 				IntPtr arg;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
 			}

@@ -24,10 +24,9 @@ public class Cantrip : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = null;
 		IntPtr arg;
 		// Neither method takes arguments, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(Cantrip.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+		IL2CPP.il2cpp_runtime_invoke(Cantrip.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -36,9 +35,8 @@ public class Cantrip : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** ptr = null;
 		IntPtr arg;
-		IL2CPP.il2cpp_runtime_invoke(Cantrip.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+		IL2CPP.il2cpp_runtime_invoke(Cantrip.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -46,9 +44,8 @@ public class Cantrip : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Cantrip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cantrip>.NativeClassPtr))
 	{
-		void** ptr = null;
 		IntPtr arg;
-		IL2CPP.il2cpp_runtime_invoke(Cantrip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
+		IL2CPP.il2cpp_runtime_invoke(Cantrip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

@@ -209,11 +209,10 @@ public class CantripChecker : MonoBehaviour
         // Receives any exception thrown on the native side. It is checked after the call, not
         // thrown directly.
         System.IntPtr exc;
-        void** args_ = null;
         // The native object is allocated by the base-constructor chain before this body runs. Only
         // then is the native parameterless constructor invoked on it, so field initialisation on
         // the native side happens after the wrapper is already bound to the pointer.
-        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Turns a native exception into a managed one. Without this check, a failure inside the
         // native constructor would pass silently and leave a half-initialised object.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -291,10 +290,9 @@ public class CantripChecker : MonoBehaviour
     {
         // None of these calls pass arguments, so the argument array stays null.
         System.IntPtr exc;
-        void** args_ = null;
         // Invokes the native implementation on this instance. The call requires a live native
         // object, so using it on a null wrapper throws before anything reaches native code.
-        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -304,8 +302,7 @@ public class CantripChecker : MonoBehaviour
     public unsafe void Update()
     {
         System.IntPtr exc;
-        void** args_ = null;
-        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows any native exception from the frame update. Because Update can run every frame,
         // a persistent fault will throw repeatedly.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -317,9 +314,8 @@ public class CantripChecker : MonoBehaviour
     public unsafe bool IsMatchingCantrip()
     {
         System.IntPtr exc;
-        void** args_ = null;
         // The native call returns a boxed result object rather than a raw bool.
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_IsMatchingCantrip_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_IsMatchingCantrip_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxes the native result and reads it as a bool. This relies on the native method
         // actually returning a boolean. A null result pointer would make this read invalid, so the
@@ -333,8 +329,7 @@ public class CantripChecker : MonoBehaviour
     public unsafe bool IsPlayerInRange()
     {
         System.IntPtr exc;
-        void** args_ = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_IsPlayerInRange_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_IsPlayerInRange_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, read here the same way as in IsMatchingCantrip.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
@@ -346,10 +341,9 @@ public class CantripChecker : MonoBehaviour
     public unsafe void ActivateEffect()
     {
         System.IntPtr exc;
-        void** args_ = null;
         // This is the single public action entry point. Whatever story, sound and dissolve effects
         // it triggers all run inside the native method.
-        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_ActivateEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_ActivateEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -359,8 +353,7 @@ public class CantripChecker : MonoBehaviour
     public unsafe global::Il2CppSystem.Collections.IEnumerator DissolveHere()
     {
         System.IntPtr exc;
-        void** args_ = null;
-        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_DissolveHere_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker.NativeMethodInfoPtr_DissolveHere_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native method only creates and returns an iterator. Nothing dissolves until that
         // iterator is advanced, normally by handing it to a coroutine runner.
@@ -413,10 +406,9 @@ public class CantripChecker : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             System.IntPtr exc;
-            void** args_ = null;
             // Disposing ends the native iterator. Afterwards, MoveNext is not expected to resume
             // it.
-            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -426,8 +418,7 @@ public class CantripChecker : MonoBehaviour
         public unsafe bool MoveNext()
         {
             System.IntPtr exc;
-            void** args_ = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // True means the iterator yielded another value and should be advanced again. False
             // means it has finished.
@@ -441,8 +432,7 @@ public class CantripChecker : MonoBehaviour
             get
             {
                 System.IntPtr exc;
-                void** args_ = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Returns whatever the iterator last yielded, wrapped as a general object. The
                 // value is null before the first MoveNext and whenever nothing was yielded.
@@ -456,10 +446,9 @@ public class CantripChecker : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             System.IntPtr exc;
-            void** args_ = null;
             // Any exception from the native Reset is surfaced here. Do not rely on resetting this
             // iterator to restart it.
-            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -470,8 +459,7 @@ public class CantripChecker : MonoBehaviour
             get
             {
                 System.IntPtr exc;
-                void** args_ = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DisableAfterDelay_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }
@@ -601,8 +589,7 @@ public class CantripChecker : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             System.IntPtr exc;
-            void** args_ = null;
-            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -612,10 +599,9 @@ public class CantripChecker : MonoBehaviour
         public unsafe bool MoveNext()
         {
             System.IntPtr exc;
-            void** args_ = null;
             // Each call advances the dissolve by one step. The elapsed time and start values
             // persist between calls in the fields below.
-            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // False means the dissolve has finished and the iterator should not be advanced again.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
@@ -628,8 +614,7 @@ public class CantripChecker : MonoBehaviour
             get
             {
                 System.IntPtr exc;
-                void** args_ = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }
@@ -641,8 +626,7 @@ public class CantripChecker : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             System.IntPtr exc;
-            void** args_ = null;
-            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+            IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -653,8 +637,7 @@ public class CantripChecker : MonoBehaviour
             get
             {
                 System.IntPtr exc;
-                void** args_ = null;
-                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args_, out exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(CantripChecker._DissolveHere_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(ret);
             }

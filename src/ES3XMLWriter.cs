@@ -25,10 +25,9 @@ public class ES3XMLWriter : Il2CppSystem.Object
     public unsafe ES3XMLWriter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES3XMLWriter>.NativeClassPtr))
     {
         System.IntPtr l_exc;
-        void** l_args = null;
         // The native constructor runs on the object allocated by the chained constructor; it takes
         // no arguments, so the argument array stays null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), l_args, out l_exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out l_exc);
         // A native exception comes back only through l_exc and is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(l_exc);
     }

@@ -27,11 +27,11 @@ public class LocalizedID : MonoBehaviour
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 320744, XrefRangeEnd = 320764, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void Start() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); void** args = null; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
+    public unsafe void Start() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
 
     [CallerCount(22)]
     [CachedScanResults(RefRangeStart = 169170, RefRangeEnd = 169192, XrefRangeStart = 169170, XrefRangeEnd = 169192, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe LocalizedID() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedID>.NativeClassPtr)) { void** args = null; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
+    public unsafe LocalizedID() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedID>.NativeClassPtr)) { IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex); Il2CppException.RaiseExceptionIfNecessary(ex); }
 
     private static readonly IntPtr NativeFieldInfoPtr_ID;
     private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;

@@ -85,14 +85,14 @@ public class CureWounds : MonoBehaviour
 
     public IEnumerator CastCureWounds()
     {
-        int num = Mathf.RoundToInt(this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().multDice[0].Roll());
-        int num2 = this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().singleDice[8].Roll();
+        int multiRoll = Mathf.RoundToInt(this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().multDice[0].Roll());
+        int singleRoll = this.pcSheet.scriptingHolder.GetComponent<DiceHolder>().singleDice[8].Roll();
         this.cureWoundsLight.color = new Color32(154, 205, 50, byte.MaxValue);
         this.cureWoundsLight.intensity = 3f;
 
         UnityEngine.Object.Destroy(UnityEngine.Object.Instantiate<GameObject>(this.cureWoundsEffect, this.CastArmRig), 8f);
         // For example, rolls of 4 and 5 give (4 + 5) * 3 = 27.
-        int healingAmount = (num + num2) * 3;
+        int healingAmount = (multiRoll + singleRoll) * 3;
         List<DamageInfo> list = new List<DamageInfo>();
         foreach (PC_Info pcinfo in TurnOrderController.instance.characters)
         {

@@ -51,43 +51,43 @@ public class Footsteps : MonoBehaviour
                 Plugin.sLog.LogInfo($"Player grounded.");
                 RaycastHit sensor = new RaycastHit();
                 Plugin.sLog.LogInfo($"Instanced raycast.");
-                GameObject gameObject = null;
+                GameObject colliderObject = null;
                 // Radius 0.2 around the ground point, all layers; an empty result leaves main null
                 // and falls through to the downward raycast.
                 UnityEngine.Collider[] interactColliders = Physics.OverlapSphere(Player.local.ground.position, 0.2f, Physics.AllLayers, QueryTriggerInteraction.UseGlobal);
                 Plugin.sLog.LogInfo("Initializing interactColliders");
-                float num = float.PositiveInfinity;
+                float nearestDistance = float.PositiveInfinity;
                 UnityEngine.Collider main = null;
 
                 Plugin.sLog.LogInfo("Cycling through interaction colliders...");
                 foreach (UnityEngine.Collider interactCollider in interactColliders)
                 {
                     Plugin.sLog.LogInfo("Interacting");
-                    Vector3 vector = interactCollider.ClosestPoint(transform.position);
-                    float magnitude = (vector - transform.position).magnitude;
-                    // Keeps the collider whose closest point is nearest to this transform; num
+                    Vector3 closestPoint = interactCollider.ClosestPoint(transform.position);
+                    float magnitude = (closestPoint - transform.position).magnitude;
+                    // Keeps the collider whose closest point is nearest to this transform; nearestDistance
                     // starts at infinity so the first collider always wins.
-                    if (magnitude < num)
+                    if (magnitude < nearestDistance)
                     {
                         Plugin.sLog.LogInfo("Distance is less than float, proceeding...");
-                        gameObject = interactCollider.gameObject;
-                        if (gameObject.IsNotNOC())
+                        colliderObject = interactCollider.gameObject;
+                        if (colliderObject.IsNotNOC())
                         {
-                            Plugin.sLog.LogInfo($"GAMEOBJECT IS NOT NULL: {gameObject.name}");
+                            Plugin.sLog.LogInfo($"GAMEOBJECT IS NOT NULL: {colliderObject.name}");
                             sensor = new RaycastHit();
                             Vector3 position = transform.position;
-                            Ray ray = new Ray(position, (vector - position).normalized);
-                            Collider[] array = Physics.OverlapSphere(vector, 0.01f, Physics.AllLayers, QueryTriggerInteraction.UseGlobal);
+                            Ray ray = new Ray(position, (closestPoint - position).normalized);
+                            Collider[] nearbyColliders = Physics.OverlapSphere(closestPoint, 0.01f, Physics.AllLayers, QueryTriggerInteraction.UseGlobal);
                             Plugin.sLog.LogInfo($"OverlapSphere array created");
-                            int num2 = 0;
+                            int i = 0;
                             // Stops at the first overlapping collider the ray hits within 0.2;
                             // sensor holds that hit, or default if none.
-                            while (num2 < array.Length && !array[num2].Raycast(ray, out sensor, 0.2f))
+                            while (i < nearbyColliders.Length && !nearbyColliders[i].Raycast(ray, out sensor, 0.2f))
                             {
                                 Plugin.sLog.LogInfo($"Conditions null. Continuing.");
-                                num2++;
+                                i++;
                             }
-                            num = magnitude;
+                            nearestDistance = magnitude;
                             main = interactCollider;
                         }
                     }
@@ -102,15 +102,15 @@ public class Footsteps : MonoBehaviour
                     if (Physics.Raycast(transform.position + Vector3.up * 0.5f, Vector3.down, out sensorInfo, 2f, PlayerController.Default().groundMask))
                     {
                         Plugin.sLog.LogInfo("Player ground not null, underlying GameObject is either not null or not a complete NOC, or no ground collider detected");
-                        int num3 = Player.local.tool.gameObject.layer;
+                        int toolLayer = Player.local.tool.gameObject.layer;
                         // The tool layer picks the prefix, and ParseGroundTag appends the surface,
                         // e.g. layer 9 with tag "Grass" gives "misc.plasticgrass" before
                         // GetFootstepName adds its prefix.
-                        if (num3 == 9)
+                        if (toolLayer == 9)
                         {
                             footstepName = "misc.plastic";
                         }
-                        else if (num3 == 15)
+                        else if (toolLayer == 15)
                         {
                             footstepName = "misc.esoteric";
                         }
@@ -135,19 +135,19 @@ public class Footsteps : MonoBehaviour
                     // 100 above or below.
                     if (Physics.Raycast(transform.position + Vector3.down * 100f, Vector3.up, out sensor, 200f, PlayerController.Default().groundMask))
                     {
-                        // gameObject is the last collider looked at in the loop, not the hit
+                        // colliderObject is the last collider looked at in the loop, not the hit
                         // collider, and is null if none was found.
-                        Plugin.sLog.LogInfo($"Hit on {gameObject.name}");
-                        GameObject gameObject2 = sensor.collider.gameObject;
-                        if (gameObject2.IsNotNOC() && gameObject2.name.Contains("Fantasy Weapon"))
+                        Plugin.sLog.LogInfo($"Hit on {colliderObject.name}");
+                        GameObject hitObject = sensor.collider.gameObject;
+                        if (hitObject.IsNotNOC() && hitObject.name.Contains("Fantasy Weapon"))
                         {
                             footstepName = "misc.plastic";
                         }
                         else
                         {
-                            // Uses the loop's gameObject parent; if neither component is present
+                            // Uses the loop's colliderObject parent; if neither component is present
                             // footstepName keeps its previous value.
-                            Transform parent = gameObject.transform.parent.Cast<Transform>();
+                            Transform parent = colliderObject.transform.parent.Cast<Transform>();
                             Plugin.sLog.LogInfo($"Finding connections in: {parent.gameObject.name}");
                             NetworkedObject component = parent.GetComponent<NetworkedObject>();
                             if (component != null)

@@ -114,11 +114,11 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier instead of a raw pointer
             // store, so the native collector sees the new reference; a null value stores a null
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_LorePage), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_LorePage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -132,8 +132,8 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_UsesPage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -147,8 +147,8 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_RolePage), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -162,8 +162,8 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab1), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -177,8 +177,8 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab2), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -192,8 +192,8 @@ public class ASInfoBox : MonoBehaviour
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_tab3), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -201,10 +201,10 @@ public class ASInfoBox : MonoBehaviour
     {
         get
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_PageIndex);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ASInfoBox.NativeFieldInfoPtr_PageIndex);
             // The value is read straight from native memory, so it reflects changes made by native
             // code such as the button handlers.
-            return *(int *) num;
+            return *(int *) fieldAddress;
         }
         // An int field is stored inline in the native object, so it is read and written directly
         // at the field offset with no write barrier.

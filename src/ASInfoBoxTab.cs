@@ -148,8 +148,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri));
-            return *(Vector2*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri));
+            return *(Vector2*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -166,8 +166,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASIB));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASIB));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ASInfoBox>(intPtr) : null;
         }
         [param: In]
@@ -188,8 +188,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageIndex));
-            return *(int*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageIndex));
+            return *(int*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -206,8 +206,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorActive));
-            return *(Color*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorActive));
+            return *(Color*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -220,8 +220,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorPassive));
-            return *(Color*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorPassive));
+            return *(Color*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -238,8 +238,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorOriginalPassive));
-            return *(Color*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorOriginalPassive));
+            return *(Color*)(void*)fieldAddress;
         }
         [param: In]
         set

@@ -95,8 +95,8 @@ public class ASPortrait : MonoBehaviour
         get
         {
             // The field offset is looked up on each access and added to the object's base address.
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetTextPart));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetTextPart));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             // A zero pointer means the native field is unset, and is returned as null instead of
             // an empty proxy.
             if (intPtr == IntPtr.Zero)
@@ -120,8 +120,8 @@ public class ASPortrait : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rt));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rt));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             if (intPtr == IntPtr.Zero)
             {
                 return null;

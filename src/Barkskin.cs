@@ -113,8 +113,8 @@ public class Barkskin : MonoBehaviour
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Barkskin._Cast_d__0.NativeFieldInfoPtr___2__current));
-				IntPtr num = *(IntPtr*)((void*)intPtr);
-				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
+				IntPtr valuePtr = *(IntPtr*)((void*)intPtr);
+				return (valuePtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(valuePtr);
 			}
 			set
 			{
@@ -143,11 +143,11 @@ public class Barkskin : MonoBehaviour
 			IntPtr arg;
 			// MoveNext returns a boxed bool from the native call; it is unboxed and read directly
 			// below.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// A null result here would fault, since the native call must always return a boxed
 			// value.
-			return *(bool*)(IL2CPP.il2cpp_object_unbox(num));
+			return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		public unsafe global::Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -158,10 +158,10 @@ public class Barkskin : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 				// Both Current accessors map a zero pointer to null rather than wrapping it.
-				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
 			}
 		}
 
@@ -183,9 +183,9 @@ public class Barkskin : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr arg;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Barkskin._Cast_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
-				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(num);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
 			}
 		}
 

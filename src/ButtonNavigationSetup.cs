@@ -42,8 +42,8 @@ public class ButtonNavigationSetup : MonoBehaviour {
     /// </summary>
     public unsafe int rowsNumber {
         get {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowsNumber);
-            return *(int*) num;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rowsNumber);
+            return *(int*) fieldAddress;
         }
 
         // Writes go to native memory immediately; the layout only changes when SetupButtons runs
@@ -55,8 +55,8 @@ public class ButtonNavigationSetup : MonoBehaviour {
 
     public unsafe int colNumber {
         get {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colNumber);
-            return *(int*) num;
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_colNumber);
+            return *(int*) fieldAddress;
         }
 
         set {

@@ -67,7 +67,7 @@ public class ASInfoBoxTab : MonoBehaviour
         IntPtr ex;
         // Start runs once before the first frame, so any colours the native code captures here are
         // taken from the inspector values set at that point.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -81,10 +81,10 @@ public class ASInfoBoxTab : MonoBehaviour
         IntPtr ex;
         // The argument array holds one native pointer; a null eventData becomes a zero pointer and
         // is handed on unchecked.
-        IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
+        IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
         // The stackalloc buffer lives only for this call, which is enough because the invoke reads
         // its arguments synchronously.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerEnter_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -94,8 +94,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -109,8 +109,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerDown_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -120,8 +120,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out ex);
+        IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(eventData) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerUp_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -131,7 +131,7 @@ public class ASInfoBoxTab : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ASInfoBoxTab>.NativeClassPtr))
     {
         IntPtr ex;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -148,8 +148,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri));
-            return *(Vector2*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mouseOri));
+            return *(Vector2*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -166,8 +166,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASIB));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASIB));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ASInfoBox>(intPtr) : null;
         }
         [param: In]
@@ -188,8 +188,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageIndex));
-            return *(int*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageIndex));
+            return *(int*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -206,8 +206,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorActive));
-            return *(Color*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorActive));
+            return *(Color*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -220,8 +220,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorPassive));
-            return *(Color*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorPassive));
+            return *(Color*)(void*)fieldAddress;
         }
         [param: In]
         set
@@ -238,8 +238,8 @@ public class ASInfoBoxTab : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorOriginalPassive));
-            return *(Color*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pageColorOriginalPassive));
+            return *(Color*)(void*)fieldAddress;
         }
         [param: In]
         set

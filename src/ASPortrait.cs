@@ -50,7 +50,7 @@ public class ASPortrait : MonoBehaviour
         // component fails here before the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         // A native exception comes back through the out parameter rather than being thrown, so
         // this line is what turns it into a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -64,7 +64,7 @@ public class ASPortrait : MonoBehaviour
         IntPtr ex;
         // The native LateUpdate runs after all Update calls in the frame, so the portrait is
         // placed against the text area once its layout for that frame is settled.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -78,7 +78,7 @@ public class ASPortrait : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ASPortrait>.NativeClassPtr))
     {
         IntPtr ex;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -95,8 +95,8 @@ public class ASPortrait : MonoBehaviour
         get
         {
             // The field offset is looked up on each access and added to the object's base address.
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetTextPart));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetTextPart));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             // A zero pointer means the native field is unset, and is returned as null instead of
             // an empty proxy.
             if (intPtr == IntPtr.Zero)
@@ -120,8 +120,8 @@ public class ASPortrait : MonoBehaviour
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rt));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rt));
+            IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
             if (intPtr == IntPtr.Zero)
             {
                 return null;

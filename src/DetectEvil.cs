@@ -46,21 +46,20 @@ public class DetectEvil : MonoBehaviour
 		IntPtr intPtr;
 		// No arguments are passed, so the argument array is null; the out pointer receives any
 		// native exception instead of it unwinding through native code.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_CastDetectEvil_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_CastDetectEvil_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// This check must come before the return value is used, because on a native exception the
 		// returned pointer is not a valid object.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		IEnumerator enumerator;
 		// A zero pointer from the native call maps to a managed null; Il2CppObjectPool.Get is only
 		// called with a non-zero pointer.
-		if (intPtr2 == (IntPtr)0)
+		if (intPtr2 == IntPtr.Zero)
 		{
 			enumerator = null;
 		}
 		else
 		{
-			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr3);
+			enumerator = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
 		}
 		return enumerator;
 	}
@@ -69,7 +68,7 @@ public class DetectEvil : MonoBehaviour
 	public unsafe void TurnOff()
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr_TurnOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +76,7 @@ public class DetectEvil : MonoBehaviour
 	public unsafe DetectEvil() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DetectEvil>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(DetectEvil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -98,7 +97,7 @@ public class DetectEvil : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil.NativeFieldInfoPtr_ScreenSFX)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			GameObject gameObject;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				gameObject = null;
 			}
@@ -128,7 +127,7 @@ public class DetectEvil : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil.NativeFieldInfoPtr_effectedEntities)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<Entity> result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -155,7 +154,7 @@ public class DetectEvil : MonoBehaviour
 			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil.NativeFieldInfoPtr_FXroutine)));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			Coroutine result;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -210,7 +209,7 @@ public class DetectEvil : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -218,7 +217,7 @@ public class DetectEvil : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxing assumes a non-null result, which holds only when no native exception was
 			// raised, hence the check above.
@@ -233,17 +232,16 @@ public class DetectEvil : MonoBehaviour
 			get
 			{
 				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}
@@ -253,7 +251,7 @@ public class DetectEvil : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -263,17 +261,16 @@ public class DetectEvil : MonoBehaviour
 			get
 			{
 				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DetectEvil._CastDetectEvil_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}
@@ -310,7 +307,7 @@ public class DetectEvil : MonoBehaviour
 				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil._CastDetectEvil_d__3.NativeFieldInfoPtr___2__current)));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Object result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -338,7 +335,7 @@ public class DetectEvil : MonoBehaviour
 				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DetectEvil._CastDetectEvil_d__3.NativeFieldInfoPtr___4__this)));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				DetectEvil result;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -18,12 +18,12 @@ public partial class MenuController : MonoBehaviour
         Il2CppClassPointerStore<MenuController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MenuController");
         // This runs the native class initializer before any field or method is touched, so native
         // static state such as the instance field is set up first. It must come after the class
-        // pointer is stored on line 13, because it reads that stored value. Moving it below the
+        // pointer is stored above, because it reads that stored value. Moving it below the
         // lookups would let nothing read an uninitialised class here, but other code could still
         // race ahead of it.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MenuController>.NativeClassPtr);
         // This is a local copy used only to shorten the lookups below. It is the same value stored
-        // on line 13, so reading it after line 14 changes nothing.
+        // above, so reading it after the class initializer changes nothing.
         IntPtr classPtr = Il2CppClassPointerStore<MenuController>.NativeClassPtr;
 
         // Fields are resolved by name. Each string must match the native field name exactly,
@@ -69,7 +69,7 @@ public partial class MenuController : MonoBehaviour
         NativeFieldInfoPtr_intromessageRoutine = IL2CPP.GetIl2CppField(classPtr, "intromessageRoutine");
         NativeFieldInfoPtr_skipMessage = IL2CPP.GetIl2CppField(classPtr, "skipMessage");
         NativeFieldInfoPtr_skipMessageOBJ = IL2CPP.GetIl2CppField(classPtr, "skipMessageOBJ");
-        // From here to line 97 the six ability scores repeat in the same order: str, dex, con,
+        // From here on the six ability scores repeat in the same order: str, dex, con,
         // inte, wis, cha. Keep that order if one is added or moved, so each group lines up with
         // the others.
         NativeFieldInfoPtr_PC = IL2CPP.GetIl2CppField(classPtr, "PC");
@@ -208,16 +208,16 @@ public partial class MenuController : MonoBehaviour
         NativeFieldInfoPtr_aimVal = IL2CPP.GetIl2CppField(classPtr, "aimVal");
         NativeFieldInfoPtr_SouthButtonPressed = IL2CPP.GetIl2CppField(classPtr, "SouthButtonPressed");
         NativeFieldInfoPtr_EastButtonPressed = IL2CPP.GetIl2CppField(classPtr, "EastButtonPressed");
-        // The four fields from here to line 180 are the last field lookups. Method lookups start
+        // The four fields from here to BigAnnouncementText are the last field lookups. Method lookups start
         // only after all fields are resolved, though neither kind depends on the other.
         NativeFieldInfoPtr_DemoUI = IL2CPP.GetIl2CppField(classPtr, "DemoUI");
         NativeFieldInfoPtr_PreDemoUI = IL2CPP.GetIl2CppField(classPtr, "PreDemoUI");
         NativeFieldInfoPtr_ReleaseDateText = IL2CPP.GetIl2CppField(classPtr, "ReleaseDateText");
         NativeFieldInfoPtr_BigAnnouncementText = IL2CPP.GetIl2CppField(classPtr, "BigAnnouncementText");
 
-        // Methods are resolved by metadata token, not by name. This is why two overloads with the
-        // same name, ProfToggle on lines 247 and 248, get separate pointers. The tokens are
-        // consecutive, from 100665879 here to 100665992 on line 295, which is 114 methods, one per
+        // Methods are resolved by metadata token, not by name. This is why the two ProfToggle
+        // overloads, which share a name, get separate pointers. The tokens are consecutive, from
+        // 100665879 here to 100665992 for the last method, which is 114 methods, one per
         // line. Tokens are tied to the exact assembly they were read from. If that assembly
         // changes, a token can point at a different method or at none, and nothing in this file
         // would notice.
@@ -233,7 +233,7 @@ public partial class MenuController : MonoBehaviour
         NativeMethodInfoPtr_UpdateContinueButton_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665883);
         NativeMethodInfoPtr_OnContinueButtonClicked_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665884);
         // The suffix records the TextMeshProUGUI parameter, which separates this method from
-        // UpdateSessionNotes on line 191 in signature as well as in name.
+        // UpdateSessionNotes in signature as well as in name.
         NativeMethodInfoPtr_CloseSessionNotes_Public_Void_TextMeshProUGUI_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665885);
         NativeMethodInfoPtr_IsSet_Private_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665886);
         NativeMethodInfoPtr_GetDayValue_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665887);
@@ -273,8 +273,8 @@ public partial class MenuController : MonoBehaviour
         NativeMethodInfoPtr_DiscordButton_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665914);
         NativeMethodInfoPtr_FeedbackButton_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665915);
         NativeMethodInfoPtr_StartCharacterCreation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665916);
-        // The suffix names an AbilityScore parameter and an Int32 result. GetASColor on line 261
-        // takes the same parameter type but returns a Color, and GetASstat on line 262 adds a
+        // The suffix names an AbilityScore parameter and an Int32 result. GetASColor
+        // takes the same parameter type but returns a Color, and GetASstat adds a
         // Boolean. Keep each pointer matched to its own signature when invoking.
         NativeMethodInfoPtr_GetBackgroundAbilityScore_Private_Int32_AbilityScore_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665917);
         NativeMethodInfoPtr_FinishCharacterCreation_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665918);
@@ -282,7 +282,7 @@ public partial class MenuController : MonoBehaviour
         NativeMethodInfoPtr_GetHighestStatComment_Private_String_Sheet_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665920);
         NativeMethodInfoPtr_GetHighestStatComment2_Private_String_Sheet_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665921);
         NativeMethodInfoPtr_GetFinisherComment_Private_String_Sheet_Prebuild_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665922);
-        // Update and FixedUpdate, on lines 226 and 229, are also Unity lifecycle methods bound
+        // Update and FixedUpdate are also Unity lifecycle methods bound
         // like the rest. Invoking them by hand adds an extra call on top of the ones Unity already
         // makes each frame.
         NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665923);
@@ -319,7 +319,7 @@ public partial class MenuController : MonoBehaviour
         NativeMethodInfoPtr_ProfToggle_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665945);
         NativeMethodInfoPtr_ProfSoundCheck_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665946);
         // This is the private worker that shares the Int32, Boolean signature of the public
-        // overload on line 247. It has its own token, so swapping the two pointers would invoke
+        // ProfToggle overload. It has its own token, so swapping the two pointers would invoke
         // the other method with the same arguments.
         NativeMethodInfoPtr_Internal_ProfToggle_Private_Void_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665947);
         NativeMethodInfoPtr_STRChange_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665948);
@@ -339,7 +339,7 @@ public partial class MenuController : MonoBehaviour
         // other order through this pointer would not match the native signature.
         NativeMethodInfoPtr_GetASstat_Public_Int32_AbilityScore_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665959);
         // The Boolean parameter is the only thing distinguishing this suffix from
-        // PCBackgroundRefresh on line 265, which takes nothing.
+        // PCBackgroundRefresh, which takes nothing.
         NativeMethodInfoPtr_PCBackgroundUIUpdate_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665960);
         // The RectTransform parameter and IEnumerator result mean this is a coroutine body bound
         // by token, with the layout target passed in.
@@ -381,7 +381,7 @@ public partial class MenuController : MonoBehaviour
         // mistake.
         NativeMethodInfoPtr_GetAttributeIndex_Public_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665985);
         NativeMethodInfoPtr_GetAttributeString_Public_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665986);
-        // The four demo methods from here to line 293 all take nothing and return nothing. Only
+        // The four demo methods from here to CloseDemoUI all take nothing and return nothing. Only
         // their tokens tell them apart.
         NativeMethodInfoPtr_CloseDemoUIButton_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665987);
         NativeMethodInfoPtr_OpenDemoUI_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665988);

@@ -52,9 +52,9 @@ public class Footsteps : MonoBehaviour
                 RaycastHit sensor = new RaycastHit();
                 Plugin.sLog.LogInfo($"Instanced raycast.");
                 GameObject colliderObject = null;
-                // Radius 0.2 around the ground point, all layers; an empty result leaves main null
-                // and falls through to the downward raycast.
-                UnityEngine.Collider[] interactColliders = Physics.OverlapSphere(Player.local.ground.position, 0.2f, Physics.AllLayers, QueryTriggerInteraction.UseGlobal);
+                // Radius 0.2 around the ground point, all layers; an empty result (or an unset
+                // ground) leaves main null and falls through to the raycasts below.
+                UnityEngine.Collider[] interactColliders = Player.local.ground.IsNotNOC() ? Physics.OverlapSphere(Player.local.ground.position, 0.2f, Physics.AllLayers, QueryTriggerInteraction.UseGlobal) : new UnityEngine.Collider[0];
                 Plugin.sLog.LogInfo("Initializing interactColliders");
                 float nearestDistance = float.PositiveInfinity;
                 UnityEngine.Collider main = null;
@@ -136,17 +136,17 @@ public class Footsteps : MonoBehaviour
                     if (Physics.Raycast(transform.position + Vector3.down * 100f, Vector3.up, out sensor, 200f, PlayerController.Default().groundMask))
                     {
                         // colliderObject is the last collider looked at in the loop, not the hit
-                        // collider, and is null if none was found.
-                        Plugin.sLog.LogInfo($"Hit on {colliderObject.name}");
+                        // collider, and is null (logged as empty) if none was found.
+                        Plugin.sLog.LogInfo($"Hit on {colliderObject?.name}");
                         GameObject hitObject = sensor.collider.gameObject;
                         if (hitObject.IsNotNOC() && hitObject.name.Contains("Fantasy Weapon"))
                         {
                             footstepName = "misc.plastic";
                         }
-                        else
+                        else if (colliderObject.IsNotNOC() && colliderObject.transform.parent != null)
                         {
-                            // Uses the loop's colliderObject parent; if neither component is present
-                            // footstepName keeps its previous value.
+                            // Uses the loop's colliderObject parent; if there is no such object or parent, or
+                            // neither component is present, footstepName keeps its previous value.
                             Transform parent = colliderObject.transform.parent.Cast<Transform>();
                             Plugin.sLog.LogInfo($"Finding connections in: {parent.gameObject.name}");
                             NetworkedObject component = parent.GetComponent<NetworkedObject>();

@@ -363,19 +363,19 @@ public class WorldBehaviourTests
 	}
 
 	[Fact]
-	public void PCLerpsTheAnimatorSpeedOverThreeHundredTimesTheTarget()
+	public void PCLerpsTheAnimatorSpeedOverThreeHundredMillisecondsTimesTheTarget()
 	{
 		PlayerLoop.Reset();
 		PC pc = MakePC();
 		Animator animator = pc.gameObject.AddComponent<Animator>();
-		System.Collections.IEnumerator routine = PCRoutine(pc, "LerpAnimatorSpeed", animator, 0.01f);
+		System.Collections.IEnumerator routine = PCRoutine(pc, "LerpAnimatorSpeed", animator, 2f);
 		pc.animSpeedRoutine = routine;
 		pc.StartCoroutine(routine);
-		PlayerLoop.RunFrames(75);
-		Assert.InRange(animator.speed, 0.5f, 0.51f);
+		PlayerLoop.RunFrames(15);
+		Assert.InRange(animator.speed, 1.49f, 1.51f);
 		Assert.Same(routine, pc.animSpeedRoutine);
-		PlayerLoop.RunFrames(80);
-		Assert.Equal(0.01f, animator.speed);
+		PlayerLoop.RunFrames(16);
+		Assert.Equal(2f, animator.speed);
 		Assert.Null(pc.animSpeedRoutine);
 	}
 
@@ -460,6 +460,18 @@ public class WorldBehaviourTests
 		Assert.Equal("misc.plastic", steps.footstepName);
 		UnityEngine.Object.DestroyImmediate(crate.GetComponent<NetworkedObject>());
 		PlayerLoop.RunFrames(16);
+		Assert.Equal("position.carpetwood", steps.footstepName);
+		// A networked collider at the scene root has no parent to look in, and an unset ground
+		// finds no collider at all: either way the step runs through and the name stays.
+		lid.name = "lid";
+		lid.transform.parent = null;
+		lid.AddComponent<NetworkedObject>();
+		steps.delayCheckup = 30;
+		steps.Step();
+		Assert.Equal("position.carpetwood", steps.footstepName);
+		Player.local.ground = null;
+		steps.delayCheckup = 30;
+		steps.Step();
 		Assert.Equal("position.carpetwood", steps.footstepName);
 	}
 

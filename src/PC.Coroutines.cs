@@ -38,9 +38,9 @@ public partial class PC : MonoBehaviour
     private IEnumerator LerpAnimatorSpeed(Animator anim, float speed)
     {
         var _startSpeed = anim.speed;
-        // The lerp lasts 300 × target speed seconds, so easing to 0.5 takes 150 s. A target of
+        // The lerp lasts 300 ms × target speed, so easing to 0.5 takes 0.15 s. A target of
         // zero makes the step infinite and ends the loop after one frame.
-        for (float _t = 0; _t < 1; _t += Time.deltaTime / 300 / speed)
+        for (float _t = 0; _t < 1; _t += Time.deltaTime / 0.3f / speed)
         {
             anim.speed = Mathf.Lerp(_startSpeed, speed, _t);
             yield return null;

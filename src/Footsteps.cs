@@ -145,8 +145,8 @@ public class Footsteps : MonoBehaviour
                         }
                         else if (colliderObject.IsNotNOC() && colliderObject.transform.parent != null)
                         {
-                            // Uses the loop's colliderObject parent; if there is no such object or parent, or
-                            // neither component is present, footstepName keeps its previous value.
+                            // Uses the loop's colliderObject parent; with no such object or parent,
+                            // or neither component present, footstepName keeps its previous value.
                             Transform parent = colliderObject.transform.parent.Cast<Transform>();
                             Plugin.sLog.LogInfo($"Finding connections in: {parent.gameObject.name}");
                             NetworkedObject component = parent.GetComponent<NetworkedObject>();
